@@ -1,0 +1,226 @@
+using SQLite;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using static MelneVan._PropriedadesGlobais;
+
+namespace MelneVan.Resources.module
+{
+    public class mdConfiguracoes
+    {
+
+        /// <summary>
+        /// Loads the first CONFIGURACOES row with an id above zero into the global settings, then
+        /// loads this device's MOBILES row.
+        /// </summary>
+        public void FiltraConfiguracoes()
+        {
+            var lConn = _DataSyncDB.ConectaBancoSqlite();
+            // CreateTable adds the table when it is missing, so the query below also works on a
+            // fresh database.
+            lConn.CreateTable<_DataSyncDBTables.CONFIGURACOES>();
+
+            TableQuery<_DataSyncDBTables.CONFIGURACOES> lTable = lConn.Table<_DataSyncDBTables.CONFIGURACOES>();
+            var lTableConfig = lTable.Where(c => c.CONFIGURACOES_ID > 0).FirstOrDefault();
+            if (lTableConfig != null)
+            {
+                _PropriedadesGlobais.Configuracoes.FConfigServidorWebApi = lTableConfig.SERVIDOR_WEB_API;
+                _PropriedadesGlobais.Configuracoes.FConfigServidorWebApiLocal = lTableConfig.SERVIDOR_WEB_API_LOCAL;
+                // Only the exact text of UltimoAcesso.Externo maps to Externo; any other stored
+                // value, including null, maps to Local.
+                _PropriedadesGlobais.Configuracoes.FConfigServidorWebApiUltimoAcesso = lTableConfig.SERVIDOR_ULTIMO_ACESSO == _PropriedadesGlobais.Configuracoes.UltimoAcesso.Externo.ToString() ? _PropriedadesGlobais.Configuracoes.UltimoAcesso.Externo : _PropriedadesGlobais.Configuracoes.UltimoAcesso.Local;
+            }
+            else
+            {
+                // FServidorWebApi is reset only on this branch, when no configuration row exists.
+                _PropriedadesGlobais.Configuracoes.FServidorWebApi = string.Empty;
+                _PropriedadesGlobais.Configuracoes.FConfigServidorWebApi = string.Empty;
+                _PropriedadesGlobais.Configuracoes.FConfigServidorWebApiLocal = string.Empty;
+                _PropriedadesGlobais.Configuracoes.FConfigServidorWebApiUltimoAcesso = _PropriedadesGlobais.Configuracoes.UltimoAcesso.Local;
+            }
+
+            // Runs before this connection is released and opens its own connection.
+            FiltraConfigModoTrabalhoMobile();
+
+            _DataSyncDB.DesconectaBancoSqLite(lConn);
+        }
+
+        private void FiltraConfigModoTrabalhoMobile()
+        {
+            var lConn = _DataSyncDB.ConectaBancoSqlite();
+            lConn.CreateTable<_DataSyncDBTables.MOBILES>();
+
+            TableQuery<_DataSyncDBTables.MOBILES> lTable = lConn.Table<_DataSyncDBTables.MOBILES>();
+            // The device's row is matched by its serial number.
+            var lModo = lTable.Where(c => c.SERIE_DISPOSITIVO == _PropriedadesGlobais.FSerieDispositivo).FirstOrDefault();
+            if (lModo != null)
+            {
+                _PropriedadesGlobais.ConfigMobile.FContaEstID = lModo.CONTA_EST_ID;
+                _PropriedadesGlobais.ConfigMobile.FEmpresaID = lModo.EMPRESA_ID;
+                _PropriedadesGlobais.ConfigMobile.FEmpresaNome = lModo.EMPRESA_NOME;
+                _PropriedadesGlobais.ConfigMobile.FEmpresaFantasia = lModo.EMPRESA_FANTASIA;
+                _PropriedadesGlobais.ConfigMobile.FEmpresaCNPJ = lModo.EMPRESA_CNPJ;
+                _PropriedadesGlobais.ConfigMobile.FEmpresaEndereco = lModo.EMPRESA_ENDERECO;
+                _PropriedadesGlobais.ConfigMobile.FEmpresaNumero = lModo.EMPRESA_NUMERO;
+                _PropriedadesGlobais.ConfigMobile.FEmpresaBairro = lModo.EMPRESA_BAIRRO;
+                _PropriedadesGlobais.ConfigMobile.FEmpresaCep = lModo.EMPRESA_CEP;
+                _PropriedadesGlobais.ConfigMobile.FEmpresaComplemento = lModo.EMPRESA_COMPLEMENTO;
+                _PropriedadesGlobais.ConfigMobile.FEmpresaCidade = lModo.EMPRESA_CIDADE;
+                _PropriedadesGlobais.ConfigMobile.FEmpresaCidadeID = lModo.EMPRESA_CIDADE_ID;
+                _PropriedadesGlobais.ConfigMobile.FEmpresaCidadeUF = lModo.EMPRESA_CIDADE_UF;
+                _PropriedadesGlobais.ConfigMobile.FEmpresaTelefone = lModo.EMPRESA_TELEFONE;
+                _PropriedadesGlobais.ConfigMobile.FModoTrabalho = lModo.MODO_TRABALHO;
+                // TIPO_PRECO holds a semicolon-separated list that is trimmed item by item, so "A;
+                // B" becomes ["A", "B"].
+                _PropriedadesGlobais.ConfigMobile.FTipoPreco = lModo.TIPO_PRECO.Split(';').Select(s => s.Trim()).ToList();
+                _PropriedadesGlobais.ConfigMobile.FClienteCidadeID = lModo.CLIENTE_CIDADE_ID;
+                _PropriedadesGlobais.ConfigMobile.FComprometerEstoque = lModo.COMPROMETER_ESTOQUE;
+                _PropriedadesGlobais.ConfigMobile.FComprometerEstoqueDias = lModo.COMPROMETER_ESTOQUE_DIAS;
+                _PropriedadesGlobais.ConfigMobile.FIndexAtivo = lModo.INDEX_ATIVO;
+                _PropriedadesGlobais.ConfigMobile.FIndexDescricao = lModo.INDEX_DESCRICAO;
+                _PropriedadesGlobais.ConfigMobile.FBloquearAlteracaoVendedor = lModo.BLOQUEAR_ALT_VENDEDOR;
+                _PropriedadesGlobais.ConfigMobile.FUsaVendedorPreferencial = lModo.USAR_VENDEDOR_PREFERENCIAL;
+                _PropriedadesGlobais.ConfigMobile.FBloquearVendaItemEmUmClique = lModo.MOBILE_BLOQ_VENDA_ITEM_UM_CLIQUE;
+                _PropriedadesGlobais.ConfigMobile.FVisualizarTitulosClientes = lModo.MOBILE_VISUALIZAR_TITULOS_CLIENTE;
+                _PropriedadesGlobais.ConfigMobile.FRegistrarLocalizacaoVenda = lModo.MOBILE_REG_LOCALIZACAO_DA_VENDA;
+                _PropriedadesGlobais.ConfigMobile.FExigirCliente = lModo.MOBILE_EXIGIR_CLIENTE;
+                // A zero value is replaced by 9999. For example, 0 gives 9999 and 250 stays 250.
+                _PropriedadesGlobais.ConfigMobile.FExigirClienteValorAcima = lModo.MOBILE_EXIGIR_CLIENTE_VALOR == 0 ? 9999 : lModo.MOBILE_EXIGIR_CLIENTE_VALOR;
+                _PropriedadesGlobais.ConfigMobile.FValorTotalLimiteDeVenda = lModo.MOBILE_LIMITE_VENDA;
+                _PropriedadesGlobais.ConfigMobile.FFormasPagamentosIDs = lModo.MOBILE_FORMAS_PAG_IDS;
+                _PropriedadesGlobais.ConfigMobile.FUsarPedido = lModo.MOBILE_USA_PEDIDO;
+                _PropriedadesGlobais.ConfigMobile.FUsarOS = lModo.MOBILE_USA_OS;
+                _PropriedadesGlobais.ConfigMobile.FUsarNFRemessa = lModo.MOBILE_USA_NF_REMESSA;
+                _PropriedadesGlobais.ConfigMobile.FNF_ID = lModo.MOBILE_NF_ID;
+                _PropriedadesGlobais.ConfigMobile.FNFCe_Serie = lModo.MOBILE_NFCE_SERIE;
+                _PropriedadesGlobais.ConfigMobile.FNFCe_Numero = lModo.MOBILE_NFCE_NUMERO;
+            }
+            else
+            {
+                _PropriedadesGlobais.ConfigMobile.FContaEstID = 0;
+                _PropriedadesGlobais.ConfigMobile.FEmpresaID = 0;
+                _PropriedadesGlobais.ConfigMobile.FEmpresaNome = "Empresa Não definida";
+                _PropriedadesGlobais.ConfigMobile.FTipoPreco = new List<string> { "Preço não definido" };
+                _PropriedadesGlobais.ConfigMobile.FClienteCidadeID = 0;
+                _PropriedadesGlobais.ConfigMobile.FComprometerEstoque = false;
+                _PropriedadesGlobais.ConfigMobile.FComprometerEstoqueDias = 0;
+                _PropriedadesGlobais.ConfigMobile.FIndexAtivo = false;
+                _PropriedadesGlobais.ConfigMobile.FIndexDescricao = string.Empty;
+                _PropriedadesGlobais.ConfigMobile.FBloquearAlteracaoVendedor = false;
+                _PropriedadesGlobais.ConfigMobile.FUsaVendedorPreferencial = false;
+                _PropriedadesGlobais.ConfigMobile.FBloquearVendaItemEmUmClique = false;
+                _PropriedadesGlobais.ConfigMobile.FVisualizarTitulosClientes = false;
+                _PropriedadesGlobais.ConfigMobile.FRegistrarLocalizacaoVenda = false;
+                _PropriedadesGlobais.ConfigMobile.FExigirCliente = false;
+                _PropriedadesGlobais.ConfigMobile.FExigirClienteValorAcima = 9999;
+                _PropriedadesGlobais.ConfigMobile.FValorTotalLimiteDeVenda = 0;
+                _PropriedadesGlobais.ConfigMobile.FFormasPagamentosIDs = String.Empty;
+                // This flag defaults to true when the device has no row. The other flags in this
+                // branch default to false.
+                _PropriedadesGlobais.ConfigMobile.FUsarPedido = true;
+                _PropriedadesGlobais.ConfigMobile.FUsarOS = false;
+                _PropriedadesGlobais.ConfigMobile.FUsarNFRemessa = false;
+                _PropriedadesGlobais.ConfigMobile.FNF_ID = 0;
+                _PropriedadesGlobais.ConfigMobile.FNFCe_Serie = 0;
+                _PropriedadesGlobais.ConfigMobile.FNFCe_Numero = 0;
+            }
+
+            _DataSyncDB.DesconectaBancoSqLite(lConn);
+        }
+
+        /// <summary>
+        /// Returns the highest CONFIGURACOES_ID. Max throws on an empty table; that exception is
+        /// swallowed here, so an empty table gives 0.
+        /// </summary>
+        private long PegaConfiguracaoID()
+        {
+            var lID = (long)0;
+            var lConn = _DataSyncDB.ConectaBancoSqlite();
+            TableQuery<_DataSyncDBTables.CONFIGURACOES> lTable = lConn.Table<_DataSyncDBTables.CONFIGURACOES>();
+            try
+            {
+                lID = lTable.Max(c => c.CONFIGURACOES_ID);
+            }
+            catch { }
+            _DataSyncDB.DesconectaBancoSqLite(lConn);
+
+            return lID;
+        }
+
+        private void InsereConfig(string AServidorWebAPI, string AServidorWebAPILocal)
+        {
+
+            var lConn = _DataSyncDB.ConectaBancoSqlite();
+            var lTable = new _DataSyncDBTables.CONFIGURACOES();
+
+            lTable.SERVIDOR_WEB_API = AServidorWebAPI;
+            lTable.SERVIDOR_WEB_API_LOCAL = AServidorWebAPILocal;
+            lConn.Insert(lTable);
+
+            _DataSyncDB.DesconectaBancoSqLite(lConn);
+        }
+
+        /// <summary>
+        /// Inserts a row when none exists, otherwise updates the row with the highest id. Errors
+        /// are returned as false plus the exception message.
+        /// </summary>
+        public bool SalvaConfiguracao(ref string AMsgError, string AServidorWebAPI, string AServidorWebAPILocal)
+        {
+            StringBuilder lSql = new StringBuilder();
+
+            lSql.AppendLine(" UPDATE CONFIGURACOES SET        ");
+            lSql.AppendLine("   SERVIDOR_WEB_API = ?,         ");
+            lSql.AppendLine("   SERVIDOR_WEB_API_LOCAL = ?    ");
+            lSql.AppendLine(" WHERE CONFIGURACOES_ID = ?      ");
+            try
+            {
+                long lConfiguracoesID = PegaConfiguracaoID();
+                if (lConfiguracoesID == 0)
+                {
+                    InsereConfig(AServidorWebAPI, AServidorWebAPILocal);
+                }
+                else
+                {
+                    var lConn = _DataSyncDB.ConectaBancoSqlite();
+                    // Parameters are positional and must follow the order of the ? placeholders:
+                    // API, local API, id.
+                    lConn.CreateCommand(lSql.ToString(), new string[] { AServidorWebAPI, AServidorWebAPILocal, lConfiguracoesID.ToString() }).ExecuteNonQuery();
+                    _DataSyncDB.DesconectaBancoSqLite(lConn);
+                }
+
+                return true;
+            }
+            catch (Exception e)
+            {
+                AMsgError = e.Message;
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Reports errors only through AMsgError and returns nothing. When the table is empty, the
+        /// id is 0 and the update changes no row.
+        /// </summary>
+        public void SalvaTipoUltimoAcesso(ref string AMsgError, _PropriedadesGlobais.Configuracoes.UltimoAcesso ATipoAcesso)
+        {
+            StringBuilder lSql = new StringBuilder();
+
+            lSql.AppendLine(" UPDATE CONFIGURACOES SET        ");
+            lSql.AppendLine("   SERVIDOR_ULTIMO_ACESSO = ?    ");
+            lSql.AppendLine(" WHERE CONFIGURACOES_ID = ?      ");
+            try
+            {
+                AMsgError = string.Empty;
+                long lConfiguracoesID = PegaConfiguracaoID();
+                var lConn = _DataSyncDB.ConectaBancoSqlite();
+                lConn.CreateCommand(lSql.ToString(), new string[] { ATipoAcesso.ToString(), lConfiguracoesID.ToString() }).ExecuteNonQuery();
+                _DataSyncDB.DesconectaBancoSqLite(lConn);
+            }
+            catch (Exception e)
+            {
+                AMsgError = "Error ao salvar o último acesso. " + e.Message;
+            }
+        }
+    }
+}

@@ -1,0 +1,20 @@
+namespace MelneVan.Resources.module
+{
+    public class mdVendasItensQuantidadeFragment
+    {
+        /// <summary>
+        /// Returns the DESCONTO_MAXIMO of the ESTOQUE row with this id, or 0 when no such row
+        /// exists.
+        /// </summary>
+        public decimal PegaDescontoMaximoProduto(long AEstoqueID)
+        {
+            var lConn = _DataSyncDB.ConectaBancoSqlite();
+            var lList = lConn.Query<_DataSyncDBTables.ESTOQUE>("SELECT * FROM ESTOQUE e WHERE e.ESTOQUE_ID = " + AEstoqueID.ToString());
+            if (lList.Count > 0)
+            {
+                return lList[0].DESCONTO_MAXIMO;
+            }
+            return 0;
+        }
+    }
+}
