@@ -20,10 +20,9 @@ using SQLite;
 
 using MelneVan.Resources;
 using MelneVan.Resources.module;
-using MelneVan.Resources.module._DradaRexDBTables;
+using static MelneVan.Resources.module._DradaRexDBTables;
 using MelneVan.Resources.service;
 
-using _TSG800 = TSG800.TSG800;
 
 using ZXing;
 

@@ -34,7 +34,7 @@ namespace BR.Com.Cyvinix.Gedi {
 		/// Calls the Java no-argument static getInstance and wraps the result; the local reference
 		/// returned by the call is handed to the wrapper, which releases it.
 		/// </summary>
-		public static global::BR.Com.Cyvinix.Gedi.Interfaces.IGEDI Instance {
+		public static unsafe global::BR.Com.Cyvinix.Gedi.Interfaces.IGEDI Instance {
 			[Register ("getInstance", "()Lbr/com/cyvinix/gedi/interfaces/IGEDI;", "GetGetInstanceHandler")]
 			get {
 				const string __id = "getInstance.()Lbr/com/cyvinix/gedi/interfaces/IGEDI;";

@@ -14,7 +14,7 @@ namespace BR.Com.Cyvinix.Gedi {
 		/// existing reference go through here.
 		/// </summary>
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public CL () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CL () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already set when this instance was built around an existing Java object.
 			// Creating a second Java peer would orphan that one.

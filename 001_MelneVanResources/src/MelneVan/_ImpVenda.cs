@@ -1,7 +1,6 @@
 using static MelneVan._PropriedadesGlobais;
 using static MelneVan.Resources._Utils;
 using MelneVan.Resources.module;
-using MelneVan.Resources.Fiscal;
 using System;
 using System.Linq;
 using System.Text;
@@ -38,9 +37,9 @@ namespace MelneVan
 
         SQLite.SQLiteConnection db;
 
-        SQLite.TableQuery<_DataSyncDBTables.VENDAS> lstVendas;
-        SQLite.TableQuery<_DataSyncDBTables.VENDAS_ITENS> lstVendasItens;
-        SQLite.TableQuery<_DataSyncDBTables.VENDAS_FECHAMENTO> lstVendasFechamento;
+        SQLite.TableQuery<_DradaRexDBTables.VENDAS> lstVendas;
+        SQLite.TableQuery<_DradaRexDBTables.VENDAS_ITENS> lstVendasItens;
+        SQLite.TableQuery<_DradaRexDBTables.VENDAS_FECHAMENTO> lstVendasFechamento;
 
         ModeloImpressao modeloImpressao;
         public ModeloImpressao FmodeloImpressao
@@ -51,34 +50,34 @@ namespace MelneVan
 
         void ConectaDB()
         {
-            db = _DataSyncDB.ConectaBancoSqlite();
+            db = _DradaRexDB.ConectaBancoSqlite();
         }
 
         void DesconectaDB()
         {
-            _DataSyncDB.DesconectaBancoSqLite(db);
+            _DradaRexDB.DesconectaBancoSqLite(db);
         }
 
         /// <summary>
         /// Returns at most one record, a copy of the row with the highest REGISTRO_ID, or an empty
         /// list when none has been saved yet.
         /// </summary>
-        public List<_DataSyncDBTables.VENDAS_IMPRESSAO> PegaUltimoModeloSelecionado()
+        public List<_DradaRexDBTables.VENDAS_IMPRESSAO> PegaUltimoModeloSelecionado()
         {
-            var FDB = _DataSyncDB.ConectaBancoSqlite();
-            var FImpressao = FDB.Table<_DataSyncDBTables.VENDAS_IMPRESSAO>();
+            var FDB = _DradaRexDB.ConectaBancoSqlite();
+            var FImpressao = FDB.Table<_DradaRexDBTables.VENDAS_IMPRESSAO>();
             var FImpressaoMax = FImpressao.OrderByDescending(c => c.REGISTRO_ID).FirstOrDefault();
 
-            var lstRegistroMax = new List<_DataSyncDBTables.VENDAS_IMPRESSAO>();
+            var lstRegistroMax = new List<_DradaRexDBTables.VENDAS_IMPRESSAO>();
             if (FImpressaoMax != null)
             {
-                var FRegistro = new _DataSyncDBTables.VENDAS_IMPRESSAO();
+                var FRegistro = new _DradaRexDBTables.VENDAS_IMPRESSAO();
                 FRegistro.REGISTRO_ID = FImpressaoMax.REGISTRO_ID;
                 FRegistro.INDEX_MODELO = FImpressaoMax.INDEX_MODELO;
                 lstRegistroMax.Add(FRegistro);
             }
 
-            _DataSyncDB.DesconectaBancoSqLite(FDB);
+            _DradaRexDB.DesconectaBancoSqLite(FDB);
             return lstRegistroMax;
         }
 
@@ -88,11 +87,11 @@ namespace MelneVan
         /// </summary>
         public void SalvaUltimoModeloSelecionado(int AIndexModelo)
         {
-            var FDB = _DataSyncDB.ConectaBancoSqlite();
-            var FRegistro = new _DataSyncDBTables.VENDAS_IMPRESSAO();
+            var FDB = _DradaRexDB.ConectaBancoSqlite();
+            var FRegistro = new _DradaRexDBTables.VENDAS_IMPRESSAO();
             FRegistro.INDEX_MODELO = AIndexModelo;
             FDB.Insert(FRegistro);
-            _DataSyncDB.DesconectaBancoSqLite(FDB);
+            _DradaRexDB.DesconectaBancoSqLite(FDB);
         }
 
         /// <summary>
@@ -114,19 +113,19 @@ namespace MelneVan
             {
                 lstVendas = null;
             }
-            lstVendas = db.Table<_DataSyncDBTables.VENDAS>().Where(c => c.VENDAS_ID == AVendaID);
+            lstVendas = db.Table<_DradaRexDBTables.VENDAS>().Where(c => c.VENDAS_ID == AVendaID);
 
             if (lstVendasItens != null)
             {
                 lstVendasItens = null;
             }
-            lstVendasItens = db.Table<_DataSyncDBTables.VENDAS_ITENS>().Where(c => c.VENDAS_ID == AVendaID && c.CANCELADO == false);
+            lstVendasItens = db.Table<_DradaRexDBTables.VENDAS_ITENS>().Where(c => c.VENDAS_ID == AVendaID && c.CANCELADO == false);
 
             if (lstVendasFechamento != null)
             {
                 lstVendasFechamento = null;
             }
-            lstVendasFechamento = db.Table<_DataSyncDBTables.VENDAS_FECHAMENTO>().Where(c => c.VENDAS_ID == AVendaID);
+            lstVendasFechamento = db.Table<_DradaRexDBTables.VENDAS_FECHAMENTO>().Where(c => c.VENDAS_ID == AVendaID);
         }
 
         /// <summary>
@@ -829,7 +828,7 @@ namespace MelneVan
             return SemAcentos(strTextoImpressao.ToString());
         }
 
-        private string ImpVendaImpressoraDispositivoQrCode(_DataSyncDBTables.VENDAS AVenda)
+        private string ImpVendaImpressoraDispositivoQrCode(_DradaRexDBTables.VENDAS AVenda)
         {
             // The QR code prefers a valid CPF over a valid CNPJ, while the printed header prefers
             // the CNPJ. When neither is valid, an empty string is passed.

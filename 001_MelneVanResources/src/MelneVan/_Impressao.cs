@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using MelneVan.Resources.impressao.bluetooth;
 using MelneVan.Resources.impressao.cyvinix;
 using static MelneVan._PropriedadesGlobais;
 

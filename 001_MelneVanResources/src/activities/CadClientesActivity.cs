@@ -10,8 +10,8 @@ using Android.Widget;
 using MelneVan.Resources.models;
 using MelneVan.Resources.module;
 using MelneVan.Resources.service;
-using _PropriedadesGlobais;
-using static _Utils;
+using static MelneVan._PropriedadesGlobais;
+using static MelneVan.Resources._Utils;
 
 namespace MelneVan.Resources.activities
 {

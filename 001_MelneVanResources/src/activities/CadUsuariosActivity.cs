@@ -19,10 +19,8 @@ using Java.Text;
 using Java.Util;
 
 using MelneVan.Resources.models;
-using MelneVan.Resources.models.dataSource;
 using MelneVan.Resources.module;
 using MelneVan.Resources.service;
-using MelneVan.Resources.droid;
 
 namespace MelneVan.Resources.activities
 {
@@ -66,9 +64,9 @@ namespace MelneVan.Resources.activities
             // A missing or empty extra is treated as "0", so the screen opens in new-record mode.
             // A non-numeric extra makes Convert.ToInt64 throw inside OnCreate.
             UsuarioID = Convert.ToInt64(
-                String.IsNullOrEmpty(Intent.GetStringExtra(_DataSyncPutExtras.CadUsuariosActivity.FUsuarioID)) 
+                String.IsNullOrEmpty(Intent.GetStringExtra(_DradaRexPutExtras.CadUsuariosActivity.FUsuarioID)) 
                 ? "0" 
-                : Intent.GetStringExtra(_DataSyncPutExtras.CadUsuariosActivity.FUsuarioID));
+                : Intent.GetStringExtra(_DradaRexPutExtras.CadUsuariosActivity.FUsuarioID));
 
             // Only a positive ID switches to edit mode. Zero or a negative value falls through to
             // a blank form.

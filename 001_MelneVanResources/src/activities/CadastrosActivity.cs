@@ -4,7 +4,7 @@ using Android.Views;
 using Android.Widget;
 using Android.App;
 using Android.Support.V7.Widget;
-using static MelneVan._Utils;
+using static MelneVan.Resources._Utils;
 using MelneVan.Resources.module;
 using MelneVan.Resources.custom_adapter;
 using Android.Views.InputMethods;
@@ -15,7 +15,6 @@ using Android.Support.V7.App;
 using static MelneVan.Resources.module._DradaRexDBTables;
 
 
-using static MelneVan.Resources.activities.FechamentoVendaActivity;
 
 namespace MelneVan.Resources.activities
 {

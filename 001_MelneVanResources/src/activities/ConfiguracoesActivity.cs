@@ -14,10 +14,8 @@ using Android.Support.V7.Widget;
 using Android.Support.V7.App;
 
 using MelneVan.Resources.models;
-using MelneVan.Resources.models.dataSource;
 using MelneVan.Resources.module;
 using MelneVan.Resources.service;
-using MelneVan.Resources.droid;
 using Xamarin.Essentials;
 
 namespace MelneVan.Resources.activities
@@ -133,7 +131,7 @@ namespace MelneVan.Resources.activities
         {
             // The toast appears only on success. A failure report, if any, comes from inside
             // AtualizaBancoDados.
-            if (_DataSyncDB.AtualizaBancoDados(this))
+            if (_DradaRexDB.AtualizaBancoDados(this))
             {
                 Toast.MakeText(this, "Atuaização executada com sucesso!", ToastLength.Short).Show();
             }

@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System;
 
 using MelneVan.Resources.module;
-using MelneVan.Resources.type;
 using MelneVan.Resources.impressao.bluetooth;
 
 namespace MelneVan.Resources.activities

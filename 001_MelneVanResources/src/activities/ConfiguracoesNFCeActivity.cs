@@ -9,7 +9,6 @@ using Android.Views;
 using Android.Content.PM;
 
 using MelneVan.Resources.module;
-using MelneVan.Resources.type;
 
 namespace MelneVan.Resources.activities
 {

@@ -6,7 +6,6 @@ using Android.Widget;
 using Android.Views;
 
 using MelneVan.Resources.module;
-using MelneVan.Resources.type;
 
 namespace MelneVan.Resources.activities
 {

@@ -14,10 +14,8 @@ using Android.Support.V7.Widget;
 using Android.Support.V7.App;
 
 using MelneVan.Resources.models;
-using MelneVan.Resources.models.dataSource;
 using MelneVan.Resources.module;
 using MelneVan.Resources.service;
-using MelneVan.Resources.droid;
 
 namespace MelneVan.Resources.activities
 {
@@ -40,7 +38,7 @@ namespace MelneVan.Resources.activities
         /// tblClientes is the adapter's source. Row positions from clicks and context menus index
         /// into it, so it must stay in step with the adapter set in ListaClientes.
         /// </summary>
-        private List<_DataSyncDBTables.CLIENTES> tblClientes = new List<_DataSyncDBTables.CLIENTES>();
+        private List<_DradaRexDBTables.CLIENTES> tblClientes = new List<_DradaRexDBTables.CLIENTES>();
 
         private ListView lstClientes;
         private Android.Support.V7.Widget.SearchView mnu_consulta;
@@ -58,9 +56,9 @@ namespace MelneVan.Resources.activities
 
             // Selection mode is on only when the extra equals "SIM" in any letter case. Missing or
             // any other value means browse mode.
-            booSelecionaClienteVenda = (String.IsNullOrEmpty(Intent.GetStringExtra(_DataSyncPutExtras.LocClientesActivity.FSelecionaClienteVenda)) 
+            booSelecionaClienteVenda = (String.IsNullOrEmpty(Intent.GetStringExtra(_DradaRexPutExtras.LocClientesActivity.FSelecionaClienteVenda)) 
                 ? "NAO" 
-                : Intent.GetStringExtra(_DataSyncPutExtras.LocClientesActivity.FSelecionaClienteVenda)).ToUpper().Equals("SIM");
+                : Intent.GetStringExtra(_DradaRexPutExtras.LocClientesActivity.FSelecionaClienteVenda)).ToUpper().Equals("SIM");
 
             lstClientes.RequestFocus(FocusSearchDirection.Right);
             _Utils.FechaTeclado(this, lstClientes);
@@ -93,33 +91,33 @@ namespace MelneVan.Resources.activities
             if (booSelecionaClienteVenda)
             {
                 var result = new Intent(this, typeof(VendasActivity));
-                result.PutExtra(_DataSyncPutExtras.LocClientesActivity.FResultClienteID, tblClientes[e.Position].CLIENTE_ID.ToString());
-                result.PutExtra(_DataSyncPutExtras.LocClientesActivity.FResultClienteNome, tblClientes[e.Position].NOME_RAZAO);
-                result.PutExtra(_DataSyncPutExtras.LocClientesActivity.FResultClienteFantasia, tblClientes[e.Position].FANTASIA);
-                result.PutExtra(_DataSyncPutExtras.LocClientesActivity.FResultClienteCNPJ, tblClientes[e.Position].CNPJ);
-                result.PutExtra(_DataSyncPutExtras.LocClientesActivity.FResultClienteCPF, tblClientes[e.Position].CPF);
-                result.PutExtra(_DataSyncPutExtras.LocClientesActivity.FResultClienteRG, tblClientes[e.Position].RG);
-                result.PutExtra(_DataSyncPutExtras.LocClientesActivity.FResultClienteIE, tblClientes[e.Position].IE);
-                result.PutExtra(_DataSyncPutExtras.LocClientesActivity.FResultClienteEndereco, tblClientes[e.Position].ENDERECO);
-                result.PutExtra(_DataSyncPutExtras.LocClientesActivity.FResultClienteComplemento, tblClientes[e.Position].COMPLEMENTO);
-                result.PutExtra(_DataSyncPutExtras.LocClientesActivity.FResultClienteNumero, tblClientes[e.Position].NUMERO);
-                result.PutExtra(_DataSyncPutExtras.LocClientesActivity.FResultClienteBairro, tblClientes[e.Position].BAIRRO);
-                result.PutExtra(_DataSyncPutExtras.LocClientesActivity.FResultClienteCidadeID, tblClientes[e.Position].CIDADE_ID.ToString());
-                result.PutExtra(_DataSyncPutExtras.LocClientesActivity.FResultClienteCidadeNome, tblClientes[e.Position].CIDADE);
-                result.PutExtra(_DataSyncPutExtras.LocClientesActivity.FResultClienteCidadeUF, tblClientes[e.Position].CIDADE_UF);
-                result.PutExtra(_DataSyncPutExtras.LocClientesActivity.FResultClienteCEP, tblClientes[e.Position].CEP);
-                result.PutExtra(_DataSyncPutExtras.LocClientesActivity.FResultClienteFone, tblClientes[e.Position].FONE);
-                result.PutExtra(_DataSyncPutExtras.LocClientesActivity.FResultClienteCelular, tblClientes[e.Position].CELULAR);
-                result.PutExtra(_DataSyncPutExtras.LocClientesActivity.FResultClienteTipoPreco, tblClientes[e.Position].TIPO_PRECO);
+                result.PutExtra(_DradaRexPutExtras.LocClientesActivity.FResultClienteID, tblClientes[e.Position].CLIENTE_ID.ToString());
+                result.PutExtra(_DradaRexPutExtras.LocClientesActivity.FResultClienteNome, tblClientes[e.Position].NOME_RAZAO);
+                result.PutExtra(_DradaRexPutExtras.LocClientesActivity.FResultClienteFantasia, tblClientes[e.Position].FANTASIA);
+                result.PutExtra(_DradaRexPutExtras.LocClientesActivity.FResultClienteCNPJ, tblClientes[e.Position].CNPJ);
+                result.PutExtra(_DradaRexPutExtras.LocClientesActivity.FResultClienteCPF, tblClientes[e.Position].CPF);
+                result.PutExtra(_DradaRexPutExtras.LocClientesActivity.FResultClienteRG, tblClientes[e.Position].RG);
+                result.PutExtra(_DradaRexPutExtras.LocClientesActivity.FResultClienteIE, tblClientes[e.Position].IE);
+                result.PutExtra(_DradaRexPutExtras.LocClientesActivity.FResultClienteEndereco, tblClientes[e.Position].ENDERECO);
+                result.PutExtra(_DradaRexPutExtras.LocClientesActivity.FResultClienteComplemento, tblClientes[e.Position].COMPLEMENTO);
+                result.PutExtra(_DradaRexPutExtras.LocClientesActivity.FResultClienteNumero, tblClientes[e.Position].NUMERO);
+                result.PutExtra(_DradaRexPutExtras.LocClientesActivity.FResultClienteBairro, tblClientes[e.Position].BAIRRO);
+                result.PutExtra(_DradaRexPutExtras.LocClientesActivity.FResultClienteCidadeID, tblClientes[e.Position].CIDADE_ID.ToString());
+                result.PutExtra(_DradaRexPutExtras.LocClientesActivity.FResultClienteCidadeNome, tblClientes[e.Position].CIDADE);
+                result.PutExtra(_DradaRexPutExtras.LocClientesActivity.FResultClienteCidadeUF, tblClientes[e.Position].CIDADE_UF);
+                result.PutExtra(_DradaRexPutExtras.LocClientesActivity.FResultClienteCEP, tblClientes[e.Position].CEP);
+                result.PutExtra(_DradaRexPutExtras.LocClientesActivity.FResultClienteFone, tblClientes[e.Position].FONE);
+                result.PutExtra(_DradaRexPutExtras.LocClientesActivity.FResultClienteCelular, tblClientes[e.Position].CELULAR);
+                result.PutExtra(_DradaRexPutExtras.LocClientesActivity.FResultClienteTipoPreco, tblClientes[e.Position].TIPO_PRECO);
                 // The limit is sent as formatted text because every extra here is a string, so the
                 // receiving screen must parse it back.
-                result.PutExtra(_DataSyncPutExtras.LocClientesActivity.FResultClienteVrLimite, _Utils.FormataDecimalToText(tblClientes[e.Position].VR_LIMITE));
-                result.PutExtra(_DataSyncPutExtras.LocClientesActivity.FResultClienteBloqueiaComprasComDebitosMesAnterior, tblClientes[e.Position].BLOQUEAR_COMPRAS_COM_DEBITOS_MES_ANTERIOR.ToString());
-                result.PutExtra(_DataSyncPutExtras.LocClientesActivity.FResultClienteBloqueiaComprasComDebitosVencidos, tblClientes[e.Position].BLOQUEAR_COMPRAS_COM_DEBITOS_VENCIDOS.ToString());
+                result.PutExtra(_DradaRexPutExtras.LocClientesActivity.FResultClienteVrLimite, _Utils.FormataDecimalToText(tblClientes[e.Position].VR_LIMITE));
+                result.PutExtra(_DradaRexPutExtras.LocClientesActivity.FResultClienteBloqueiaComprasComDebitosMesAnterior, tblClientes[e.Position].BLOQUEAR_COMPRAS_COM_DEBITOS_MES_ANTERIOR.ToString());
+                result.PutExtra(_DradaRexPutExtras.LocClientesActivity.FResultClienteBloqueiaComprasComDebitosVencidos, tblClientes[e.Position].BLOQUEAR_COMPRAS_COM_DEBITOS_VENCIDOS.ToString());
 
                 // A null payment-method list is sent as an empty string, so the receiver always
                 // gets a string.
-                result.PutExtra(_DataSyncPutExtras.LocClientesActivity.FResultClienteFormaPagIDs, Convert.ToString(tblClientes[e.Position].FORMA_PAG_IDS == null ? string.Empty : tblClientes[e.Position].FORMA_PAG_IDS));
+                result.PutExtra(_DradaRexPutExtras.LocClientesActivity.FResultClienteFormaPagIDs, Convert.ToString(tblClientes[e.Position].FORMA_PAG_IDS == null ? string.Empty : tblClientes[e.Position].FORMA_PAG_IDS));
 
                 SetResult(Result.Ok, result);
                 this.Finish();
@@ -161,7 +159,7 @@ namespace MelneVan.Resources.activities
                 if (_Utils.TemPermissao(_Utils.Privilegio.Mobile_Clientes_Editar, _PropriedadesGlobais.Login.UsuarioID, this))
                 {
                     Intent intent = new Intent(this, typeof(CadClientesActivity));
-                    intent.PutExtra(_DataSyncPutExtras.CadClientesActivity.FClienteID, intClienteID.ToString());
+                    intent.PutExtra(_DradaRexPutExtras.CadClientesActivity.FClienteID, intClienteID.ToString());
                     StartActivityForResult(intent, 0);
                 }
             }
@@ -209,7 +207,7 @@ namespace MelneVan.Resources.activities
                 if (_PropriedadesGlobais.ConfigMobile.FVisualizarTitulosClientes)
                 {
                     Intent intent = new Intent(this, typeof(LocClientesDebitosActivity));
-                    intent.PutExtra(_DataSyncPutExtras.LocClientesDebitosActivity.FClienteID, intClienteID.ToString());
+                    intent.PutExtra(_DradaRexPutExtras.LocClientesDebitosActivity.FClienteID, intClienteID.ToString());
                     this.StartActivity(intent);
                 }
                 else
@@ -220,10 +218,10 @@ namespace MelneVan.Resources.activities
             else if (item.ItemId == intMnuVerVendas)
             {
                 var intent = new Intent(this, typeof(viewVendasActivity));
-                intent.PutExtra(_DataSyncPutExtras.viewVendasActivity.FClienteID, intClienteID.ToString());
+                intent.PutExtra(_DradaRexPutExtras.viewVendasActivity.FClienteID, intClienteID.ToString());
                 // "0" is passed as the salesperson ID so the sales list is filtered only by
                 // customer.
-                intent.PutExtra(_DataSyncPutExtras.viewVendasActivity.FVendedorID, "0");
+                intent.PutExtra(_DradaRexPutExtras.viewVendasActivity.FVendedorID, "0");
                 
                 this.StartActivity(intent);
             }
@@ -246,7 +244,7 @@ namespace MelneVan.Resources.activities
 
         private void Mnu_consulta_QueryTextSubmit(object sender, Android.Support.V7.Widget.SearchView.QueryTextSubmitEventArgs e)
         {           
-            ListaClientes(e.NewText);
+            ListaClientes(e.Query);
         }
 
 

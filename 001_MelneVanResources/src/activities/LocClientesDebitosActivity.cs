@@ -80,9 +80,9 @@ namespace MelneVan.Resources.activities
 
             try
             {
-                // The server is checked first, with a timeout count of 10, so an unreachable
+                // The server is checked first, with a timeout of 10 seconds, so an unreachable
                 // server shows a message instead of failing on the request.
-                if (await _Utils.VerificaCominicacaoServidorWebApi(this, intContTimeOut: 10))
+                if (await _Utils.VerificaCominicacaoServidorWebApi(this, ATimeOutSegundos: 10))
                 {
                     lstDebitosClientes = await new ClientesBloqueioComprasDataService().ListaDebitosClientesAsync(intClienteID, _PropriedadesGlobais.ConfigMobile.FEmpresaID);
 

@@ -1,6 +1,7 @@
 using Android.App;
 using Android.Content;
 using Android.OS;
+using Android.Runtime;
 using Android.Support.V7.App;
 using Android.Views;
 using Android.Widget;
@@ -177,7 +178,7 @@ namespace MelneVan.Resources.activities
         {
             // This screen takes the submitted text from the event args, while the other two read
             // mnu_consulta.Query.
-            ListaUsuarios(e.NewText);
+            ListaUsuarios(e.Query);
         }
         #endregion
         public override bool OnOptionsItemSelected(IMenuItem item)

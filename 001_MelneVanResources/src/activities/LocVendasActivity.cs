@@ -25,7 +25,7 @@ namespace MelneVan.Resources.activities
         LinearLayout linearLayoutInfoNFCe;
 
         mdLocVendas _mdLocVendas = new mdLocVendas();
-        List<_DataSyncDBTables.VENDAS> tblVendas = new List<_DataSyncDBTables.VENDAS>();
+        List<_DradaRexDBTables.VENDAS> tblVendas = new List<_DradaRexDBTables.VENDAS>();
 
         private const int intMnuEditar = 0;
         private const int intMnuExcluir = 1;
@@ -51,10 +51,10 @@ namespace MelneVan.Resources.activities
         {
             // Only the exact string "SIM" selects open records; a missing or different extra lists
             // processed ones.
-            booLocVendasEmAberto = Intent.GetStringExtra(_DataSyncPutExtras.LocVendasActivity.FLocVendasEmAberto) == "SIM";
+            booLocVendasEmAberto = Intent.GetStringExtra(_DradaRexPutExtras.LocVendasActivity.FLocVendasEmAberto) == "SIM";
             // A missing or blank extra counts as false; any other text must parse as a boolean or
             // Convert.ToBoolean throws.
-            booOrcamento = Convert.ToBoolean(string.IsNullOrWhiteSpace(Intent.GetStringExtra(_DataSyncPutExtras.LocVendasActivity.FOrcamento))? "false": Intent.GetStringExtra(_DataSyncPutExtras.LocVendasActivity.FOrcamento));
+            booOrcamento = Convert.ToBoolean(string.IsNullOrWhiteSpace(Intent.GetStringExtra(_DradaRexPutExtras.LocVendasActivity.FOrcamento))? "false": Intent.GetStringExtra(_DradaRexPutExtras.LocVendasActivity.FOrcamento));
         }
         
         private void DefineToolBar()
@@ -142,8 +142,8 @@ namespace MelneVan.Resources.activities
             if (item.ItemId == intMnuEditar && _Utils.TemPermissao(_Utils.Privilegio.Mobile_Vendas_AlterarVendasEmAberto, _PropriedadesGlobais.Login.UsuarioID, this))
             {
                 Intent intent = new Intent(this, typeof(VendasActivity));
-                intent.PutExtra(_DataSyncPutExtras.VendasActivity.FVendaID, intVendaID.ToString());
-                intent.PutExtra(_DataSyncPutExtras.VendasActivity.FOrcamento, booOrcamento.ToString());
+                intent.PutExtra(_DradaRexPutExtras.VendasActivity.FVendaID, intVendaID.ToString());
+                intent.PutExtra(_DradaRexPutExtras.VendasActivity.FOrcamento, booOrcamento.ToString());
                 StartActivityForResult(intent, 0);
             }
             if (item.ItemId == intMnuExcluir)
@@ -192,7 +192,7 @@ namespace MelneVan.Resources.activities
                 else
                 {
                     Intent intent = new Intent(this, typeof(VendasImpActivity));
-                    intent.PutExtra(_DataSyncPutExtras.VendasImpActivity.FVendaID, intVendaID.ToString());
+                    intent.PutExtra(_DradaRexPutExtras.VendasImpActivity.FVendaID, intVendaID.ToString());
                     StartActivityForResult(intent, 0);
                 }
             }
@@ -300,7 +300,7 @@ namespace MelneVan.Resources.activities
                     if(_Utils.TemPermissao(_Utils.Privilegio.Mobile_Vendas_Acessar, _PropriedadesGlobais.Login.UsuarioID, this))
                     {
                         Intent intent = new Intent(this, typeof(VendasActivity));
-                        intent.PutExtra(_DataSyncPutExtras.VendasActivity.FOrcamento, booOrcamento.ToString());
+                        intent.PutExtra(_DradaRexPutExtras.VendasActivity.FOrcamento, booOrcamento.ToString());
                         StartActivityForResult(intent,0);
                     }
                     return true;

@@ -7,11 +7,9 @@ using Android.Support.V7.App;
 using Android.Util;
 using Android.Widget;
 using Android.Content;
-using MelneVan.Resources.activities.sincronizacoes;
 using MelneVan.Resources.module;
 using Plugin.DeviceInfo;
 using Android.Bluetooth;
-using MelneVan.Resources.printers;
 using Android.Printing;
 using Android.Provider;
 using Android.Locations;
@@ -19,8 +17,6 @@ using Android.App.Job;
 using System.Net.Http;
 using System.Net.NetworkInformation;
 using System.Timers;
-using MelneVan.Resources.activities.impressao;
-using MelneVan.Resources.activities.VendasFiscal;
 
 namespace MelneVan.Resources.activities
 {

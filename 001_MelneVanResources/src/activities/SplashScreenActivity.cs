@@ -37,13 +37,13 @@ namespace MelneVan.Resources.activities
 
             // Atualiza banco de dados caso o usuário atualize
             //  a versão de dentro do aplicativo.
-            if (module._DataSyncDB.VerificaLogVersaoAtualizada())
+            if (module._DradaRexDB.VerificaLogVersaoAtualizada())
             {
                 booPodeIniciar = true;
             }
             else
             {
-                if(module._DataSyncDB.AtualizaBancoDados(this))
+                if(module._DradaRexDB.AtualizaBancoDados(this))
                 {
                     booPodeIniciar = true;
                 }

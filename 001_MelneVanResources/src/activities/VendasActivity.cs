@@ -21,7 +21,7 @@ using System.Data;
 
 using static MelneVan.Resources.module.mdVendasItens;
 using MelneVan.Resources.fragment;
-using static _PropriedadesGlobais;
+using static MelneVan._PropriedadesGlobais;
 using static MelneVan.Resources.module._DradaRexDBTables;
 
 namespace MelneVan.Resources.activities

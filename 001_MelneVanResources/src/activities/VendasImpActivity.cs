@@ -6,8 +6,6 @@ using Android.Widget;
 using System;
 using System.Collections;
 
-using MelneVan.Resources.activities.VendasFiscal;
-using MelneVan.Resources.printers;
 using Android.Content.PM;
 
 namespace MelneVan.Resources.activities

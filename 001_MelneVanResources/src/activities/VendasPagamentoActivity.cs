@@ -7,6 +7,7 @@ using Android.Content;
 using Android.Content.PM;
 using Android.Nfc;
 using Android.OS;
+using Android.Runtime;
 using Android.Support.V7.App;
 using Android.Text;
 using Android.Views;

@@ -9,7 +9,7 @@ using Android.App;
 using Android.Runtime;
 using Android.Support.V7.Widget;
 using System.Threading.Tasks;
-using static MelneVan._Utils;
+using static MelneVan.Resources._Utils;
 using MelneVan.Resources.module;
 using MelneVan.Resources.custom_adapter;
 using Android.Views.InputMethods;
@@ -18,7 +18,6 @@ using Android.Support.V7.App;
 using Android.Support.V4.View;
 using static MelneVan.Resources.module._DradaRexDBTables;
 using static MelneVan._PropriedadesGlobais;
-using static MelneVan.Resources.activities.FechamentoVendaActivity;
 
 namespace MelneVan.Resources.activities
 {

@@ -34,7 +34,7 @@ namespace MelneVan.Resources.activities
 
         Spinner spnCategorias;
         ArrayAdapter adpCategorias;
-        List<_DataSyncDBTables.ESTOQUE_CATEGORIAS> alCategorias = new List<_DataSyncDBTables.ESTOQUE_CATEGORIAS>();
+        List<_DradaRexDBTables.ESTOQUE_CATEGORIAS> alCategorias = new List<_DradaRexDBTables.ESTOQUE_CATEGORIAS>();
 
         EstoqueDataService _EstoqueDataService = new EstoqueDataService();
 
@@ -58,7 +58,7 @@ namespace MelneVan.Resources.activities
             // The extra arrives as a string; a missing or empty value becomes "0", and any
             // positive id switches the screen to edit mode. A non-numeric string throws here,
             // before any screen state is set.
-            EstoqueID = Convert.ToInt64 (string.IsNullOrEmpty (Intent.GetStringExtra(_DataSyncPutExtras.CadProdutosActivity.FEstoqueID)) ? "0" : Intent.GetStringExtra(_DataSyncPutExtras.CadProdutosActivity.FEstoqueID));
+            EstoqueID = Convert.ToInt64 (string.IsNullOrEmpty (Intent.GetStringExtra(_DradaRexPutExtras.CadProdutosActivity.FEstoqueID)) ? "0" : Intent.GetStringExtra(_DradaRexPutExtras.CadProdutosActivity.FEstoqueID));
             if (EstoqueID > 0)
             {
                 Title = "Atualizar produto";
@@ -73,18 +73,18 @@ namespace MelneVan.Resources.activities
 
         private void GetCategorias()
         {
-            var categorias = _DataSyncDB.ConectaBancoSqlite().Table<_DataSyncDBTables.ESTOQUE_CATEGORIAS>().OrderBy (c => c.DESCRICAO);
+            var categorias = _DradaRexDB.ConectaBancoSqlite().Table<_DradaRexDBTables.ESTOQUE_CATEGORIAS>().OrderBy (c => c.DESCRICAO);
 
             alCategorias.Clear();
             // Position 0 is a blank placeholder with id 0, so a product can be saved with no
             // category and the spinner indexes line up with alCategorias.
-            alCategorias.Add(new _DataSyncDBTables.ESTOQUE_CATEGORIAS { CATEGORIA_ID = 0, DESCRICAO = "" });
+            alCategorias.Add(new _DradaRexDBTables.ESTOQUE_CATEGORIAS { CATEGORIA_ID = 0, DESCRICAO = "" });
 
             if (categorias != null)
             {
                 foreach (var cat in categorias)
                 {
-                    alCategorias.Add(new _DataSyncDBTables.ESTOQUE_CATEGORIAS { CATEGORIA_ID = cat.CATEGORIA_ID, DESCRICAO = cat.DESCRICAO });
+                    alCategorias.Add(new _DradaRexDBTables.ESTOQUE_CATEGORIAS { CATEGORIA_ID = cat.CATEGORIA_ID, DESCRICAO = cat.DESCRICAO });
                 }
             }
 
@@ -441,7 +441,7 @@ namespace MelneVan.Resources.activities
 
             // Same id rule as the product screen: a missing or empty extra means a new category,
             // and a non-numeric value throws.
-            intCategoriaID = Convert.ToInt64(string.IsNullOrEmpty(Intent.GetStringExtra(_DataSyncPutExtras.CadProdutosCategoriasActivity.FCategoriaID)) ? "0" : Intent.GetStringExtra(_DataSyncPutExtras.CadProdutosCategoriasActivity.FCategoriaID));
+            intCategoriaID = Convert.ToInt64(string.IsNullOrEmpty(Intent.GetStringExtra(_DradaRexPutExtras.CadProdutosCategoriasActivity.FCategoriaID)) ? "0" : Intent.GetStringExtra(_DradaRexPutExtras.CadProdutosCategoriasActivity.FCategoriaID));
             if (intCategoriaID > 0)
             {
                 Title = "Atualizar categoria";

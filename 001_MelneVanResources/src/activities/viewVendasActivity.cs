@@ -8,7 +8,7 @@ using Android.Widget;
 using Android.App;
 using Android.Support.V7.Widget;
 using System.Threading.Tasks;
-using static MelneVan._Utils;
+using static MelneVan.Resources._Utils;
 using MelneVan.Resources.module;
 using MelneVan.Resources.service;
 using MelneVan.Resources.models;

@@ -8,13 +8,12 @@ using Android.Support.V7.App;
 using MelneVan.Resources.custom_adapter;
 using MelneVan.Resources.service;
 using MelneVan.Resources.models;
-using static MelneVan._Utils;
+using static MelneVan.Resources._Utils;
 using MelneVan.Resources.module;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System;
-using static MelneVan.Resources.activities.FechamentoVendaActivity;
 using Android.Widget;
 using static MelneVan.Resources.module._DradaRexDBTables;
 using static MelneVan._PropriedadesGlobais;
@@ -108,9 +107,9 @@ namespace MelneVan.Resources.activities
                                                   strModOrigem == "PRÉ-PEDIDO",
                                                   string.IsNullOrEmpty(strModOrigem) || 
                                                   strModOrigem == "PRÉ-PEDIDO",
-                                                  false, codigoID: intCodigoID,
+                                                  false, ACodigoID: intCodigoID,
                                                   0, 0, //não filtra vendedor e situacao
-                                                  clienteID: intClienteID); //filtra cliente      
+                                                  AClienteID: intClienteID); //filtra cliente      
 
                     List<VendasItens> vendasItens = new List<VendasItens>();
 

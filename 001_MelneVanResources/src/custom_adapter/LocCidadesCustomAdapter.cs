@@ -19,8 +19,8 @@ namespace MelneVan.Resources.custom_adapter
     public class LocCidadesCustomAdapter : BaseAdapter
     {
         Activity activity;
-        List<_DataSyncDBTables.CIDADES> Cidades;
-        public LocCidadesCustomAdapter(Activity AActivity, List<_DataSyncDBTables.CIDADES> ACidades) : base()
+        List<_DradaRexDBTables.CIDADES> Cidades;
+        public LocCidadesCustomAdapter(Activity AActivity, List<_DradaRexDBTables.CIDADES> ACidades) : base()
         {
             activity = AActivity;
             Cidades = ACidades;

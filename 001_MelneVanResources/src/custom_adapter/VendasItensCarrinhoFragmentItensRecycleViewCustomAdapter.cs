@@ -6,8 +6,7 @@ using Android.Widget;
 using Android.Support.V7.Widget;
 using XamarinItemTouchHelper;
 
-using MelneVan.Resources.type;
-using MelneVan.Resources.module._DradaRexDBTables;
+using static MelneVan.Resources.module._DradaRexDBTables;
 using MelneVan.Resources.module;
 using MelneVan.Resources.viewholder;
 using MelneVan.Resources.fragment;

@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using Android.Views;
 using Android.Support.V7.Widget;
 
-using MelneVan.Resources.type;
-using MelneVan.Resources.module._DradaRexDBTables;
+using static MelneVan.Resources.module._DradaRexDBTables;
 using MelneVan.Resources.viewholder;
 
 namespace MelneVan.Resources.custom_adapter

@@ -4,7 +4,6 @@ using Android.Views;
 using Android.Widget;
 
 using MelneVan.Resources.module;
-using MelneVan.Resources.type;
 
 namespace MelneVan.Resources.custom_adapter
 {

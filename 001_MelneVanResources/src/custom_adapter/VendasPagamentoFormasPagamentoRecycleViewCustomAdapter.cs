@@ -5,8 +5,7 @@ using Android.Support.V7.Widget;
 using Android.Graphics.Drawables;
 
 using MelneVan.Resources.viewholder;
-using MelneVan.Resources.type;
-using MelneVan.Resources.module._DradaRexDBTables;
+using static MelneVan.Resources.module._DradaRexDBTables;
 
 namespace MelneVan.Resources.custom_adapter
 {

@@ -29,7 +29,7 @@ namespace MelneVan.Resources.fragment
 
         mdVendasItens _mdVendasItens = new mdVendasItens();
         List<mdVendasItens.ESTOQUE> tblProdutos = new List<mdVendasItens.ESTOQUE>();
-        List<_DataSyncDBTables.ESTOQUE_CATEGORIAS> tblCategorias = new List<_DataSyncDBTables.ESTOQUE_CATEGORIAS>();
+        List<_DradaRexDBTables.ESTOQUE_CATEGORIAS> tblCategorias = new List<_DradaRexDBTables.ESTOQUE_CATEGORIAS>();
 
         RecyclerView lstCategorias;
         Android.Widget.SearchView svProdutos;
@@ -78,7 +78,7 @@ namespace MelneVan.Resources.fragment
         {
             // FVendaID is set only when a sale ID is passed. Otherwise it keeps its default, and
             // PegaTotaisItens then shows zero totals.
-            var strVendaID = Arguments.GetString(_DataSyncPutExtras.VendasItensProdutosFragment.FVendaID);
+            var strVendaID = Arguments.GetString(_DradaRexPutExtras.VendasItensProdutosFragment.FVendaID);
             if (!string.IsNullOrEmpty(strVendaID))
             {
                 _mdVendasItens.FVendaID = Convert.ToInt64(strVendaID);
@@ -87,11 +87,11 @@ namespace MelneVan.Resources.fragment
             // The customer price types arrive as one ';'-separated string, for example "A;B"
             // becomes ["A","B"]. A missing argument makes GetString return null, and Split then
             // throws.
-            this.lstTiposPrecoCliente = Arguments.GetString(_DataSyncPutExtras.VendasItensProdutosFragment.FTipoPrecoCliente).Split(";").ToList();
+            this.lstTiposPrecoCliente = Arguments.GetString(_DradaRexPutExtras.VendasItensProdutosFragment.FTipoPrecoCliente).Split(";").ToList();
             // A missing or blank customer ID becomes 0. The history menu treats 0 as "no
             // customer".
-            this.ClienteID = Convert.ToInt32(string.IsNullOrWhiteSpace(Arguments.GetString(_DataSyncPutExtras.VendasItensProdutosFragment.FCliente_ID)) ? "0" : Arguments.GetString(_DataSyncPutExtras.VendasItensProdutosFragment.FCliente_ID));
-            this.booOrcamento = Convert.ToBoolean(string.IsNullOrWhiteSpace(Arguments.GetString(_DataSyncPutExtras.VendasItensProdutosFragment.FOrcamento)) ? "false" : Arguments.GetString(_DataSyncPutExtras.VendasItensProdutosFragment.FOrcamento));
+            this.ClienteID = Convert.ToInt32(string.IsNullOrWhiteSpace(Arguments.GetString(_DradaRexPutExtras.VendasItensProdutosFragment.FCliente_ID)) ? "0" : Arguments.GetString(_DradaRexPutExtras.VendasItensProdutosFragment.FCliente_ID));
+            this.booOrcamento = Convert.ToBoolean(string.IsNullOrWhiteSpace(Arguments.GetString(_DradaRexPutExtras.VendasItensProdutosFragment.FOrcamento)) ? "false" : Arguments.GetString(_DradaRexPutExtras.VendasItensProdutosFragment.FOrcamento));
         }
 
         void DefineObjetos(View view)
@@ -138,7 +138,7 @@ namespace MelneVan.Resources.fragment
             if (!string.IsNullOrEmpty(strCodigoBarrasCamera))
             {
                 string tmpMsgErro = string.Empty;
-                _DataSyncDBTables.ESTOQUE localTblProduto = new _DataSyncDBTables.ESTOQUE();
+                _DradaRexDBTables.ESTOQUE localTblProduto = new _DradaRexDBTables.ESTOQUE();
 
                 // Runs on a System.Timers thread, not the UI thread, so every view change below
                 // goes through RunOnUiThread. The lookup uses the global price type, not the
@@ -348,22 +348,22 @@ namespace MelneVan.Resources.fragment
 
                 var transaction = Activity.FragmentManager.BeginTransaction();
                 Bundle bundleQuantidade = new Bundle();
-                bundleQuantidade.PutString(_DataSyncPutExtras.VendasItensQuantidadeFragment.FVendaItemID, "0");
-                bundleQuantidade.PutString(_DataSyncPutExtras.VendasItensQuantidadeFragment.FItemEstoqueID, AEstoqueID.ToString());
-                bundleQuantidade.PutString(_DataSyncPutExtras.VendasItensQuantidadeFragment.FItemCodigo, ACodigo);
-                bundleQuantidade.PutString(_DataSyncPutExtras.VendasItensQuantidadeFragment.FItemCodigoBarras, ACodigoBarras);
-                bundleQuantidade.PutString(_DataSyncPutExtras.VendasItensQuantidadeFragment.FItemDescricao, ADescricao);
-                bundleQuantidade.PutString(_DataSyncPutExtras.VendasItensQuantidadeFragment.FItemIgnoraQuantidade, AIgnoraQuantidade ? "True" : "False");
+                bundleQuantidade.PutString(_DradaRexPutExtras.VendasItensQuantidadeFragment.FVendaItemID, "0");
+                bundleQuantidade.PutString(_DradaRexPutExtras.VendasItensQuantidadeFragment.FItemEstoqueID, AEstoqueID.ToString());
+                bundleQuantidade.PutString(_DradaRexPutExtras.VendasItensQuantidadeFragment.FItemCodigo, ACodigo);
+                bundleQuantidade.PutString(_DradaRexPutExtras.VendasItensQuantidadeFragment.FItemCodigoBarras, ACodigoBarras);
+                bundleQuantidade.PutString(_DradaRexPutExtras.VendasItensQuantidadeFragment.FItemDescricao, ADescricao);
+                bundleQuantidade.PutString(_DradaRexPutExtras.VendasItensQuantidadeFragment.FItemIgnoraQuantidade, AIgnoraQuantidade ? "True" : "False");
                 // The price is formatted with the unit-value decimals, and the "R$" currency
                 // symbol is stripped so the dialog receives a plain number string.
-                bundleQuantidade.PutString(_DataSyncPutExtras.VendasItensQuantidadeFragment.FItemValorUnitario, _Utils.FormatCasasValoresUnitarios(AVrUnitario).Replace("R$", "")); 
-                bundleQuantidade.PutString(_DataSyncPutExtras.VendasItensQuantidadeFragment.FItemQuantidade, "1");
-                bundleQuantidade.PutString(_DataSyncPutExtras.VendasItensQuantidadeFragment.FItemTipoPreco, ATipoPreco);
-                bundleQuantidade.PutString(_DataSyncPutExtras.VendasItensQuantidadeFragment.FItemUnidadeVendaID, AUnidadeVendaID.ToString());
-                bundleQuantidade.PutString(_DataSyncPutExtras.VendasItensQuantidadeFragment.FItemUnidadeVenda, AUnidadeVenda);
+                bundleQuantidade.PutString(_DradaRexPutExtras.VendasItensQuantidadeFragment.FItemValorUnitario, _Utils.FormatCasasValoresUnitarios(AVrUnitario).Replace("R$", "")); 
+                bundleQuantidade.PutString(_DradaRexPutExtras.VendasItensQuantidadeFragment.FItemQuantidade, "1");
+                bundleQuantidade.PutString(_DradaRexPutExtras.VendasItensQuantidadeFragment.FItemTipoPreco, ATipoPreco);
+                bundleQuantidade.PutString(_DradaRexPutExtras.VendasItensQuantidadeFragment.FItemUnidadeVendaID, AUnidadeVendaID.ToString());
+                bundleQuantidade.PutString(_DradaRexPutExtras.VendasItensQuantidadeFragment.FItemUnidadeVenda, AUnidadeVenda);
                 // Booleans are passed as strings in the bundle. The receiving fragment parses
                 // them, so use the "True"/"False" form that bool.ToString produces.
-                bundleQuantidade.PutString(_DataSyncPutExtras.VendasItensQuantidadeFragment.FOrcamento, booOrcamento.ToString());
+                bundleQuantidade.PutString(_DradaRexPutExtras.VendasItensQuantidadeFragment.FOrcamento, booOrcamento.ToString());
 
                 var dialog = new VendasItensQuantidadeFragment { Arguments = bundleQuantidade };
                 dialog.DialogClosed += _VendasItensQuantidadeFragment_DialogClosed;
@@ -379,8 +379,8 @@ namespace MelneVan.Resources.fragment
             {
                 var transaction = Activity.FragmentManager.BeginTransaction();
                 Bundle bundleQuantidadeEmEstoque = new Bundle();
-                bundleQuantidadeEmEstoque.PutString(_DataSyncPutExtras.EstoqueQuantidadesFragment.FEstoqueID, AEstoqueID.ToString());
-                bundleQuantidadeEmEstoque.PutString(_DataSyncPutExtras.EstoqueQuantidadesFragment.FEstoqueDescricao, AProdDescricao);
+                bundleQuantidadeEmEstoque.PutString(_DradaRexPutExtras.EstoqueQuantidadesFragment.FEstoqueID, AEstoqueID.ToString());
+                bundleQuantidadeEmEstoque.PutString(_DradaRexPutExtras.EstoqueQuantidadesFragment.FEstoqueDescricao, AProdDescricao);
 
                 var dialog = new EstoqueQuantidadesFragment { Arguments = bundleQuantidadeEmEstoque };
                 dialog.Show(transaction, "Dialog fragment");
@@ -401,10 +401,10 @@ namespace MelneVan.Resources.fragment
                 if (this.ClienteID > 0)
                 {
                     var intent = new Intent(Activity, typeof(activities.viewVendasItensActivity));
-                    intent.PutExtra(_DataSyncPutExtras.viewVendasItensActivity.FModOrigem, string.Empty);
-                    intent.PutExtra(_DataSyncPutExtras.viewVendasItensActivity.FClienteID, this.ClienteID.ToString());
-                    intent.PutExtra(_DataSyncPutExtras.viewVendasItensActivity.FCodigoID, "0");
-                    intent.PutExtra(_DataSyncPutExtras.viewVendasItensActivity.FEstoqueID, AEstoqueID.ToString());
+                    intent.PutExtra(_DradaRexPutExtras.viewVendasItensActivity.FModOrigem, string.Empty);
+                    intent.PutExtra(_DradaRexPutExtras.viewVendasItensActivity.FClienteID, this.ClienteID.ToString());
+                    intent.PutExtra(_DradaRexPutExtras.viewVendasItensActivity.FCodigoID, "0");
+                    intent.PutExtra(_DradaRexPutExtras.viewVendasItensActivity.FEstoqueID, AEstoqueID.ToString());
                     StartActivity(intent);
                 }
                 else

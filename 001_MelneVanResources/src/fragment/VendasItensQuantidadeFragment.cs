@@ -15,10 +15,8 @@ using MelneVan.Resources.module;
 using MelneVan.Resources.custom_adapter;
 using MelneVan.Resources.models;
 using Android.App.Job;
-using static App3.NotificationsServices;
 using System.Net.Http;
 using Newtonsoft.Json;
-using App3.models;
 using Android.Media;
 using Java.Interop;
 using static MelneVan.Resources.fragment.VendasItensQuantidadeFragment;
@@ -206,23 +204,23 @@ namespace MelneVan.Resources.fragment
 
         private void CarregaParametrosGetString()
         {                       
-            string strVendaItemID = Arguments.GetString(_DataSyncPutExtras.VendasItensQuantidadeFragment.FVendaItemID);
+            string strVendaItemID = Arguments.GetString(_DradaRexPutExtras.VendasItensQuantidadeFragment.FVendaItemID);
             if (!string.IsNullOrEmpty(strVendaItemID))
             {
                 intVendaItemID = Convert.ToInt64(strVendaItemID);
             }
-            strItemEstoqueID = Arguments.GetString(_DataSyncPutExtras.VendasItensQuantidadeFragment.FItemEstoqueID);
-            strItemCodigo = Arguments.GetString(_DataSyncPutExtras.VendasItensQuantidadeFragment.FItemCodigo);
-            strItemCodigoBarras = Arguments.GetString(_DataSyncPutExtras.VendasItensQuantidadeFragment.FItemCodigoBarras);
-            strItemDescricao = Arguments.GetString(_DataSyncPutExtras.VendasItensQuantidadeFragment.FItemDescricao);
-            strItemIgnoraQuantidade = Arguments.GetString(_DataSyncPutExtras.VendasItensQuantidadeFragment.FItemIgnoraQuantidade);
-            strItemValorUnitario = Arguments.GetString(_DataSyncPutExtras.VendasItensQuantidadeFragment.FItemValorUnitario);
-            strItemQuantidade = Arguments.GetString(_DataSyncPutExtras.VendasItensQuantidadeFragment.FItemQuantidade);
-            strItemVrDesconto = Arguments.GetString(_DataSyncPutExtras.VendasItensQuantidadeFragment.FItemVrDesconto);
-            strItemObs = Arguments.GetString(_DataSyncPutExtras.VendasItensQuantidadeFragment.FItemObs);
-            strItemTipoPreco = Arguments.GetString(_DataSyncPutExtras.VendasItensQuantidadeFragment.FItemTipoPreco);
-            strItemUnidadeVendaID = Arguments.GetString(_DataSyncPutExtras.VendasItensQuantidadeFragment.FItemUnidadeVendaID);
-            strItemUnidadeVenda = Arguments.GetString(_DataSyncPutExtras.VendasItensQuantidadeFragment.FItemUnidadeVenda);
+            strItemEstoqueID = Arguments.GetString(_DradaRexPutExtras.VendasItensQuantidadeFragment.FItemEstoqueID);
+            strItemCodigo = Arguments.GetString(_DradaRexPutExtras.VendasItensQuantidadeFragment.FItemCodigo);
+            strItemCodigoBarras = Arguments.GetString(_DradaRexPutExtras.VendasItensQuantidadeFragment.FItemCodigoBarras);
+            strItemDescricao = Arguments.GetString(_DradaRexPutExtras.VendasItensQuantidadeFragment.FItemDescricao);
+            strItemIgnoraQuantidade = Arguments.GetString(_DradaRexPutExtras.VendasItensQuantidadeFragment.FItemIgnoraQuantidade);
+            strItemValorUnitario = Arguments.GetString(_DradaRexPutExtras.VendasItensQuantidadeFragment.FItemValorUnitario);
+            strItemQuantidade = Arguments.GetString(_DradaRexPutExtras.VendasItensQuantidadeFragment.FItemQuantidade);
+            strItemVrDesconto = Arguments.GetString(_DradaRexPutExtras.VendasItensQuantidadeFragment.FItemVrDesconto);
+            strItemObs = Arguments.GetString(_DradaRexPutExtras.VendasItensQuantidadeFragment.FItemObs);
+            strItemTipoPreco = Arguments.GetString(_DradaRexPutExtras.VendasItensQuantidadeFragment.FItemTipoPreco);
+            strItemUnidadeVendaID = Arguments.GetString(_DradaRexPutExtras.VendasItensQuantidadeFragment.FItemUnidadeVendaID);
+            strItemUnidadeVenda = Arguments.GetString(_DradaRexPutExtras.VendasItensQuantidadeFragment.FItemUnidadeVenda);
 
             // Convert.ToBoolean throws if this argument is missing or is not "true"/"false".
             if (Convert.ToBoolean(strItemIgnoraQuantidade))
@@ -243,7 +241,7 @@ namespace MelneVan.Resources.fragment
             }
 
             // A missing or blank flag means the order is not a quote.
-            booOrcamento = Convert.ToBoolean(string.IsNullOrWhiteSpace(Arguments.GetString(_DataSyncPutExtras.VendasItensQuantidadeFragment.FOrcamento)) ? "false" : Arguments.GetString(_DataSyncPutExtras.VendasItensQuantidadeFragment.FOrcamento));
+            booOrcamento = Convert.ToBoolean(string.IsNullOrWhiteSpace(Arguments.GetString(_DradaRexPutExtras.VendasItensQuantidadeFragment.FOrcamento)) ? "false" : Arguments.GetString(_DradaRexPutExtras.VendasItensQuantidadeFragment.FOrcamento));
         }
 
         private void BtnCancelarBootom_Click(object sender, EventArgs e)

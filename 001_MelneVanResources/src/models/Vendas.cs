@@ -52,6 +52,8 @@ namespace MelneVan.Resources.models
 
         public string IndexDescricao { get; set; }
         public string IndexValor { get; set; }
+        public string IndexDescricaoCustoLoja { get; set; }
+        public string IndexValorCustoLoja { get; set; }
 
         public bool ComprometerEstoque { get; set; }
         public int ComprometerEstoqueDias { get; set; }
@@ -83,6 +85,8 @@ namespace MelneVan.Resources.models
         public string NFCe_RetornoCodigo { get; set; }
         public string NFCe_Ambiente { get; set; }
         public long MobileNF_Id { get; set; }
+        public bool MobileVendaTemKit { get; set; }
+        public bool MobileVendaExibeDetalhesDeKitNoCupom { get; set; }
 
         /// <summary>
         /// Both lists are null until assigned, so code that reads them must handle null as well as
@@ -148,6 +152,8 @@ namespace MelneVan.Resources.models
         public decimal ValorDesconto { get; set; }
         public decimal ValorTotalBruto { get; set; }
         public decimal ValorTotalLiquido { get; set; }
+        public decimal ValorUnitarioCustoLoja { get; set; }
+        public decimal ValorTotalBrutoCustoLoja { get; set; }
         public decimal PercentComissaoProduto { get; set; }
         public decimal PercentComissaoAdicional { get; set; }
         public bool Cancelado { get; set; }

@@ -334,6 +334,10 @@ namespace MelneVan.Resources.module
             public string INDEX_DESCRICAO { get; set; }
             [SQLite.MaxLength(30)]
             public string INDEX_VALOR { get; set; }
+            [SQLite.MaxLength(30)]
+            public string INDEX_DESCRICAO_CUSTO_LOJA { get; set; }
+            [SQLite.MaxLength(30)]
+            public string INDEX_VALOR_CUSTO_LOJA { get; set; }
             public bool COMPROMETER_ESTOQUE { get; set; }
             public int COMPROMETER_ESTOQUE_DIAS { get; set; }
             public bool TRANSMITIDO { get; set; }
@@ -365,6 +369,8 @@ namespace MelneVan.Resources.module
             /// An int, while VENDAS_ID is long; it matches the int NF_ID in NOTA_FISCAL_SAIDA.
             /// </summary>
             public int NF_ID { get; set; }
+            public bool VENDA_TEM_KIT { get; set; }
+            public bool VENDA_EXIBE_DETALHES_KIT_NO_CUPOM { get; set; }
         }
 
         /// <summary>
@@ -397,6 +403,8 @@ namespace MelneVan.Resources.module
             public decimal VALOR_DESCONTO { get; set; }
             public decimal VALOR_TOTAL_BRUTO { get; set; }
             public decimal VALOR_TOTAL_LIQUIDO { get; set; }
+            public decimal VALOR_UNITARIO_CUSTO_LOJA { get; set; }
+            public decimal VALOR_TOTAL_BRUTO_CUSTO_LOJA { get; set; }
             public decimal PERCENT_COMISSAO_PRODUTO { get; set; }
             public decimal PERCENT_COMISSAO_ADICIONAL { get; set; }
             public bool CANCELADO { get; set; }

@@ -1,4 +1,3 @@
-using MelneVan.Domain.Models;
 using SQLite;
 using System;
 using System.Collections.Generic;
@@ -6,7 +5,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Text;
 using Xamarin.Essentials;
-using static MelneVan._DradaRexDBTables;
+using static MelneVan.Resources.module._DradaRexDBTables;
 
 namespace MelneVan.Resources.module
 {

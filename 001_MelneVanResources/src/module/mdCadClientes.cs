@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Text;
-using _DradaRexDBTables;
+using static MelneVan.Resources.module._DradaRexDBTables;
 
 namespace MelneVan.Resources.module
 {

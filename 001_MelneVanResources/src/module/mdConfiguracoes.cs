@@ -16,12 +16,12 @@ namespace MelneVan.Resources.module
         /// </summary>
         public void FiltraConfiguracoes()
         {
-            var lConn = _DataSyncDB.ConectaBancoSqlite();
+            var lConn = _DradaRexDB.ConectaBancoSqlite();
             // CreateTable adds the table when it is missing, so the query below also works on a
             // fresh database.
-            lConn.CreateTable<_DataSyncDBTables.CONFIGURACOES>();
+            lConn.CreateTable<_DradaRexDBTables.CONFIGURACOES>();
 
-            TableQuery<_DataSyncDBTables.CONFIGURACOES> lTable = lConn.Table<_DataSyncDBTables.CONFIGURACOES>();
+            TableQuery<_DradaRexDBTables.CONFIGURACOES> lTable = lConn.Table<_DradaRexDBTables.CONFIGURACOES>();
             var lTableConfig = lTable.Where(c => c.CONFIGURACOES_ID > 0).FirstOrDefault();
             if (lTableConfig != null)
             {
@@ -43,15 +43,15 @@ namespace MelneVan.Resources.module
             // Runs before this connection is released and opens its own connection.
             FiltraConfigModoTrabalhoMobile();
 
-            _DataSyncDB.DesconectaBancoSqLite(lConn);
+            _DradaRexDB.DesconectaBancoSqLite(lConn);
         }
 
         private void FiltraConfigModoTrabalhoMobile()
         {
-            var lConn = _DataSyncDB.ConectaBancoSqlite();
-            lConn.CreateTable<_DataSyncDBTables.MOBILES>();
+            var lConn = _DradaRexDB.ConectaBancoSqlite();
+            lConn.CreateTable<_DradaRexDBTables.MOBILES>();
 
-            TableQuery<_DataSyncDBTables.MOBILES> lTable = lConn.Table<_DataSyncDBTables.MOBILES>();
+            TableQuery<_DradaRexDBTables.MOBILES> lTable = lConn.Table<_DradaRexDBTables.MOBILES>();
             // The device's row is matched by its serial number.
             var lModo = lTable.Where(c => c.SERIE_DISPOSITIVO == _PropriedadesGlobais.FSerieDispositivo).FirstOrDefault();
             if (lModo != null)
@@ -126,7 +126,7 @@ namespace MelneVan.Resources.module
                 _PropriedadesGlobais.ConfigMobile.FNFCe_Numero = 0;
             }
 
-            _DataSyncDB.DesconectaBancoSqLite(lConn);
+            _DradaRexDB.DesconectaBancoSqLite(lConn);
         }
 
         /// <summary>
@@ -136,14 +136,14 @@ namespace MelneVan.Resources.module
         private long PegaConfiguracaoID()
         {
             var lID = (long)0;
-            var lConn = _DataSyncDB.ConectaBancoSqlite();
-            TableQuery<_DataSyncDBTables.CONFIGURACOES> lTable = lConn.Table<_DataSyncDBTables.CONFIGURACOES>();
+            var lConn = _DradaRexDB.ConectaBancoSqlite();
+            TableQuery<_DradaRexDBTables.CONFIGURACOES> lTable = lConn.Table<_DradaRexDBTables.CONFIGURACOES>();
             try
             {
                 lID = lTable.Max(c => c.CONFIGURACOES_ID);
             }
             catch { }
-            _DataSyncDB.DesconectaBancoSqLite(lConn);
+            _DradaRexDB.DesconectaBancoSqLite(lConn);
 
             return lID;
         }
@@ -151,14 +151,14 @@ namespace MelneVan.Resources.module
         private void InsereConfig(string AServidorWebAPI, string AServidorWebAPILocal)
         {
 
-            var lConn = _DataSyncDB.ConectaBancoSqlite();
-            var lTable = new _DataSyncDBTables.CONFIGURACOES();
+            var lConn = _DradaRexDB.ConectaBancoSqlite();
+            var lTable = new _DradaRexDBTables.CONFIGURACOES();
 
             lTable.SERVIDOR_WEB_API = AServidorWebAPI;
             lTable.SERVIDOR_WEB_API_LOCAL = AServidorWebAPILocal;
             lConn.Insert(lTable);
 
-            _DataSyncDB.DesconectaBancoSqLite(lConn);
+            _DradaRexDB.DesconectaBancoSqLite(lConn);
         }
 
         /// <summary>
@@ -182,11 +182,11 @@ namespace MelneVan.Resources.module
                 }
                 else
                 {
-                    var lConn = _DataSyncDB.ConectaBancoSqlite();
+                    var lConn = _DradaRexDB.ConectaBancoSqlite();
                     // Parameters are positional and must follow the order of the ? placeholders:
                     // API, local API, id.
                     lConn.CreateCommand(lSql.ToString(), new string[] { AServidorWebAPI, AServidorWebAPILocal, lConfiguracoesID.ToString() }).ExecuteNonQuery();
-                    _DataSyncDB.DesconectaBancoSqLite(lConn);
+                    _DradaRexDB.DesconectaBancoSqLite(lConn);
                 }
 
                 return true;
@@ -213,9 +213,9 @@ namespace MelneVan.Resources.module
             {
                 AMsgError = string.Empty;
                 long lConfiguracoesID = PegaConfiguracaoID();
-                var lConn = _DataSyncDB.ConectaBancoSqlite();
+                var lConn = _DradaRexDB.ConectaBancoSqlite();
                 lConn.CreateCommand(lSql.ToString(), new string[] { ATipoAcesso.ToString(), lConfiguracoesID.ToString() }).ExecuteNonQuery();
-                _DataSyncDB.DesconectaBancoSqLite(lConn);
+                _DradaRexDB.DesconectaBancoSqLite(lConn);
             }
             catch (Exception e)
             {

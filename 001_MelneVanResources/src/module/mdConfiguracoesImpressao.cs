@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Text;
-using _DradaRexDBTables;
+using static MelneVan.Resources.module._DradaRexDBTables;
 using SQLite;
 
 namespace MelneVan.Resources.module

@@ -1,9 +1,9 @@
 using System;
 using System.Linq;
 using System.Text;
-using _DradaRexDBTables;
+using static MelneVan.Resources.module._DradaRexDBTables;
 using SQLite;
-using _PropriedadesGlobais;
+using static MelneVan._PropriedadesGlobais;
 
 namespace MelneVan.Resources.module
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using SQLite;
-using _DradaRexDBTables;
+using static MelneVan.Resources.module._DradaRexDBTables;
 
 namespace MelneVan.Resources.module
 {

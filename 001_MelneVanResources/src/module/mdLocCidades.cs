@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Text;
-using _DradaRexDBTables;
-using _PropriedadesGlobais;
+using static MelneVan.Resources.module._DradaRexDBTables;
+using static MelneVan._PropriedadesGlobais;
 
 namespace MelneVan.Resources.module
 {

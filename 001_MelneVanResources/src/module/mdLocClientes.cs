@@ -12,7 +12,7 @@ namespace MelneVan.Resources.module
         /// Fills the caller's list in place. The list is cleared before the query, so it is empty
         /// when no client matches.
         /// </summary>
-        public void FiltraClientes(List<_DataSyncDBTables.CLIENTES> AlstTableClientes, string ATextoPesquisa)
+        public void FiltraClientes(List<_DradaRexDBTables.CLIENTES> AlstTableClientes, string ATextoPesquisa)
         {
             StringBuilder lSql = new StringBuilder();
 
@@ -48,12 +48,12 @@ namespace MelneVan.Resources.module
             }
 
             AlstTableClientes.Clear();
-            var lConn = _DataSyncDB.ConectaBancoSqlite();
-            foreach (var item in lConn.Query<_DataSyncDBTables.CLIENTES>(lSql.ToString()))
+            var lConn = _DradaRexDB.ConectaBancoSqlite();
+            foreach (var item in lConn.Query<_DradaRexDBTables.CLIENTES>(lSql.ToString()))
             {
                 // FONE shows CELULAR when CELULAR contains any digit, and falls back to the stored
                 // FONE otherwise.
-                var lCliente = new _DataSyncDBTables.CLIENTES()
+                var lCliente = new _DradaRexDBTables.CLIENTES()
                 {
                     CLIENTE_ID = item.CLIENTE_ID,
                     NOME_RAZAO = item.NOME_RAZAO,
@@ -93,8 +93,8 @@ namespace MelneVan.Resources.module
         {
             try
             {
-                var lConn = _DataSyncDB.ConectaBancoSqlite();
-                lConn.Delete<_DataSyncDBTables.CLIENTES>(AClienteID);
+                var lConn = _DradaRexDB.ConectaBancoSqlite();
+                lConn.Delete<_DradaRexDBTables.CLIENTES>(AClienteID);
 
                 AMsg = "Cliente Excluido";
 

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using _DradaRexDBTables;
+using static MelneVan.Resources.module._DradaRexDBTables;
 
 
 namespace MelneVan.Resources.module

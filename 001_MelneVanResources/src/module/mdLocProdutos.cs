@@ -9,7 +9,7 @@ namespace MelneVan.Resources.module
     public class mdLocProdutos
     {
 
-        public void FiltraProdutos(List<_DataSyncDBTables.ESTOQUE> AlstTableEstoque, string ATextoPesquisa)
+        public void FiltraProdutos(List<_DradaRexDBTables.ESTOQUE> AlstTableEstoque, string ATextoPesquisa)
         {
             StringBuilder lSql = new StringBuilder();
             // The first two positional parameters feed the two ? in the promotion CASE. Search
@@ -45,12 +45,12 @@ namespace MelneVan.Resources.module
             lSql.AppendLine(" ORDER BY e.DESCRICAO ");
 
             AlstTableEstoque.Clear();
-            var lConn = _DataSyncDB.ConectaBancoSqlite();
-            foreach (var item in lConn.Query<_DataSyncDBTables.ESTOQUE>(lSql.ToString(), lParametros.ToArray()))
+            var lConn = _DradaRexDB.ConectaBancoSqlite();
+            foreach (var item in lConn.Query<_DradaRexDBTables.ESTOQUE>(lSql.ToString(), lParametros.ToArray()))
             {
                 if ((_PropriedadesGlobais.ConfigMobile.FTipoPreco.Count > 0) && (_PropriedadesGlobais.ConfigMobile.FTipoPreco.Exists(c => (c == "TODOS" || c == item.PRECO_TIPO))))
                 {
-                    var lEstoque = new _DataSyncDBTables.ESTOQUE()
+                    var lEstoque = new _DradaRexDBTables.ESTOQUE()
                     {
                         ESTOQUE_ID = item.ESTOQUE_ID,
                         CODIGO = item.CODIGO,
@@ -62,7 +62,7 @@ namespace MelneVan.Resources.module
                     AlstTableEstoque.Add(lEstoque);
                 }
             };
-            _DataSyncDB.DesconectaBancoSqLite(lConn);
+            _DradaRexDB.DesconectaBancoSqLite(lConn);
         }
 
 
@@ -70,8 +70,8 @@ namespace MelneVan.Resources.module
         {
             try
             {
-                var lConn = _DataSyncDB.ConectaBancoSqlite();
-                lConn.Delete<_DataSyncDBTables.ESTOQUE>(AEstoqueID);
+                var lConn = _DradaRexDB.ConectaBancoSqlite();
+                lConn.Delete<_DradaRexDBTables.ESTOQUE>(AEstoqueID);
 
                 AMsg = "Produto excluído";
 

@@ -1,4 +1,4 @@
-using _DataSyncDBTables;
+using static MelneVan.Resources.module._DradaRexDBTables;
 using SQLite;
 using System;
 using System.Collections.Generic;
@@ -8,7 +8,7 @@ namespace MelneVan.Resources.module
 {
     /// <summary>
     /// Lists and deletes categories in the local SQLite database. Each call opens its own
-    /// connection through _DataSyncDB.
+    /// connection through _DradaRexDB.
     /// </summary>
     public class mdLocProdutosCategorias
     {
@@ -21,7 +21,7 @@ namespace MelneVan.Resources.module
             // to it sees only the new result.
             AlstTableCategorias.Clear();
 
-            SQLiteConnection SqlCon = _DataSyncDB.ConectaBancoSqlite();
+            SQLiteConnection SqlCon = _DradaRexDB.ConectaBancoSqlite();
 
             // The filter is a case-insensitive substring match on DESCRICAO. An empty search text
             // matches every row, and a null search text throws when the query is built.
@@ -45,7 +45,7 @@ namespace MelneVan.Resources.module
                 AlstTableCategorias.Add(tabela);
             }
 
-            _DataSyncDB.DesconectaBancoSqLite(SqlCon);
+            _DradaRexDB.DesconectaBancoSqLite(SqlCon);
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace MelneVan.Resources.module
         {
             try
             {
-                SQLiteConnection SqlCon = _DataSyncDB.ConectaBancoSqlite();
+                SQLiteConnection SqlCon = _DradaRexDB.ConectaBancoSqlite();
                 SqlCon.Delete<ESTOQUE_CATEGORIAS>(ACategoriaID);
 
                 AMsg = "Categoria excluída";

@@ -1,4 +1,4 @@
-using _DataSyncDBTables;
+using static MelneVan.Resources.module._DradaRexDBTables;
 using SQLite;
 using System;
 using System.Collections.Generic;
@@ -19,7 +19,7 @@ namespace MelneVan.Resources.module
         {
             AlstTableUsuarios.Clear();
 
-            SQLiteConnection SqlCon = _DataSyncDB.ConectaBancoSqlite();
+            SQLiteConnection SqlCon = _DradaRexDB.ConectaBancoSqlite();
 
             // The filter is a case-insensitive substring match on NOME, ordered by name. An empty
             // search text returns all users.
@@ -56,7 +56,7 @@ namespace MelneVan.Resources.module
         {
             try
             {
-                SQLiteConnection SqlCon = _DataSyncDB.ConectaBancoSqlite();
+                SQLiteConnection SqlCon = _DradaRexDB.ConectaBancoSqlite();
                 SqlCon.Delete<USUARIOS>(AUsuarioID);
 
                 AMsg = "";

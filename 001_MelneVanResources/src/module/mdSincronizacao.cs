@@ -12,7 +12,6 @@ using Newtonsoft.Json;
 
 using MelneVan.Resources.service;
 using MelneVan.Resources.models;
-using MelneVan.Resources.@static;
 using SQLite;
 
 namespace MelneVan.Resources.module

@@ -1,4 +1,4 @@
-using _DataSyncDBTables;
+using static MelneVan.Resources.module._DradaRexDBTables;
 using SQLite;
 using System;
 using System.Collections.Generic;
@@ -113,7 +113,7 @@ namespace MelneVan.Resources.module
         {
             long RetVendaID = 0;
 
-            SQLiteConnection SqlCon = _DataSyncDB.ConectaBancoSqlite();
+            SQLiteConnection SqlCon = _DradaRexDB.ConectaBancoSqlite();
             TableQuery<VENDAS> TabelaVendas = SqlCon.Table<VENDAS>();
 
             // Max throws on an empty table. The exception is swallowed and RetVendaID stays 0, so
@@ -125,7 +125,7 @@ namespace MelneVan.Resources.module
             catch
             { }
 
-            _DataSyncDB.DesconectaBancoSqLite(SqlCon);
+            _DradaRexDB.DesconectaBancoSqLite(SqlCon);
 
             // A stored maximum of 0 is treated like an empty table and also yields 1.
             if (RetVendaID != 0)
@@ -144,7 +144,7 @@ namespace MelneVan.Resources.module
             try
             {
                 AMsgError = string.Empty;
-                SQLiteConnection SqlCon = _DataSyncDB.ConectaBancoSqlite();
+                SQLiteConnection SqlCon = _DradaRexDB.ConectaBancoSqlite();
 
                 VENDAS AVenda = new VENDAS();
 
@@ -186,7 +186,7 @@ namespace MelneVan.Resources.module
                 // Insert fails if VendaID already exists, and the error is returned in AMsgError.
                 SqlCon.Insert(AVenda);
 
-                _DataSyncDB.DesconectaBancoSqLite(SqlCon);
+                _DradaRexDB.DesconectaBancoSqLite(SqlCon);
 
                 return true;
             }
@@ -221,9 +221,9 @@ namespace MelneVan.Resources.module
                                                     VendaID.ToString()
                                                };
 
-                SQLiteConnection SqlCon = _DataSyncDB.ConectaBancoSqlite();
+                SQLiteConnection SqlCon = _DradaRexDB.ConectaBancoSqlite();
                 SqlCon.CreateCommand(SqlTxt.ToString(), AParam).ExecuteNonQuery();
-                _DataSyncDB.DesconectaBancoSqLite(SqlCon);
+                _DradaRexDB.DesconectaBancoSqLite(SqlCon);
 
                 return true;
             }
@@ -295,9 +295,9 @@ namespace MelneVan.Resources.module
                                                     VendaID.ToString()
                                                };
 
-                SQLiteConnection SqlCon = _DataSyncDB.ConectaBancoSqlite();
+                SQLiteConnection SqlCon = _DradaRexDB.ConectaBancoSqlite();
                 SqlCon.CreateCommand(SqlTxt.ToString(), AParam).ExecuteNonQuery();
-                _DataSyncDB.DesconectaBancoSqLite(SqlCon);
+                _DradaRexDB.DesconectaBancoSqLite(SqlCon);
 
                 return true;
             }
@@ -328,9 +328,9 @@ namespace MelneVan.Resources.module
                                                     VendaID.ToString()
                                                };
 
-                SQLiteConnection SqlCon = _DataSyncDB.ConectaBancoSqlite();
+                SQLiteConnection SqlCon = _DradaRexDB.ConectaBancoSqlite();
                 SqlCon.CreateCommand(SqlTxt.ToString(), AParam).ExecuteNonQuery();
-                _DataSyncDB.DesconectaBancoSqLite(SqlCon);
+                _DradaRexDB.DesconectaBancoSqLite(SqlCon);
 
                 return true;
             }
@@ -374,9 +374,9 @@ namespace MelneVan.Resources.module
                                                    VendaID.ToString()
                                                };
 
-                SQLiteConnection SqlCon = _DataSyncDB.ConectaBancoSqlite();
+                SQLiteConnection SqlCon = _DradaRexDB.ConectaBancoSqlite();
                 SqlCon.CreateCommand(SqlTxt.ToString(), AParam).ExecuteNonQuery();
-                _DataSyncDB.DesconectaBancoSqLite(SqlCon);
+                _DradaRexDB.DesconectaBancoSqLite(SqlCon);
 
                 return true;
             }
@@ -417,9 +417,9 @@ namespace MelneVan.Resources.module
                                                    VendaID.ToString()
                                                };
 
-                SQLiteConnection SqlCon = _DataSyncDB.ConectaBancoSqlite();
+                SQLiteConnection SqlCon = _DradaRexDB.ConectaBancoSqlite();
                 SqlCon.CreateCommand(SqlTxt.ToString(), AParam).ExecuteNonQuery();
-                _DataSyncDB.DesconectaBancoSqLite(SqlCon);
+                _DradaRexDB.DesconectaBancoSqLite(SqlCon);
 
                 return true;
             }
@@ -454,9 +454,9 @@ namespace MelneVan.Resources.module
                                                   VendaID.ToString()
                                                };
 
-                SQLiteConnection SqlCon = _DataSyncDB.ConectaBancoSqlite();
+                SQLiteConnection SqlCon = _DradaRexDB.ConectaBancoSqlite();
                 SqlCon.CreateCommand(SqlTxt.ToString(), AParam).ExecuteNonQuery();
-                _DataSyncDB.DesconectaBancoSqLite(SqlCon);
+                _DradaRexDB.DesconectaBancoSqLite(SqlCon);
 
                 return true;
             }
@@ -483,9 +483,9 @@ namespace MelneVan.Resources.module
                                              VendaID.ToString()
                                            };
 
-            SQLiteConnection SqlCon = _DataSyncDB.ConectaBancoSqlite();
+            SQLiteConnection SqlCon = _DradaRexDB.ConectaBancoSqlite();
             List<VENDAS> UpdateSQL = SqlCon.Query<VENDAS>(SqlTxt.ToString(), AParam);
-            _DataSyncDB.DesconectaBancoSqLite(SqlCon);
+            _DradaRexDB.DesconectaBancoSqLite(SqlCon);
 
             if (UpdateSQL.Count <= 0)
                 return false;
@@ -527,7 +527,7 @@ namespace MelneVan.Resources.module
             try
             {
                 AMsgError = string.Empty;
-                SQLiteConnection SqlCon = _DataSyncDB.ConectaBancoSqlite();
+                SQLiteConnection SqlCon = _DradaRexDB.ConectaBancoSqlite();
 
                 string[] AParam = new string[] { 
                                                     VendaID.ToString()
@@ -535,7 +535,7 @@ namespace MelneVan.Resources.module
 
                 SqlCon.CreateCommand(SqlTxt.ToString(), AParam).ExecuteNonQuery();
 
-                _DataSyncDB.DesconectaBancoSqLite(SqlCon);
+                _DradaRexDB.DesconectaBancoSqLite(SqlCon);
 
                 return true;
             }

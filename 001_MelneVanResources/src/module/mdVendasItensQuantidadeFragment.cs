@@ -8,8 +8,8 @@ namespace MelneVan.Resources.module
         /// </summary>
         public decimal PegaDescontoMaximoProduto(long AEstoqueID)
         {
-            var lConn = _DataSyncDB.ConectaBancoSqlite();
-            var lList = lConn.Query<_DataSyncDBTables.ESTOQUE>("SELECT * FROM ESTOQUE e WHERE e.ESTOQUE_ID = " + AEstoqueID.ToString());
+            var lConn = _DradaRexDB.ConectaBancoSqlite();
+            var lList = lConn.Query<_DradaRexDBTables.ESTOQUE>("SELECT * FROM ESTOQUE e WHERE e.ESTOQUE_ID = " + AEstoqueID.ToString());
             if (lList.Count > 0)
             {
                 return lList[0].DESCONTO_MAXIMO;

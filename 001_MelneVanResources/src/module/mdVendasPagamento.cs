@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Text;
-using _DataSyncDBTables;
-using PDV.CONTROLE.Botoes;
+using static MelneVan.Resources.module._DradaRexDBTables;
 using SQLite;
-using static MelneVan.Resources.module.mdClass;
 
 namespace MelneVan.Resources.module
 {
@@ -97,7 +95,7 @@ namespace MelneVan.Resources.module
             //seta a lista vazia para retorna a lista preenchida
             AlstTableFechamento.Clear();
 
-            var lbaseSqlLite = _DataSyncDB.ConectaBancoSqlite();
+            var lbaseSqlLite = _DradaRexDB.ConectaBancoSqlite();
 
             // Each row is copied into a new VENDAS_FECHAMENTO with only the listed columns, so
             // change, cheque and card terminal fields are left at their defaults in the returned
@@ -122,7 +120,7 @@ namespace MelneVan.Resources.module
 
             // This disconnect is skipped when the query throws, because there is no try/finally
             // here, and the exception goes up to the caller.
-            _DataSyncDB.DesconectaBancoSqLite(lbaseSqlLite);
+            _DradaRexDB.DesconectaBancoSqLite(lbaseSqlLite);
         }
 
         /// <summary>
@@ -133,7 +131,7 @@ namespace MelneVan.Resources.module
         {
             try
             {
-                var lbaseLite = _DataSyncDB.ConectaBancoSqlite();
+                var lbaseLite = _DradaRexDB.ConectaBancoSqlite();
                 VENDAS_FECHAMENTO lFechamento = new VENDAS_FECHAMENTO();
 
                 // The timestamp is taken at insert time, not from any property, so two saves of
@@ -178,7 +176,7 @@ namespace MelneVan.Resources.module
 
                 // When Insert throws, this disconnect does not run and the catch returns false
                 // with the connection still open.
-                _DataSyncDB.DesconectaBancoSqLite(lbaseLite);
+                _DradaRexDB.DesconectaBancoSqLite(lbaseLite);
 
                 return true;
             }
@@ -245,13 +243,13 @@ namespace MelneVan.Resources.module
 
             try
             {
-                var lbaseSqlLite = _DataSyncDB.ConectaBancoSqlite();
+                var lbaseSqlLite = _DradaRexDB.ConectaBancoSqlite();
 
                 // The id goes in as a bound parameter, passed as text; the connection is only
                 // closed when the command succeeds.
                 lbaseSqlLite.CreateCommand(lSql.ToString(), new string[] { AVendaFechamentoID.ToString() }).ExecuteNonQuery();
 
-                _DataSyncDB.DesconectaBancoSqLite(lbaseSqlLite);
+                _DradaRexDB.DesconectaBancoSqLite(lbaseSqlLite);
 
                 return true;
             }

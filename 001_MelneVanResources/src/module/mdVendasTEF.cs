@@ -12,16 +12,16 @@ namespace MelneVan.Resources.module
         /// <summary>
         /// Returns closed sales that carry a card-payment NSU, newest DATA_HORA first.
         /// </summary>
-        public List<_DataSyncDBTables.VENDAS_FECHAMENTO> FiltraVendaTEF(string ATextoPesquisa)
+        public List<_DradaRexDBTables.VENDAS_FECHAMENTO> FiltraVendaTEF(string ATextoPesquisa)
         {
-            var lConn = _DataSyncDB.ConectaBancoSqlite();
-            TableQuery<_DataSyncDBTables.VENDAS_FECHAMENTO> lTable = lConn.Table<_DataSyncDBTables.VENDAS_FECHAMENTO>();
+            var lConn = _DradaRexDB.ConectaBancoSqlite();
+            TableQuery<_DradaRexDBTables.VENDAS_FECHAMENTO> lTable = lConn.Table<_DradaRexDBTables.VENDAS_FECHAMENTO>();
 
             // Rows with a null or empty TEF_NSU are left out, so only sales paid by card are
             // listed.
             var lVendaFechamento = lTable.Where(c => c.TEF_NSU != null && c.TEF_NSU != string.Empty && c.TEF_NSU != null).OrderByDescending(c => c.DATA_HORA).ToList();
 
-            _DataSyncDB.DesconectaBancoSqLite(lConn);
+            _DradaRexDB.DesconectaBancoSqLite(lConn);
 
             return lVendaFechamento;
         }
@@ -48,9 +48,9 @@ namespace MelneVan.Resources.module
                 // Cleared first so that a successful call never hands back a message left over
                 // from an earlier call.
                 AMsgError = string.Empty;
-                var lConn = _DataSyncDB.ConectaBancoSqlite();
+                var lConn = _DradaRexDB.ConectaBancoSqlite();
                 lConn.CreateCommand(lSql.ToString(), new string[] { ATEF_Autorizacao, AViaCliente, AViaLoja, AViaReduzida, ANSU_OriginalCancelamento }).ExecuteNonQuery();
-                _DataSyncDB.DesconectaBancoSqLite(lConn);
+                _DradaRexDB.DesconectaBancoSqLite(lConn);
                 return true;
             }
             catch (Exception e)

@@ -1,4 +1,4 @@
-using _DradaRexDBTables;
+using static MelneVan.Resources.module._DradaRexDBTables;
 using MelneVan.Resources.models;
 using Newtonsoft.Json;
 using System;

@@ -46,7 +46,7 @@ namespace BR.Com.Cyvinix.Gedi.Enums
 		{
 		}
 
-		public int Value {
+		public unsafe int Value {
 			// Metadata.xml XPath method reference: path="/api/package[@name='br.com.cyvinix.gedi.enums']/enum[@name='GEDI_CL_e_MF_Type']/method[@name='getValue' and count(parameter)=0]"
 			[Register ("getValue", "()I", "GetGetValueHandler")]
 			get {

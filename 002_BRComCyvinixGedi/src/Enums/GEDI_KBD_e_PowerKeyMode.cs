@@ -30,7 +30,7 @@ namespace BR.Com.Cyvinix.Gedi.Enums
 		/// <summary>
 		/// Read-only here: unlike the key enum, no setter is bound for this type.
 		/// </summary>
-		public int Value
+		public unsafe int Value
 		{
 			[Register("getValue", "()I", "GetGetValueHandler")]
 			get { return _members.InstanceMethods.InvokeAbstractInt32Method("getValue.()I", this, null); }

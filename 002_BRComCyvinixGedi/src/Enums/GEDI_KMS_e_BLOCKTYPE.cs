@@ -278,7 +278,7 @@ namespace BR.Com.Cyvinix.Gedi.Enums
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='br.com.cyvinix.gedi.enums']/enum[@name='GEDI_KMS_e_BLOCKTYPE']/method[@name='getValue' and count(parameter)=0]"
-		public int Value {
+		public unsafe int Value {
 			// The connector name is part of the registration, but with DoNotGenerateAcw and a
 			// sealed class no managed override of getValue exists.
 			[Register ("getValue", "()I", "GetGetValueHandler")]

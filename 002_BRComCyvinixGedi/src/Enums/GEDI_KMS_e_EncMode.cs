@@ -134,7 +134,7 @@ namespace BR.Com.Cyvinix.Gedi.Enums
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='br.com.cyvinix.gedi.enums']/enum[@name='GEDI_KMS_e_EncMode']/method[@name='getValue' and count(parameter)=0]"
-		public int Value {
+		public unsafe int Value {
 			[Register ("getValue", "()I", "GetGetValueHandler")]
 			get {
 				const string __id = "getValue.()I";

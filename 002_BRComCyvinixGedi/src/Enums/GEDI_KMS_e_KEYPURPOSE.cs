@@ -112,7 +112,7 @@ namespace BR.Com.Cyvinix.Gedi.Enums
 		internal GEDI_KMS_e_KEYPURPOSE (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='br.com.cyvinix.gedi.enums']/enum[@name='GEDI_KMS_e_KEYPURPOSE']/method[@name='getValue' and count(parameter)=0]"
-		public int Value {
+		public unsafe int Value {
 			[global::Android.Runtime.Register ("getValue", "()I", "GetGetValueHandler")]
 			get {
 				const string __id = "getValue.()I";

@@ -186,7 +186,7 @@ namespace BR.Com.Cyvinix.Gedi.Enums
 		/// Numeric code the Java side attaches to each constant; it is not guaranteed to equal the
 		/// constant's ordinal.
 		/// </summary>
-		public int Value {
+		public unsafe int Value {
 			[global::Android.Runtime.Register ("getValue", "()I", "GetGetValueHandler")]
 			get {
 				const string __id = "getValue.()I";

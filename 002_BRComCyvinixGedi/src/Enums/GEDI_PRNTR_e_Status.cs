@@ -81,7 +81,7 @@ namespace BR.Com.Cyvinix.Gedi.Enums
 		/// Numeric status code from the Java side; callers comparing codes should use this rather
 		/// than the ordinal.
 		/// </summary>
-		public int Value {
+		public unsafe int Value {
 			[global::Android.Runtime.Register ("getValue", "()I", "GetGetValueHandler")]
 			get {
 				const string __id = "getValue.()I";

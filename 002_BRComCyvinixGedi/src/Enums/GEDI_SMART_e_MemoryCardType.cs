@@ -73,7 +73,7 @@ namespace BR.Com.Cyvinix.Gedi.Enums
 		/// <summary>
 		/// Numeric code the Java side gives each card type.
 		/// </summary>
-		public int Value {
+		public unsafe int Value {
 			[global::Android.Runtime.Register ("getValue", "()I", "GetGetValueHandler")]
 			get {
 				const string __id = "getValue.()I";

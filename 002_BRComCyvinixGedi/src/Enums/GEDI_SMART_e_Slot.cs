@@ -85,7 +85,7 @@ namespace BR.Com.Cyvinix.Gedi.Enums
 		/// <summary>
 		/// Numeric slot code from the Java side, which ValueOf(int) maps back.
 		/// </summary>
-		public int Value {
+		public unsafe int Value {
 			[global::Android.Runtime.Register ("getValue", "()I", "GetGetValueHandler")]
 			get {
 				const string __id = "getValue.()I";

@@ -2144,7 +2144,7 @@ namespace BR.Com.Cyvinix.Gedi.Enums {
 		/// Numeric result code carried by the constant, read through the Java getter on each access
 		/// rather than cached on the managed side.
 		/// </summary>
-		public int Value {
+		public unsafe int Value {
 			// Metadata.xml XPath method reference: path="/api/package[@name='br.com.cyvinix.gedi.enums']/enum[@name='GEDI_e_Ret']/method[@name='getValue' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getValue", "()I", "GetGetValueHandler")]
 			get {

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace BR.Com.Cyvinix.Gedi.Impl {
 	// Metadata.xml XPath class reference: path="/api/package[@name='br.com.cyvinix.gedi.impl']/class[@name='Cl']"
 	[global::Android.Runtime.Register ("br/com/cyvinix/gedi/impl/Cl", DoNotGenerateAcw=true)]
-	public class Cl : global::BR.Com.Cyvinix.Gedi.Impl.CL {
+	public class Cl : global::BR.Com.Cyvinix.Gedi.CL {
 		/// <summary>
 		/// Exposes the JNI class handle for the Java type this wrapper is bound to, so other
 		/// bindings can look up members on it.

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace BR.Com.Cyvinix.Gedi.Impl {
 	// Metadata.xml XPath class reference: path="/api/package[@name='br.com.cyvinix.gedi.impl']/class[@name='Clock']"
 	[global::Android.Runtime.Register ("br/com/cyvinix/gedi/impl/Clock", DoNotGenerateAcw=true)]
-	public class Clock : global::BR.Com.Cyvinix.Gedi.Impl.CLOCK {
+	public class Clock : global::BR.Com.Cyvinix.Gedi.CLOCK {
 		/// <summary>
 		/// Exposes the JNI class handle for this clock binding. It is resolved lazily through the
 		/// shared peer-members table.

@@ -27,7 +27,7 @@ namespace BR.Com.Cyvinix.Gedi.Impl
 	/// }</para></para>
 	/// </remarks>
 	[global::Android.Runtime.Register ("br/com/cyvinix/gedi/impl/Gedi", DoNotGenerateAcw=true)]
-	public class Gedi : global::BR.Com.Cyvinix.Gedi.GEDI, global::BR.Com.Cyvinix.Gedi.PrinterManager.IPrinterManagerListener {
+	public class Gedi : global::BR.Com.Cyvinix.Gedi.GEDI, global::BR.Com.Cyvinix.Gedi.Impl.PrinterManager.IPrinterManagerListener {
 
 		/// <summary>
 		/// JNI handle of the Java class this binding wraps, taken from the shared _members table so

@@ -170,5 +170,31 @@ namespace MelneVan.Resources.impressao.cyvinix
                 return false;
             }
         }
+
+        /// <summary>
+        /// Usa o estilo já configurado; o tipo vai ao SDK pelo nome da constante.
+        /// </summary>
+        public bool ImprimirBarCode(string texto, int height, int width, TipoBarCode tipo)
+        {
+            try
+            {
+                if (StatusImpressora(false))
+                {
+                    printer.ImprimeBarCode(texto, height, width, tipo.ToString());
+                    printer.ImpressoraOutput();
+                    return true;
+                }
+                else
+                {
+                    Toast.MakeText(FActivity, "Error de comunicação com a impressora.", ToastLength.Long).Show();
+                    return false;
+                }
+            }
+            catch (BR.Com.Cyvinix.Gedi.Exceptions.GediException e)
+            {
+                Toast.MakeText(FActivity, e.Message, ToastLength.Long).Show();
+                return false;
+            }
+        }
     }
 }

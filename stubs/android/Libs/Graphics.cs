@@ -1,0 +1,579 @@
+// Stand-in for Android's Android.Graphics (host: no Android here): colours, bitmaps with real pixels, canvas, paint, path, typeface.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using Android.Runtime;
+
+namespace Android.Graphics
+{
+    /// <summary>An ARGB colour, as Android's Color struct: converts to its int value.</summary>
+    public struct Color : IEquatable<Color>
+    {
+        readonly int argb;
+
+        public Color(int argb) { this.argb = argb; }
+        public Color(byte r, byte g, byte b) : this(r, g, b, 255) { }
+        public Color(byte r, byte g, byte b, byte a) { argb = (a << 24) | (r << 16) | (g << 8) | b; }
+
+        public byte A => (byte)(argb >> 24);
+        public byte R => (byte)(argb >> 16);
+        public byte G => (byte)(argb >> 8);
+        public byte B => (byte)argb;
+        public int ToArgb() => argb;
+
+        public static implicit operator int(Color c) => c.argb;
+        public static bool operator ==(Color a, Color b) => a.argb == b.argb;
+        public static bool operator !=(Color a, Color b) => a.argb != b.argb;
+        public bool Equals(Color other) => argb == other.argb;
+        public override bool Equals(object obj) => obj is Color c && c.argb == argb;
+        public override int GetHashCode() => argb;
+        public override string ToString() => $"Color [A={A}, R={R}, G={G}, B={B}]";
+
+        public static Color Argb(int a, int r, int g, int b) => new Color((byte)r, (byte)g, (byte)b, (byte)a);
+        public static Color Rgb(int r, int g, int b) => new Color((byte)r, (byte)g, (byte)b);
+
+        public static Color Transparent => new Color(0x00000000);
+        public static Color Black => new Color(unchecked((int)0xFF000000));
+        public static Color White => new Color(unchecked((int)0xFFFFFFFF));
+        public static Color Red => new Color(unchecked((int)0xFFFF0000));
+        public static Color Green => new Color(unchecked((int)0xFF008000));
+        public static Color DarkGreen => new Color(unchecked((int)0xFF006400));
+        public static Color Blue => new Color(unchecked((int)0xFF0000FF));
+        public static Color Gray => new Color(unchecked((int)0xFF808080));
+        public static Color Yellow => new Color(unchecked((int)0xFFFFFF00));
+    }
+
+    /// <summary>Android's ColorSpace; the app only imports it with `using static`.</summary>
+    public abstract class ColorSpace : Java.Lang.Object
+    {
+        internal ColorSpace() { }
+    }
+
+    /// <summary>A bitmap holding real ARGB pixels.</summary>
+    public sealed class Bitmap : Java.Lang.Object
+    {
+        readonly int[] pixels;
+
+        Bitmap(int width, int height, Config config)
+        {
+            if (width <= 0 || height <= 0)
+                throw new Java.Lang.IllegalArgumentException("width and height must be > 0");
+            Width = width;
+            Height = height;
+            pixels = new int[width * height];
+            GetConfig = config;
+        }
+
+        public Bitmap(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { pixels = new int[0]; }
+
+        public int Width { get; }
+        public int Height { get; }
+        public Config GetConfig { get; }
+        public bool IsRecycled { get; private set; }
+
+        public static Bitmap CreateBitmap(int width, int height, Config config) => new Bitmap(width, height, config);
+
+        public static Bitmap CreateBitmap(int[] colors, int width, int height, Config config)
+        {
+            var bmp = new Bitmap(width, height, config);
+            if (colors.Length < width * height)
+                throw new Java.Lang.IllegalArgumentException("colors too short");
+            Array.Copy(colors, bmp.pixels, width * height);
+            return bmp;
+        }
+
+        void Check(int x, int y)
+        {
+            if (x < 0 || x >= Width) throw new Java.Lang.IllegalArgumentException("x must be < bitmap.width()");
+            if (y < 0 || y >= Height) throw new Java.Lang.IllegalArgumentException("y must be < bitmap.height()");
+        }
+
+        public int GetPixel(int x, int y) { Check(x, y); return pixels[y * Width + x]; }
+
+        public void SetPixel(int x, int y, int color) { Check(x, y); pixels[y * Width + x] = color; }
+
+        public void EraseColor(int color) => Array.Fill(pixels, color);
+
+        public void Recycle() => IsRecycled = true;
+
+        /// <summary>Writes the bitmap to the stream: PNG (lossless, quality ignored) or a baseline JPEG.</summary>
+        public bool Compress(CompressFormat format, int quality, Stream stream)
+        {
+            if (quality < 0 || quality > 100) throw new Java.Lang.IllegalArgumentException("quality must be 0..100");
+            byte[] data = format == CompressFormat.Png ? Imaging.EncodePng(Width, Height, pixels) : Imaging.EncodeJpeg(Width, Height, pixels, quality);
+            stream.Write(data, 0, data.Length);
+            stream.Flush();
+            return true;
+        }
+
+        public sealed class CompressFormat : Java.Lang.Object
+        {
+            readonly string name;
+            CompressFormat(string name) { this.name = name; }
+            public static CompressFormat Jpeg { get; } = new CompressFormat("JPEG");
+            public static CompressFormat Png { get; } = new CompressFormat("PNG");
+            public static CompressFormat Webp { get; } = new CompressFormat("WEBP");
+            public string Name() => name;
+            public override string ToString() => name;
+        }
+
+        public sealed class Config : Java.Lang.Object
+        {
+            readonly string name;
+            Config(string name) { this.name = name; }
+            public static Config Alpha8 { get; } = new Config("ALPHA_8");
+            public static Config Rgb565 { get; } = new Config("RGB_565");
+            public static Config Argb8888 { get; } = new Config("ARGB_8888");
+            public string Name() => name;
+            public override string ToString() => name;
+        }
+    }
+
+    /// <summary>A sequence of contours of line segments (curves are flattened).</summary>
+    public class Path : Java.Lang.Object
+    {
+        internal readonly List<List<(float X, float Y)>> Contours = new List<List<(float X, float Y)>>();
+        (float X, float Y) last;
+
+        public Path() { }
+
+        public bool IsEmpty => Contours.Count == 0;
+
+        public void MoveTo(float x, float y)
+        {
+            Contours.Add(new List<(float X, float Y)> { (x, y) });
+            last = (x, y);
+        }
+
+        public void LineTo(float x, float y)
+        {
+            if (Contours.Count == 0) Contours.Add(new List<(float X, float Y)> { (0, 0) });
+            Contours[Contours.Count - 1].Add((x, y));
+            last = (x, y);
+        }
+
+        public void QuadTo(float x1, float y1, float x2, float y2)
+        {
+            var p0 = last;
+            for (int i = 1; i <= 8; i++)
+            {
+                float t = i / 8f, u = 1 - t;
+                LineTo(u * u * p0.X + 2 * u * t * x1 + t * t * x2, u * u * p0.Y + 2 * u * t * y1 + t * t * y2);
+            }
+        }
+
+        public void Reset() { Contours.Clear(); last = (0, 0); }
+    }
+
+    public enum TypefaceStyle
+    {
+        Normal = 0,
+        Bold = 1,
+        Italic = 2,
+        BoldItalic = 3,
+    }
+
+    /// <summary>A font family with a style.</summary>
+    public class Typeface : Java.Lang.Object
+    {
+        Typeface(string family, TypefaceStyle style) { Family = family; Style = style; }
+
+        /// <summary>Family name ("sans-serif", "monospace", "serif" or "asset:PATH"), read by the device's printer.</summary>
+        internal string Family { get; }
+        public TypefaceStyle Style { get; }
+        public bool IsBold => (Style & TypefaceStyle.Bold) != 0;
+        public bool IsItalic => (Style & TypefaceStyle.Italic) != 0;
+
+        public static Typeface Default { get; } = new Typeface("sans-serif", TypefaceStyle.Normal);
+        public static Typeface DefaultBold { get; } = new Typeface("sans-serif", TypefaceStyle.Bold);
+        public static Typeface SansSerif { get; } = new Typeface("sans-serif", TypefaceStyle.Normal);
+        public static Typeface Serif { get; } = new Typeface("serif", TypefaceStyle.Normal);
+        public static Typeface Monospace { get; } = new Typeface("monospace", TypefaceStyle.Normal);
+
+        public static Typeface Create(Typeface family, TypefaceStyle style) => new Typeface((family ?? Default).Family, style);
+
+        public static Typeface Create(string familyName, TypefaceStyle style) => new Typeface(familyName ?? "sans-serif", style);
+
+        public static Typeface DefaultFromStyle(TypefaceStyle style) => new Typeface("sans-serif", style);
+
+        /// <summary>Like Android, a missing asset throws "Font asset not found".</summary>
+        public static Typeface CreateFromAsset(Android.Content.Res.AssetManager mgr, string path)
+        {
+            try
+            {
+                using (mgr.Open(path)) { }
+            }
+            catch (System.Exception)
+            {
+                throw new Java.Lang.RuntimeException("Font asset not found " + path);
+            }
+            return new Typeface("asset:" + path, TypefaceStyle.Normal);
+        }
+
+        public override string ToString() => Family + (Style == TypefaceStyle.Normal ? "" : " " + Style);
+    }
+
+    /// <summary>Style and colour information for drawing text and shapes.</summary>
+    public class Paint : Java.Lang.Object
+    {
+        public Paint() { }
+        public Paint(PaintFlags flags) { Flags = flags; }
+        public Paint(Paint paint)
+        {
+            Flags = paint.Flags; TextSize = paint.TextSize; TextAlign = paint.TextAlign; Typeface = paint.Typeface;
+            UnderlineText = paint.UnderlineText; FakeBoldText = paint.FakeBoldText; TextSkewX = paint.TextSkewX;
+            Color = paint.Color; StrokeWidth = paint.StrokeWidth; style = paint.style; StrokeJoin = paint.StrokeJoin; StrokeCap = paint.StrokeCap;
+        }
+        public Paint(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public PaintFlags Flags { get; set; }
+        public float TextSize { get; set; } = 12f;
+        public Align TextAlign { get; set; } = Align.Left;
+        public Typeface Typeface { get; private set; }
+        public bool UnderlineText { get; set; }
+        public bool FakeBoldText { get; set; }
+        public float TextSkewX { get; set; }
+        public Color Color { get; set; } = Color.Black;
+        public float StrokeWidth { get; set; }
+        public Join StrokeJoin { get; set; } = Join.Miter;
+        public Cap StrokeCap { get; set; } = Cap.Butt;
+        public bool AntiAlias
+        {
+            get => (Flags & PaintFlags.AntiAlias) != 0;
+            set => Flags = value ? Flags | PaintFlags.AntiAlias : Flags & ~PaintFlags.AntiAlias;
+        }
+
+        Style style = Style.Fill;
+        public void SetStyle(Style value) => style = value;
+        public Style GetStyle() => style;
+
+        public Typeface SetTypeface(Typeface typeface)
+        {
+            Typeface = typeface;
+            return typeface;
+        }
+
+        public void SetARGB(int a, int r, int g, int b) => Color = Color.Argb(a, r, g, b);
+
+        public sealed class Align : Java.Lang.Object
+        {
+            readonly string name;
+            Align(string name) { this.name = name; }
+            public static Align Left { get; } = new Align("LEFT");
+            public static Align Center { get; } = new Align("CENTER");
+            public static Align Right { get; } = new Align("RIGHT");
+            public string Name() => name;
+            public override string ToString() => name;
+        }
+
+        public sealed class Style : Java.Lang.Object
+        {
+            readonly string name;
+            Style(string name) { this.name = name; }
+            public static Style Fill { get; } = new Style("FILL");
+            public static Style Stroke { get; } = new Style("STROKE");
+            public static Style FillAndStroke { get; } = new Style("FILL_AND_STROKE");
+            public string Name() => name;
+            public override string ToString() => name;
+        }
+
+        public sealed class Join : Java.Lang.Object
+        {
+            readonly string name;
+            Join(string name) { this.name = name; }
+            public static Join Miter { get; } = new Join("MITER");
+            public static Join Round { get; } = new Join("ROUND");
+            public static Join Bevel { get; } = new Join("BEVEL");
+            public override string ToString() => name;
+        }
+
+        public sealed class Cap : Java.Lang.Object
+        {
+            readonly string name;
+            Cap(string name) { this.name = name; }
+            public static Cap Butt { get; } = new Cap("BUTT");
+            public static Cap Round { get; } = new Cap("ROUND");
+            public static Cap Square { get; } = new Cap("SQUARE");
+            public override string ToString() => name;
+        }
+    }
+
+    [Flags]
+    public enum PaintFlags
+    {
+        AntiAlias = 1,
+        FilterBitmap = 2,
+        Dither = 4,
+        UnderlineText = 8,
+        StrikeThruText = 16,
+        FakeBoldText = 32,
+    }
+
+    /// <summary>Draws into a bitmap; a canvas without a bitmap (as a view's, here) draws nowhere.</summary>
+    public class Canvas : Java.Lang.Object
+    {
+        Bitmap bitmap;
+
+        public Canvas() { }
+        public Canvas(Bitmap bitmap) { this.bitmap = bitmap ?? throw new NullReferenceException(); }
+
+        public int Width => bitmap?.Width ?? 0;
+        public int Height => bitmap?.Height ?? 0;
+
+        public void SetBitmap(Bitmap bitmap) => this.bitmap = bitmap;
+
+        public void DrawColor(Color color) { if (bitmap != null) bitmap.EraseColor(color); }
+
+        public void DrawColor(int color) { if (bitmap != null) bitmap.EraseColor(color); }
+
+        public void DrawBitmap(Bitmap source, float left, float top, Paint paint)
+        {
+            if (bitmap == null) return;
+            for (int y = 0; y < source.Height; y++)
+                for (int x = 0; x < source.Width; x++)
+                    Plot((int)left + x, (int)top + y, source.GetPixel(x, y));
+        }
+
+        public void DrawLine(float startX, float startY, float stopX, float stopY, Paint paint)
+        {
+            if (bitmap == null) return;
+            float r = Math.Max(paint.StrokeWidth, 1f) / 2f;
+            Segment(startX, startY, stopX, stopY, r, paint.Color);
+        }
+
+        /// <summary>Strokes each contour with the paint's width (a fill style strokes too: signatures are open paths).</summary>
+        public void DrawPath(Path path, Paint paint)
+        {
+            if (bitmap == null) return;
+            float r = Math.Max(paint.StrokeWidth, 1f) / 2f;
+            foreach (var contour in path.Contours)
+            {
+                if (contour.Count == 1) Segment(contour[0].X, contour[0].Y, contour[0].X, contour[0].Y, r, paint.Color);
+                for (int i = 1; i < contour.Count; i++)
+                    Segment(contour[i - 1].X, contour[i - 1].Y, contour[i].X, contour[i].Y, r, paint.Color);
+            }
+        }
+
+        public void DrawRect(float left, float top, float right, float bottom, Paint paint)
+        {
+            if (bitmap == null) return;
+            for (int y = (int)top; y < (int)bottom; y++)
+                for (int x = (int)left; x < (int)right; x++)
+                    Plot(x, y, paint.Color);
+        }
+
+        void Segment(float x0, float y0, float x1, float y1, float r, int color)
+        {
+            float len = MathF.Sqrt((x1 - x0) * (x1 - x0) + (y1 - y0) * (y1 - y0));
+            int steps = Math.Max(1, (int)MathF.Ceiling(len));
+            for (int s = 0; s <= steps; s++)
+            {
+                float cx = x0 + (x1 - x0) * s / steps, cy = y0 + (y1 - y0) * s / steps;
+                for (int y = (int)MathF.Floor(cy - r); y <= (int)MathF.Ceiling(cy + r); y++)
+                    for (int x = (int)MathF.Floor(cx - r); x <= (int)MathF.Ceiling(cx + r); x++)
+                        if ((x - cx) * (x - cx) + (y - cy) * (y - cy) <= r * r + 0.25f)
+                            Plot(x, y, color);
+            }
+        }
+
+        void Plot(int x, int y, int color)
+        {
+            if (x >= 0 && y >= 0 && x < bitmap.Width && y < bitmap.Height)
+                bitmap.SetPixel(x, y, color);
+        }
+    }
+
+    /// <summary>Image encoders used by Bitmap.Compress.</summary>
+    static class Imaging
+    {
+        static readonly uint[] crcTable = MakeCrcTable();
+
+        static uint[] MakeCrcTable()
+        {
+            var t = new uint[256];
+            for (uint n = 0; n < 256; n++)
+            {
+                uint c = n;
+                for (int k = 0; k < 8; k++) c = (c & 1) != 0 ? 0xEDB88320u ^ (c >> 1) : c >> 1;
+                t[n] = c;
+            }
+            return t;
+        }
+
+        static void Chunk(Stream s, string type, byte[] data)
+        {
+            var head = new byte[] { (byte)(data.Length >> 24), (byte)(data.Length >> 16), (byte)(data.Length >> 8), (byte)data.Length };
+            s.Write(head, 0, 4);
+            var typeBytes = System.Text.Encoding.ASCII.GetBytes(type);
+            s.Write(typeBytes, 0, 4);
+            s.Write(data, 0, data.Length);
+            uint crc = 0xFFFFFFFFu;
+            foreach (var b in typeBytes) crc = crcTable[(crc ^ b) & 0xFF] ^ (crc >> 8);
+            foreach (var b in data) crc = crcTable[(crc ^ b) & 0xFF] ^ (crc >> 8);
+            crc ^= 0xFFFFFFFFu;
+            s.Write(new byte[] { (byte)(crc >> 24), (byte)(crc >> 16), (byte)(crc >> 8), (byte)crc }, 0, 4);
+        }
+
+        /// <summary>An 8-bit RGBA PNG.</summary>
+        internal static byte[] EncodePng(int width, int height, int[] pixels)
+        {
+            var ms = new MemoryStream();
+            ms.Write(new byte[] { 0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A }, 0, 8);
+            var ihdr = new byte[13];
+            ihdr[0] = (byte)(width >> 24); ihdr[1] = (byte)(width >> 16); ihdr[2] = (byte)(width >> 8); ihdr[3] = (byte)width;
+            ihdr[4] = (byte)(height >> 24); ihdr[5] = (byte)(height >> 16); ihdr[6] = (byte)(height >> 8); ihdr[7] = (byte)height;
+            ihdr[8] = 8; ihdr[9] = 6;
+            Chunk(ms, "IHDR", ihdr);
+            var raw = new MemoryStream();
+            using (var z = new ZLibStream(raw, CompressionLevel.Optimal, true))
+            {
+                var row = new byte[1 + width * 4];
+                for (int y = 0; y < height; y++)
+                {
+                    row[0] = 0;
+                    for (int x = 0; x < width; x++)
+                    {
+                        int p = pixels[y * width + x];
+                        row[1 + x * 4] = (byte)(p >> 16);
+                        row[2 + x * 4] = (byte)(p >> 8);
+                        row[3 + x * 4] = (byte)p;
+                        row[4 + x * 4] = (byte)(p >> 24);
+                    }
+                    z.Write(row, 0, row.Length);
+                }
+            }
+            Chunk(ms, "IDAT", raw.ToArray());
+            Chunk(ms, "IEND", new byte[0]);
+            return ms.ToArray();
+        }
+
+        // Baseline JPEG (greyscale, standard luminance tables).
+        static readonly byte[] zigzag = {
+            0, 1, 8, 16, 9, 2, 3, 10, 17, 24, 32, 25, 18, 11, 4, 5, 12, 19, 26, 33, 40, 48, 41, 34, 27, 20, 13, 6, 7, 14, 21, 28,
+            35, 42, 49, 56, 57, 50, 43, 36, 29, 22, 15, 23, 30, 37, 44, 51, 58, 59, 52, 45, 38, 31, 39, 46, 53, 60, 61, 54, 47, 55, 62, 63 };
+        static readonly byte[] stdQuant = {
+            16, 11, 10, 16, 24, 40, 51, 61, 12, 12, 14, 19, 26, 58, 60, 55, 14, 13, 16, 24, 40, 57, 69, 56, 14, 17, 22, 29, 51, 87, 80, 62,
+            18, 22, 37, 56, 68, 109, 103, 77, 24, 35, 55, 64, 81, 104, 113, 92, 49, 64, 78, 87, 103, 121, 120, 101, 72, 92, 95, 98, 112, 100, 103, 99 };
+        static readonly byte[] dcBits = { 0, 1, 5, 1, 1, 1, 1, 1, 1, 0, 0, 0, 0, 0, 0, 0 };
+        static readonly byte[] dcVals = { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11 };
+        static readonly byte[] acBits = { 0, 2, 1, 3, 3, 2, 4, 3, 5, 5, 4, 4, 0, 0, 1, 0x7d };
+        static readonly byte[] acVals = {
+            0x01, 0x02, 0x03, 0x00, 0x04, 0x11, 0x05, 0x12, 0x21, 0x31, 0x41, 0x06, 0x13, 0x51, 0x61, 0x07, 0x22, 0x71, 0x14, 0x32, 0x81, 0x91, 0xa1, 0x08,
+            0x23, 0x42, 0xb1, 0xc1, 0x15, 0x52, 0xd1, 0xf0, 0x24, 0x33, 0x62, 0x72, 0x82, 0x09, 0x0a, 0x16, 0x17, 0x18, 0x19, 0x1a, 0x25, 0x26, 0x27, 0x28,
+            0x29, 0x2a, 0x34, 0x35, 0x36, 0x37, 0x38, 0x39, 0x3a, 0x43, 0x44, 0x45, 0x46, 0x47, 0x48, 0x49, 0x4a, 0x53, 0x54, 0x55, 0x56, 0x57, 0x58, 0x59,
+            0x5a, 0x63, 0x64, 0x65, 0x66, 0x67, 0x68, 0x69, 0x6a, 0x73, 0x74, 0x75, 0x76, 0x77, 0x78, 0x79, 0x7a, 0x83, 0x84, 0x85, 0x86, 0x87, 0x88, 0x89,
+            0x8a, 0x92, 0x93, 0x94, 0x95, 0x96, 0x97, 0x98, 0x99, 0x9a, 0xa2, 0xa3, 0xa4, 0xa5, 0xa6, 0xa7, 0xa8, 0xa9, 0xaa, 0xb2, 0xb3, 0xb4, 0xb5, 0xb6,
+            0xb7, 0xb8, 0xb9, 0xba, 0xc2, 0xc3, 0xc4, 0xc5, 0xc6, 0xc7, 0xc8, 0xc9, 0xca, 0xd2, 0xd3, 0xd4, 0xd5, 0xd6, 0xd7, 0xd8, 0xd9, 0xda, 0xe1, 0xe2,
+            0xe3, 0xe4, 0xe5, 0xe6, 0xe7, 0xe8, 0xe9, 0xea, 0xf1, 0xf2, 0xf3, 0xf4, 0xf5, 0xf6, 0xf7, 0xf8, 0xf9, 0xfa };
+
+        static (int code, int len)[] BuildCodes(byte[] bits, byte[] vals)
+        {
+            var table = new (int, int)[256];
+            int code = 0, k = 0;
+            for (int len = 1; len <= 16; len++)
+            {
+                for (int i = 0; i < bits[len - 1]; i++) table[vals[k++]] = (code++, len);
+                code <<= 1;
+            }
+            return table;
+        }
+
+        sealed class BitWriter
+        {
+            readonly Stream s; int acc, n;
+            public BitWriter(Stream s) { this.s = s; }
+            public void Put(int code, int len)
+            {
+                for (int i = len - 1; i >= 0; i--)
+                {
+                    acc = (acc << 1) | ((code >> i) & 1);
+                    if (++n == 8) { s.WriteByte((byte)acc); if (acc == 0xFF) s.WriteByte(0); acc = 0; n = 0; }
+                }
+            }
+            public void Flush() { while (n != 0) Put(1, 1); }
+        }
+
+        static void PutValue(BitWriter w, (int code, int len)[] table, int run, int v)
+        {
+            int a = Math.Abs(v), cat = 0;
+            while (a >> cat != 0) cat++;
+            var (code, len) = table[(run << 4) | cat];
+            w.Put(code, len);
+            if (cat > 0) w.Put(v < 0 ? v + (1 << cat) - 1 : v, cat);
+        }
+
+        internal static byte[] EncodeJpeg(int width, int height, int[] pixels, int quality)
+        {
+            quality = Math.Clamp(quality, 1, 100);
+            int scale = quality < 50 ? 5000 / quality : 200 - quality * 2;
+            var q = new int[64];
+            for (int i = 0; i < 64; i++) q[i] = Math.Clamp((stdQuant[i] * scale + 50) / 100, 1, 255);
+            var dc = BuildCodes(dcBits, dcVals);
+            var ac = BuildCodes(acBits, acVals);
+            var ms = new MemoryStream();
+            void Seg(int marker, byte[] body)
+            {
+                ms.WriteByte(0xFF); ms.WriteByte((byte)marker);
+                ms.WriteByte((byte)((body.Length + 2) >> 8)); ms.WriteByte((byte)(body.Length + 2));
+                ms.Write(body, 0, body.Length);
+            }
+            ms.WriteByte(0xFF); ms.WriteByte(0xD8);
+            Seg(0xE0, new byte[] { 0x4A, 0x46, 0x49, 0x46, 0, 1, 1, 0, 0, 1, 0, 1, 0, 0 });
+            var dqt = new byte[65];
+            for (int i = 0; i < 64; i++) dqt[1 + i] = (byte)q[zigzag[i]];
+            Seg(0xDB, dqt);
+            Seg(0xC0, new byte[] { 8, (byte)(height >> 8), (byte)height, (byte)(width >> 8), (byte)width, 1, 1, 0x11, 0 });
+            var dht = new List<byte> { 0x00 }; dht.AddRange(dcBits); dht.AddRange(dcVals);
+            dht.Add(0x10); dht.AddRange(acBits); dht.AddRange(acVals);
+            Seg(0xC4, dht.ToArray());
+            Seg(0xDA, new byte[] { 1, 1, 0x00, 0, 63, 0 });
+            var w = new BitWriter(ms);
+            int prevDc = 0;
+            var block = new double[64];
+            var coef = new int[64];
+            for (int by = 0; by < height; by += 8)
+                for (int bx = 0; bx < width; bx += 8)
+                {
+                    for (int y = 0; y < 8; y++)
+                        for (int x = 0; x < 8; x++)
+                        {
+                            int p = pixels[Math.Min(by + y, height - 1) * width + Math.Min(bx + x, width - 1)];
+                            double lum = 0.299 * ((p >> 16) & 0xFF) + 0.587 * ((p >> 8) & 0xFF) + 0.114 * (p & 0xFF);
+                            block[y * 8 + x] = lum - 128;
+                        }
+                    for (int v = 0; v < 8; v++)
+                        for (int u = 0; u < 8; u++)
+                        {
+                            double sum = 0;
+                            for (int y = 0; y < 8; y++)
+                                for (int x = 0; x < 8; x++)
+                                    sum += block[y * 8 + x] * Math.Cos((2 * x + 1) * u * Math.PI / 16) * Math.Cos((2 * y + 1) * v * Math.PI / 16);
+                            double cu = u == 0 ? Math.Sqrt(0.5) : 1, cv = v == 0 ? Math.Sqrt(0.5) : 1;
+                            coef[v * 8 + u] = (int)Math.Round(0.25 * cu * cv * sum / q[v * 8 + u]);
+                        }
+                    PutValue(w, dc, 0, coef[0] - prevDc);
+                    prevDc = coef[0];
+                    int run = 0;
+                    for (int i = 1; i < 64; i++)
+                    {
+                        int c = coef[zigzag[i]];
+                        if (c == 0) { run++; continue; }
+                        while (run > 15) { w.Put(ac[0xF0].code, ac[0xF0].len); run -= 16; }
+                        PutValue(w, ac, run, c);
+                        run = 0;
+                    }
+                    if (run > 0) w.Put(ac[0x00].code, ac[0x00].len);
+                }
+            w.Flush();
+            ms.WriteByte(0xFF); ms.WriteByte(0xD9);
+            return ms.ToArray();
+        }
+    }
+}
+
+namespace Android.Graphics.Drawables
+{
+    // Only `using Android.Graphics.Drawables;` lines need this namespace (it reaches the app only through a type).
+    class LibsNamespaceMarker { }
+}
