@@ -168,7 +168,7 @@ namespace Device
             {
                 error = "crash: " + ex;
             }
-            if (!UiThread.WaitIdle(IdleTimeoutMs)) error = (error == null ? "" : error + "; ") + "still busy after " + IdleTimeoutMs + " ms";
+            if (!Settle()) error = (error == null ? "" : error + "; ") + "still busy after " + IdleTimeoutMs + " ms";
 
             var afterTop = Windows.Top;
             var after = Windows.Screen();
@@ -183,6 +183,20 @@ namespace Device
                 foreach (var l in a.Except(b)) sb.AppendLine("+ " + l.TrimStart());
             }
             return sb.ToString();
+        }
+
+        /// <summary>Waits until the UI thread is idle and no progress dialog covers the screen (the user cannot touch
+        /// anything under one; e.g. the DB upgrade's worker thread moves it).</summary>
+        bool Settle()
+        {
+            if (!UiThread.WaitIdle(IdleTimeoutMs)) return false;
+            var deadline = DateTime.UtcNow.AddMilliseconds(IdleTimeoutMs);
+            while (Windows.Top is Android.App.ProgressDialog)
+            {
+                if (DateTime.UtcNow > deadline) return false;
+                System.Threading.Thread.Sleep(50);
+            }
+            return UiThread.WaitIdle(IdleTimeoutMs);
         }
 
         /// <summary>Runs several commands (one a line) and returns all their output.</summary>

@@ -208,15 +208,22 @@ namespace Android.Host
             var top = Top;
             var root = RootOf(top);
             if (root == null) return null;
-            return Descendants(root).FirstOrDefault(v => v.Id != 0 && AppResources.IdName(v.Id) == idName && Shown(v, root))
-                ?? Descendants(root).FirstOrDefault(v => v.Id != 0 && string.Equals(AppResources.IdName(v.Id), idName, StringComparison.OrdinalIgnoreCase) && Shown(v, root));
+            var views = Descendants(root).Where(v => v.Id != 0 && Shown(v, root)).ToList();
+            if (AppResources.TryValue("id", idName, out var idValue))
+            {
+                var byValue = views.FirstOrDefault(v => v.Id == idValue);
+                if (byValue != null) return byValue;
+            }
+            return views.FirstOrDefault(v => AppResources.IdName(v.Id) == idName)
+                ?? views.FirstOrDefault(v => string.Equals(AppResources.IdName(v.Id), idName, StringComparison.OrdinalIgnoreCase));
         }
 
         static IEnumerable<HostMenuItem> NavItems(Activity a)
             => Descendants(a.Decor).OfType<NavigationView>().SelectMany(n => ((HostMenu)n.Menu).Items);
 
         static bool Matches(HostMenuItem i, string key)
-            => i.ItemId != 0 && AppResources.IdName(i.ItemId) == key || string.Equals(i.Title, key, StringComparison.OrdinalIgnoreCase) || i.ItemId.ToString() == key;
+            => i.ItemId != 0 && (AppResources.TryValue("id", key, out var v) && v == i.ItemId || string.Equals(AppResources.IdName(i.ItemId), key, StringComparison.OrdinalIgnoreCase))
+               || string.Equals(i.Title, key, StringComparison.OrdinalIgnoreCase) || i.ItemId.ToString() == key;
 
         // ---------------------------------------------------------------- touches (each runs on the UI thread; null = done, else a message)
 
@@ -541,7 +548,7 @@ namespace Android.Host
                     DumpViews(sb, a.Decor);
                     if (a.OptionsMenu != null)
                         foreach (var i in a.OptionsMenu.Items.Where(i => i.Shown))
-                            sb.AppendLine($"  menu {ItemName(i)} \"{i.Title}\"" + (i.ActionView != null ? " " + i.ActionView.GetType().Name : "") + (i.Enabled ? "" : " disabled"));
+                            sb.AppendLine($"  menu {ItemName(i)} \"{i.Title}\"" + (i.ActionView != null ? " " + i.ActionView.GetType().Name : "") + (i.ActionView is Android.Support.V7.Widget.SearchView msv ? " \"" + msv.Query + "\"" : "") + (i.Enabled ? "" : " disabled"));
                     break;
             }
             return sb.ToString();
