@@ -43,8 +43,6 @@ namespace Android.Host
                     finally { Interlocked.Decrement(ref pending); }
                 }
             }) { IsBackground = true, Name = "main" };
-            thread.CurrentCulture = System.Globalization.CultureInfo.DefaultThreadCurrentCulture ?? thread.CurrentCulture;
-            thread.CurrentUICulture = System.Globalization.CultureInfo.DefaultThreadCurrentUICulture ?? thread.CurrentUICulture;
             thread.Start();
             started.Wait();
         }
