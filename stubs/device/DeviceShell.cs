@@ -38,7 +38,7 @@ namespace Device
         }
 
         /// <summary>Sets up the device (data folder, ANDROID_ID, pt-BR, terminal, other apps), starts the MainLauncher
-        /// activity and waits until the splash has given way to the next screen. Returns the output and the screen.</summary>
+        /// activity and waits until the splash has given way to the next screen. Returns the output, the launcher's screen and the next one.</summary>
         public string Boot(string dataDir, string androidId = null)
         {
             dataDir = Path.GetFullPath(dataDir);
@@ -65,6 +65,8 @@ namespace Device
             Windows.Boot();
             UiThread.WaitIdle(IdleTimeoutMs);
             var launcher = Windows.Current;
+            sb.Append(Drain());
+            sb.Append(Windows.Screen());
             // the splash opens the next screen from a timer; the DB progress dialog closes when its worker ends
             var deadline = DateTime.UtcNow.AddSeconds(30);
             while (DateTime.UtcNow < deadline && (Windows.Current == launcher || Windows.HasOrphanDialogs))

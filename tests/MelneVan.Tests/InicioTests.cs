@@ -13,6 +13,7 @@ namespace MelneVan.Tests
             using var d = new Dispositivo();
             string boot = d.Boot();
 
+            Assert.Contains("[progress dialog] Atualizando banco de dados", boot);
             Assert.Contains("[MainActivity]", boot);
             Assert.Contains("btnVendas", boot);
             Assert.Contains("toolbar", boot);
@@ -29,6 +30,7 @@ namespace MelneVan.Tests
 
             Android.Host.Windows.Reset();
             string segundo = d.Boot();
+            Assert.DoesNotContain("Atualizando banco de dados", segundo);
             Assert.Contains("[MainActivity]", segundo);
             using (var db = new SQLiteConnection(d.DbPath, true))
                 Assert.Single(db.Table<_DradaRexDBTables.LOGVERSAO>().ToList());

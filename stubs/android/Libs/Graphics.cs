@@ -97,11 +97,11 @@ namespace Android.Graphics
 
         public void Recycle() => IsRecycled = true;
 
-        /// <summary>Writes the bitmap to the stream: PNG (lossless, quality ignored) or a baseline JPEG.</summary>
+        /// <summary>Writes the bitmap to the stream as PNG (lossless, quality ignored).</summary>
         public bool Compress(CompressFormat format, int quality, Stream stream)
         {
             if (quality < 0 || quality > 100) throw new Java.Lang.IllegalArgumentException("quality must be 0..100");
-            byte[] data = format == CompressFormat.Png ? Imaging.EncodePng(Width, Height, pixels) : Imaging.EncodeJpeg(Width, Height, pixels, quality);
+            byte[] data = Imaging.EncodePng(Width, Height, pixels);
             stream.Write(data, 0, data.Length);
             stream.Flush();
             return true;
@@ -111,9 +111,7 @@ namespace Android.Graphics
         {
             readonly string name;
             CompressFormat(string name) { this.name = name; }
-            public static CompressFormat Jpeg { get; } = new CompressFormat("JPEG");
             public static CompressFormat Png { get; } = new CompressFormat("PNG");
-            public static CompressFormat Webp { get; } = new CompressFormat("WEBP");
             public string Name() => name;
             public override string ToString() => name;
         }
@@ -445,128 +443,6 @@ namespace Android.Graphics
             }
             Chunk(ms, "IDAT", raw.ToArray());
             Chunk(ms, "IEND", new byte[0]);
-            return ms.ToArray();
-        }
-
-        // Baseline JPEG (greyscale, standard luminance tables).
-        static readonly byte[] zigzag = {
-            0, 1, 8, 16, 9, 2, 3, 10, 17, 24, 32, 25, 18, 11, 4, 5, 12, 19, 26, 33, 40, 48, 41, 34, 27, 20, 13, 6, 7, 14, 21, 28,
-            35, 42, 49, 56, 57, 50, 43, 36, 29, 22, 15, 23, 30, 37, 44, 51, 58, 59, 52, 45, 38, 31, 39, 46, 53, 60, 61, 54, 47, 55, 62, 63 };
-        static readonly byte[] stdQuant = {
-            16, 11, 10, 16, 24, 40, 51, 61, 12, 12, 14, 19, 26, 58, 60, 55, 14, 13, 16, 24, 40, 57, 69, 56, 14, 17, 22, 29, 51, 87, 80, 62,
-            18, 22, 37, 56, 68, 109, 103, 77, 24, 35, 55, 64, 81, 104, 113, 92, 49, 64, 78, 87, 103, 121, 120, 101, 72, 92, 95, 98, 112, 100, 103, 99 };
-        static readonly byte[] dcBits = { 0, 1, 5, 1, 1, 1, 1, 1, 1, 0, 0, 0, 0, 0, 0, 0 };
-        static readonly byte[] dcVals = { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11 };
-        static readonly byte[] acBits = { 0, 2, 1, 3, 3, 2, 4, 3, 5, 5, 4, 4, 0, 0, 1, 0x7d };
-        static readonly byte[] acVals = {
-            0x01, 0x02, 0x03, 0x00, 0x04, 0x11, 0x05, 0x12, 0x21, 0x31, 0x41, 0x06, 0x13, 0x51, 0x61, 0x07, 0x22, 0x71, 0x14, 0x32, 0x81, 0x91, 0xa1, 0x08,
-            0x23, 0x42, 0xb1, 0xc1, 0x15, 0x52, 0xd1, 0xf0, 0x24, 0x33, 0x62, 0x72, 0x82, 0x09, 0x0a, 0x16, 0x17, 0x18, 0x19, 0x1a, 0x25, 0x26, 0x27, 0x28,
-            0x29, 0x2a, 0x34, 0x35, 0x36, 0x37, 0x38, 0x39, 0x3a, 0x43, 0x44, 0x45, 0x46, 0x47, 0x48, 0x49, 0x4a, 0x53, 0x54, 0x55, 0x56, 0x57, 0x58, 0x59,
-            0x5a, 0x63, 0x64, 0x65, 0x66, 0x67, 0x68, 0x69, 0x6a, 0x73, 0x74, 0x75, 0x76, 0x77, 0x78, 0x79, 0x7a, 0x83, 0x84, 0x85, 0x86, 0x87, 0x88, 0x89,
-            0x8a, 0x92, 0x93, 0x94, 0x95, 0x96, 0x97, 0x98, 0x99, 0x9a, 0xa2, 0xa3, 0xa4, 0xa5, 0xa6, 0xa7, 0xa8, 0xa9, 0xaa, 0xb2, 0xb3, 0xb4, 0xb5, 0xb6,
-            0xb7, 0xb8, 0xb9, 0xba, 0xc2, 0xc3, 0xc4, 0xc5, 0xc6, 0xc7, 0xc8, 0xc9, 0xca, 0xd2, 0xd3, 0xd4, 0xd5, 0xd6, 0xd7, 0xd8, 0xd9, 0xda, 0xe1, 0xe2,
-            0xe3, 0xe4, 0xe5, 0xe6, 0xe7, 0xe8, 0xe9, 0xea, 0xf1, 0xf2, 0xf3, 0xf4, 0xf5, 0xf6, 0xf7, 0xf8, 0xf9, 0xfa };
-
-        static (int code, int len)[] BuildCodes(byte[] bits, byte[] vals)
-        {
-            var table = new (int, int)[256];
-            int code = 0, k = 0;
-            for (int len = 1; len <= 16; len++)
-            {
-                for (int i = 0; i < bits[len - 1]; i++) table[vals[k++]] = (code++, len);
-                code <<= 1;
-            }
-            return table;
-        }
-
-        sealed class BitWriter
-        {
-            readonly Stream s; int acc, n;
-            public BitWriter(Stream s) { this.s = s; }
-            public void Put(int code, int len)
-            {
-                for (int i = len - 1; i >= 0; i--)
-                {
-                    acc = (acc << 1) | ((code >> i) & 1);
-                    if (++n == 8) { s.WriteByte((byte)acc); if (acc == 0xFF) s.WriteByte(0); acc = 0; n = 0; }
-                }
-            }
-            public void Flush() { while (n != 0) Put(1, 1); }
-        }
-
-        static void PutValue(BitWriter w, (int code, int len)[] table, int run, int v)
-        {
-            int a = Math.Abs(v), cat = 0;
-            while (a >> cat != 0) cat++;
-            var (code, len) = table[(run << 4) | cat];
-            w.Put(code, len);
-            if (cat > 0) w.Put(v < 0 ? v + (1 << cat) - 1 : v, cat);
-        }
-
-        internal static byte[] EncodeJpeg(int width, int height, int[] pixels, int quality)
-        {
-            quality = Math.Clamp(quality, 1, 100);
-            int scale = quality < 50 ? 5000 / quality : 200 - quality * 2;
-            var q = new int[64];
-            for (int i = 0; i < 64; i++) q[i] = Math.Clamp((stdQuant[i] * scale + 50) / 100, 1, 255);
-            var dc = BuildCodes(dcBits, dcVals);
-            var ac = BuildCodes(acBits, acVals);
-            var ms = new MemoryStream();
-            void Seg(int marker, byte[] body)
-            {
-                ms.WriteByte(0xFF); ms.WriteByte((byte)marker);
-                ms.WriteByte((byte)((body.Length + 2) >> 8)); ms.WriteByte((byte)(body.Length + 2));
-                ms.Write(body, 0, body.Length);
-            }
-            ms.WriteByte(0xFF); ms.WriteByte(0xD8);
-            Seg(0xE0, new byte[] { 0x4A, 0x46, 0x49, 0x46, 0, 1, 1, 0, 0, 1, 0, 1, 0, 0 });
-            var dqt = new byte[65];
-            for (int i = 0; i < 64; i++) dqt[1 + i] = (byte)q[zigzag[i]];
-            Seg(0xDB, dqt);
-            Seg(0xC0, new byte[] { 8, (byte)(height >> 8), (byte)height, (byte)(width >> 8), (byte)width, 1, 1, 0x11, 0 });
-            var dht = new List<byte> { 0x00 }; dht.AddRange(dcBits); dht.AddRange(dcVals);
-            dht.Add(0x10); dht.AddRange(acBits); dht.AddRange(acVals);
-            Seg(0xC4, dht.ToArray());
-            Seg(0xDA, new byte[] { 1, 1, 0x00, 0, 63, 0 });
-            var w = new BitWriter(ms);
-            int prevDc = 0;
-            var block = new double[64];
-            var coef = new int[64];
-            for (int by = 0; by < height; by += 8)
-                for (int bx = 0; bx < width; bx += 8)
-                {
-                    for (int y = 0; y < 8; y++)
-                        for (int x = 0; x < 8; x++)
-                        {
-                            int p = pixels[Math.Min(by + y, height - 1) * width + Math.Min(bx + x, width - 1)];
-                            double lum = 0.299 * ((p >> 16) & 0xFF) + 0.587 * ((p >> 8) & 0xFF) + 0.114 * (p & 0xFF);
-                            block[y * 8 + x] = lum - 128;
-                        }
-                    for (int v = 0; v < 8; v++)
-                        for (int u = 0; u < 8; u++)
-                        {
-                            double sum = 0;
-                            for (int y = 0; y < 8; y++)
-                                for (int x = 0; x < 8; x++)
-                                    sum += block[y * 8 + x] * Math.Cos((2 * x + 1) * u * Math.PI / 16) * Math.Cos((2 * y + 1) * v * Math.PI / 16);
-                            double cu = u == 0 ? Math.Sqrt(0.5) : 1, cv = v == 0 ? Math.Sqrt(0.5) : 1;
-                            coef[v * 8 + u] = (int)Math.Round(0.25 * cu * cv * sum / q[v * 8 + u]);
-                        }
-                    PutValue(w, dc, 0, coef[0] - prevDc);
-                    prevDc = coef[0];
-                    int run = 0;
-                    for (int i = 1; i < 64; i++)
-                    {
-                        int c = coef[zigzag[i]];
-                        if (c == 0) { run++; continue; }
-                        while (run > 15) { w.Put(ac[0xF0].code, ac[0xF0].len); run -= 16; }
-                        PutValue(w, ac, run, c);
-                        run = 0;
-                    }
-                    if (run > 0) w.Put(ac[0x00].code, ac[0x00].len);
-                }
-            w.Flush();
-            ms.WriteByte(0xFF); ms.WriteByte(0xD9);
             return ms.ToArray();
         }
     }

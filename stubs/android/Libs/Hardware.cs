@@ -115,13 +115,13 @@ namespace Android.Host
             /// <summary>Paths of the photos taken so far.</summary>
             public IReadOnlyList<string> Taken { get { lock (taken) return taken.ToArray(); } }
 
-            /// <summary>Takes a photo into PATH: a blank (white) 64x48 JPEG.</summary>
+            /// <summary>Takes a photo into PATH: a blank (white) 64x48 image.</summary>
             public void Capture(string path)
             {
                 var bmp = Android.Graphics.Bitmap.CreateBitmap(64, 48, Android.Graphics.Bitmap.Config.Argb8888);
                 bmp.EraseColor(Android.Graphics.Color.White);
                 using (var fs = new FileStream(path, FileMode.Create))
-                    bmp.Compress(Android.Graphics.Bitmap.CompressFormat.Jpeg, 90, fs);
+                    bmp.Compress(Android.Graphics.Bitmap.CompressFormat.Png, 100, fs);
                 lock (taken) taken.Add(path);
             }
         }
