@@ -44,16 +44,12 @@ namespace MelneVan.Resources.impressao.cyvinix
         /// </summary>
         public string getStatusImpressora()
         {
-            int lStatus = Impressora().Status().Value;
+            GEDI_PRNTR_e_Status lStatus = Impressora().Status();
 
-            if (lStatus == GEDI_PRNTR_e_Status.Ok.Value)
+            if (lStatus.Value == GEDI_PRNTR_e_Status.Ok.Value)
                 return "IMPRESSORA OK";
-            if (lStatus == GEDI_PRNTR_e_Status.OutOfPaper.Value)
-                return "IMPRESSORA SEM PAPEL";
-            if (lStatus == GEDI_PRNTR_e_Status.Overheat.Value)
-                return "IMPRESSORA SUPERAQUECIDA";
 
-            return "ERRO DESCONHECIDO NA IMPRESSORA";
+            return lStatus.ToString();
         }
 
         public void setConfigImpressao(ConfigPrint AConfigPrint)
