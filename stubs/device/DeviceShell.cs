@@ -60,6 +60,7 @@ namespace Device
             InstallTerminal();
             InstallApps();
             Windows.Reset();
+            NewProcess(DeviceSettings.AppAssembly);
 
             var sb = new StringBuilder();
             Windows.Boot();
@@ -75,6 +76,19 @@ namespace Device
             sb.Append(Drain());
             sb.Append(Windows.Screen());
             return sb.ToString();
+        }
+
+        /// <summary>A launch is a new process for the app: its static fields start over, as their initializers set them.</summary>
+        static void NewProcess(System.Reflection.Assembly app)
+        {
+            const System.Reflection.BindingFlags estaticos = System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly;
+            foreach (var t in app.GetTypes().Where(t => !t.ContainsGenericParameters))
+            {
+                var campos = t.GetFields(estaticos).Where(f => !f.IsLiteral && !f.IsInitOnly).ToList();
+                if (campos.Count == 0) continue;
+                foreach (var f in campos) f.SetValue(null, f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null);
+                t.TypeInitializer?.Invoke(null, null);
+            }
         }
 
         static bool terminalInstalled;

@@ -30,7 +30,7 @@ namespace MelneVan.Tests
             List<Android.Views.View> Inflar(string nome)
             {
                 if (!inflados.TryGetValue(nome, out var views))
-                    inflados[nome] = views = UiThread.Send(() => Windows.Descendants(
+                    inflados[nome] = views = UiThread.Send(() => Android.Host.Windows.Descendants(
                         Android.Views.LayoutInflater.From(Android.App.Application.Context).Inflate(layoutIds[nome], null, false)).ToList());
                 return views;
             }
