@@ -101,9 +101,10 @@ namespace Device
             Terminal.Install();
         }
 
-        /// <summary>The terminal's other apps answering implicit Intents: the camera and the PDF viewer.</summary>
+        /// <summary>The terminal's other apps answering implicit Intents: the camera, the PDF viewer and the card-payment (TEF) app.</summary>
         static void InstallApps()
         {
+            PagamentoTef.Instala();
             Apps.Register(Android.Provider.MediaStore.ActionImageCapture, intent =>
             {
                 var uri = intent.Extras?.Get(Android.Provider.MediaStore.ExtraOutput) as Android.Net.Uri;
@@ -157,6 +158,12 @@ namespace Device
                             error = a.Length == 2 && int.TryParse(a[1], out var n) ? Windows.Row(a[0], n) : "usage: row ID N";
                             break;
                         }
+                    case "swipe" when rest.Contains(';'):
+                    case "key":
+                    case "insert":
+                    case "remove":
+                        error = Terminal.Comando(command);
+                        break;
                     case "swipe":
                         {
                             var a = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
@@ -169,15 +176,36 @@ namespace Device
                             error = a.Length == 3 && int.TryParse(a[1], out var f) && int.TryParse(a[2], out var t) ? Windows.Drag(a[0], f, t) : "usage: drag ID FROM TO";
                             break;
                         }
+                    case "stroke":
+                        {
+                            var a = rest.Split(' ', 2, StringSplitOptions.RemoveEmptyEntries);
+                            error = a.Length == 2 ? Windows.Stroke(a[0], a[1]) : "usage: stroke ID X,Y X,Y ...";
+                            break;
+                        }
                     case "menu": error = rest.Length == 0 ? "usage: menu ID" : Windows.Menu(rest); break;
                     case "dialog": error = rest.Length == 0 ? "usage: dialog TEXT" : Windows.PressDialog(rest); break;
                     case "back": error = Windows.Back(); break;
                     case "scan": Hardware.Scans.Feed(rest); break;
+                    case "gps":
+                        {
+                            // the device's location setting: switched off or on, or on at a position
+                            var a = rest.Split(',');
+                            if (rest == "off" || rest == "on") Hardware.LocationEnabled = rest == "on";
+                            else if (a.Length == 2 && double.TryParse(a[0], NumberStyles.Float, CultureInfo.InvariantCulture, out var lat) && double.TryParse(a[1], NumberStyles.Float, CultureInfo.InvariantCulture, out var lon))
+                            {
+                                Hardware.Location = new Hardware.GpsFix(lat, lon);
+                                Hardware.LocationEnabled = true;
+                            }
+                            else error = "usage: gps LAT,LON | on | off";
+                            break;
+                        }
+                    case "printer": error = Terminal.Impressora(rest); break;
+                    case "tef": error = PagamentoTef.Comando(rest); break;
                     case "wait":
                         System.Threading.Thread.Sleep(int.TryParse(rest, out var ms) ? ms : 1000);
                         break;
                     case "quit": Quit = true; return Drain();
-                    default: error = "unknown command: " + verb + " (screen, tap, longtap, type, row, menu, dialog, back, scan, quit)"; break;
+                    default: error = "unknown command: " + verb + " (screen, tap, longtap, type, row, menu, dialog, back, scan, key, swipe, insert, remove, quit)"; break;
                 }
             }
             catch (Exception ex)

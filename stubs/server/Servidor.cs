@@ -144,7 +144,12 @@ namespace Server
             // Ordens de serviço
             app.MapGet("/api/OrdemServico/{serie}", (string serie) =>
             {
-                lock (d.Trava) return Lista(d.Linhas("OrdemServico").Where(o => o["Aberta"] == null || Bool(o, "Aberta")));
+                lock (d.Trava)
+                {
+                    // As abertas da empresa do dispositivo; o app filtra as do técnico logado.
+                    var xMobile = d.Mobile(serie);
+                    return Lista(d.Linhas("OrdemServico").Where(o => (o["Aberta"] == null || Bool(o, "Aberta")) && xMobile != null && Num(o["EmpresaID"]) == Num(xMobile["EmpresaId"])));
+                }
             });
             app.MapPost("/api/OrdemServico/Protocolo", (JsonObject protocolo) =>
             {

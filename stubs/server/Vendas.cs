@@ -22,7 +22,9 @@ namespace Server
                         return Results.Json(true);
                     string xModo = Str(v, "ModoTrabalho");
                     v["CodigoID"] = d.ProximoID("Vendas", "CodigoID");
-                    v["ModID"] = v["ModoTrabalhoID"] = d.Linhas("Vendas").Count(o => Str(o, "ModoTrabalho") == xModo) + 1;
+                    int xModID = d.Linhas("Vendas").Count(o => Str(o, "ModoTrabalho") == xModo) + 1;
+                    v["ModID"] = xModID;
+                    v["ModoTrabalhoID"] = xModID;
                     v["ModOrigem"] = xModo switch { "NFC-e" => "NFC-e", "PRE-PEDIDO" => "PRÉ-PEDIDO", "PRE-VENDA" => "PRÉ-VENDA", _ => "ORÇAMENTO" };
                     v["Processado"] = false;
                     if (xModo != "ORCAMENTO")
@@ -51,6 +53,7 @@ namespace Server
                             }
                         }
                     }
+                    NFCe.Emite(d, v);
                     d.Tabela("Vendas").Add(v);
                     d.Grava();
                     return Results.Json(true);
@@ -90,6 +93,7 @@ namespace Server
                 lock (d.Trava)
                 {
                     var v = Busca(d, serie, vendaID).FirstOrDefault(o => Data(o, "DataEmissao").Date == DataDaRota(data));
+                    if (v != null && !Bool(v, "NFCe_Transmitida")) { NFCe.Emite(d, v); d.Grava(); }
                     return v == null ? Results.NotFound() : Results.Json(v.DeepClone());
                 }
             });

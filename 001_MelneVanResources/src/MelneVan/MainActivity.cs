@@ -569,6 +569,7 @@ namespace MelneVan
             if (requestCode == intForResultConfiguracoesTEF)
             {
                 _TEF.FiltraConfiguracoes();
+                mnu_TEF_Transacoes.SetVisible(_TEF.FAtivo);
             }
 
             if (requestCode == intForResultConfiguracoesImpressao)

@@ -232,8 +232,12 @@ namespace MelneVan.Resources.activities
 
         #region [ Evento click - Add CPF Nota Fiscal Consumidor ]
 
-        private void LinearLayoutAddClienteCPF_Click( object sender, EventArgs e )
+        private async void LinearLayoutAddClienteCPF_Click( object sender, EventArgs e )
         {
+            // The sale is opened first, so the CPF has a record to be stored on.
+            if( await AbreVenda() == false )
+                return;
+
             //Exibe o fragment
             FragmentTransaction transaction = this.FragmentManager.BeginTransaction();
             VendasCPFFragment dialogFragment = new VendasCPFFragment();

@@ -171,6 +171,7 @@ namespace MelneVan.Resources.activities
                 {
                     Bundle bunVendasItensCarrinhoFragment = new Bundle();
                     bunVendasItensCarrinhoFragment.PutString(_DradaRexPutExtras.VendasItensCarrinhoFragment.FVendaID, _mdVendasItens.FVendaID.ToString());
+                    bunVendasItensCarrinhoFragment.PutString(_DradaRexPutExtras.VendasItensCarrinhoFragment.FOrcamento, booOrcamento.ToString());
                     fragmentVendasItensCarrinho = new VendasItensCarrinhoFragment();
                     fragmentVendasItensCarrinho.Arguments = bunVendasItensCarrinhoFragment;
                     int intContentFrameLayoutResId = (int)Build.VERSION.SdkInt >= 14 ? Android.Resource.Id.Content : Resource.Id.content_frame;

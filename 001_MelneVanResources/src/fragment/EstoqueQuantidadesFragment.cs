@@ -132,9 +132,9 @@ namespace MelneVan.Resources.fragment
 
                 foreach (mdEstoqueQuantidadesFragment.ESTOQUE_QUANTIDADES dtRow in _mdEstoqueQuantidadesFragment.tblEstoqueQuantidades)
                 {
-                    // Assigns rather than adds, so the online figure is the last row's quantity,
-                    // or 0 when the list is empty.
-                    decTotQuantDisponivel = dtRow.QUANTIDADE_DISPONIVEL;
+                    // The online figure is the sum over every stock account, or 0 when the list
+                    // is empty.
+                    decTotQuantDisponivel += dtRow.QUANTIDADE_DISPONIVEL;
                 }
 
                 txtTotQuantOnline.Text = "Online: " + _Utils.FormatCasasQuantidades(decTotQuantDisponivel);

@@ -1169,7 +1169,7 @@ namespace MelneVan.Resources.module
                                                     (string.IsNullOrWhiteSpace(vendaNFCe.NFCe_Chave) ? string.Empty : vendaNFCe.NFCe_Chave),
                                                     (string.IsNullOrWhiteSpace(vendaNFCe.NFCe_Ambiente) ? string.Empty : vendaNFCe.NFCe_Ambiente),
                                                     (string.IsNullOrWhiteSpace(vendaNFCe.NFCe_Protocolo) ? string.Empty : vendaNFCe.NFCe_Protocolo),
-                                                    (_Utils.ValidaData(vendaNFCe.NFCe_TransmissaoData.ToString()) ? vendaNFCe.NFCe_TransmissaoData.ToString() : DateTime.MinValue.Date.ToString()), 
+                                                    (_Utils.ValidaData(vendaNFCe.NFCe_TransmissaoData.ToString()) ? vendaNFCe.NFCe_TransmissaoData.Ticks.ToString() : DateTime.MinValue.Date.Ticks.ToString()), 
                                                     (vendaNFCe.NFCe_Transmitida ? "1":"0"),
                                                     (string.IsNullOrWhiteSpace(vendaNFCe.NFCe_TipoEmissao) ? string.Empty : vendaNFCe.NFCe_TipoEmissao),
                                                     (vendaNFCe.NFCe_Cancelada.ToString()),

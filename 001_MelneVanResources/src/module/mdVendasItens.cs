@@ -445,6 +445,10 @@ namespace MelneVan.Resources.module
             lSql.AppendLine("        e.CODIGO_BARRAS, ");
             lSql.AppendLine("        e.CODIGO,        ");
             lSql.AppendLine("        e.DESCRICAO,     ");
+            lSql.AppendLine("        e.UNIDADE_ID_VENDA,     ");
+            lSql.AppendLine("        e.UNIDADE_VENDA,     ");
+            lSql.AppendLine("        e.IGNORAR_QUANTIDADE, ");
+            lSql.AppendLine("        (etp.DESCRICAO) AS PRECO_TIPO, ");
             lSql.AppendLine("        (CASE WHEN (? >= etp.DATA_INI_PROMOCAO AND ? <= etp.DATA_FIM_PROMOCAO) THEN etp.VR_PROMOCAO ELSE etp.VALOR END) AS PRECO ");
             lSql.AppendLine(" FROM ESTOQUE e ");
             lSql.AppendLine("   LEFT JOIN ESTOQUE_TABELA_PRECOS etp ON (etp.ESTOQUE_ID = e.ESTOQUE_ID) ");
@@ -468,9 +472,7 @@ namespace MelneVan.Resources.module
                     {
                         foreach (var item in lTable)
                         {
-                            // PRECO_TIPO is not selected here, so what this compares against
-                            // depends on how the mapper fills an unselected column. When several
-                            // rows match, the last one wins.
+                            // When several rows match, the last one wins.
                             if (ATipoPreco.Exists(c => c == item.PRECO_TIPO))
                             {
                                 AProduto = item;

@@ -82,6 +82,14 @@ namespace Android.Content
         public ContextWrapper() { }
     }
 
+    /// <summary>Thrown by StartActivity/StartActivityForResult when no activity answers the Intent.</summary>
+    [Register("android/content/ActivityNotFoundException", DoNotGenerateAcw = true)]
+    public class ActivityNotFoundException : Java.Lang.RuntimeException
+    {
+        public ActivityNotFoundException() { }
+        public ActivityNotFoundException(string message) : base(message) { }
+    }
+
     public class Intent : Java.Lang.Object
     {
         public const string ActionView = "android.intent.action.VIEW";

@@ -90,15 +90,16 @@ namespace Android.Host
             if (intent == null) throw new ArgumentNullException(nameof(intent));
             if (intent.ComponentType == null)
             {
-                var handler = Apps.Get(intent.Action);
+                // as Android: no app answers the action, the start throws
+                var handler = Apps.Get(intent.Action)
+                    ?? throw new ActivityNotFoundException("No Activity found to handle Intent { act=" + intent.Action + " }");
                 var hold = UiThread.Hold();
                 Task.Run(() =>
                 {
                     (Result code, Intent data) r = (Result.Canceled, null);
                     try
                     {
-                        if (handler != null) r = handler(intent);
-                        else Output.Print("intent: no app for " + intent.Action);
+                        r = handler(intent);
                     }
                     catch (Exception ex) { Output.Print("error: app for " + intent.Action + ": " + ex.Message); }
                     UiThread.Post(() =>
@@ -246,6 +247,30 @@ namespace Android.Host
                 if (v is CompoundButton cb) cb.Toggle();
                 if (!v.PerformTouch()) v.PerformClick();
                 return null;
+            });
+        }
+
+        /// <summary>A finger stroke on the view through POINTS ("X,Y X,Y ..."): down at the first, moves, up at the last.</summary>
+        public static string Stroke(string id, string points)
+        {
+            var pts = new List<(float X, float Y)>();
+            foreach (var p in points.Split(' ', StringSplitOptions.RemoveEmptyEntries))
+            {
+                var xy = p.Split(',');
+                if (xy.Length != 2 || !float.TryParse(xy[0], System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var x)
+                    || !float.TryParse(xy[1], System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var y))
+                    return "bad point '" + p + "' (X,Y)";
+                pts.Add((x, y));
+            }
+            if (pts.Count == 0) return "usage: stroke ID X,Y X,Y ...";
+            return UiThread.Send(() =>
+            {
+                var top = Top;
+                var v = Find(id);
+                if (v == null) return $"no view '{id}' on {Describe(top)}";
+                if (!v.Enabled) return $"'{id}' is disabled";
+                Focused = v;
+                return v.PerformTouch(pts) ? null : $"'{id}' takes no touch";
             });
         }
 
@@ -665,6 +690,7 @@ namespace Android.Host
                 if (!ShownIn(x, row)) continue;
                 if (x is CompoundButton cb) parts.Add((cb.Checked ? "[x] " : "[ ] ") + cb.Text);
                 else if (x is TextView tv && !string.IsNullOrEmpty(tv.Text)) parts.Add(tv.Text);
+                else if (x is ImageView iv && iv.ImageResource != 0) parts.Add("[" + AppResources.Name("drawable", iv.ImageResource) + "]");
             }
             return string.Join(" | ", parts);
         }

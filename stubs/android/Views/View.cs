@@ -75,11 +75,18 @@ namespace Android.Views
             return true;
         }
 
-        /// <summary>Host: a finger touches the view (down, a short stroke, up): Touch listeners first, else OnTouchEvent.
+        /// <summary>Host: a finger touches the view (down, a short stroke or the POINTS given, up): Touch listeners first, else OnTouchEvent.
         /// Returns whether the touch was consumed (no click then).</summary>
-        internal bool PerformTouch()
+        internal bool PerformTouch(IList<(float X, float Y)> points = null)
         {
-            var events = new[] { new MotionEvent(MotionEventActions.Down, 10, 10), new MotionEvent(MotionEventActions.Move, 60, 30), new MotionEvent(MotionEventActions.Up, 110, 20) };
+            var events = new List<MotionEvent> { new MotionEvent(MotionEventActions.Down, 10, 10), new MotionEvent(MotionEventActions.Move, 60, 30), new MotionEvent(MotionEventActions.Up, 110, 20) };
+            if (points != null)
+            {
+                events.Clear();
+                for (int i = 0; i < points.Count; i++)
+                    events.Add(new MotionEvent(i == 0 ? MotionEventActions.Down : MotionEventActions.Move, points[i].X, points[i].Y));
+                events.Add(new MotionEvent(MotionEventActions.Up, points[points.Count - 1].X, points[points.Count - 1].Y));
+            }
             bool consumed = false;
             foreach (var e in events)
             {

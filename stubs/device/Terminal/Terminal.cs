@@ -7,7 +7,7 @@ using Android.Host;
 
 namespace Device
 {
-    public static class Terminal
+    public static partial class Terminal
     {
         const string Gedi = "br/com/cyvinix/gedi/";
         const string StatusClass = Gedi + "enums/GEDI_PRNTR_e_Status";
@@ -23,9 +23,25 @@ namespace Device
         static JObject gedi;
         static JObject printer;
         static bool printerReady;
+        static string statusDir, status = "OK";
 
-        /// <summary>The printer's state, as GEDI_PRNTR_e_Status names it: OK, OUT_OF_PAPER, OVERHEAT, UNKNOWN_ERROR.</summary>
-        public static string PrinterStatus { get; set; } = "OK";
+        /// <summary>The printer's state, as GEDI_PRNTR_e_Status names it: OK, OUT_OF_PAPER, OVERHEAT, UNKNOWN_ERROR;
+        /// kept for the device on DeviceSettings.DataDir (another device has paper). The `printer STATUS` command sets it.</summary>
+        public static string PrinterStatus
+        {
+            get { lock (gate) return statusDir == DeviceSettings.DataDir ? status : "OK"; }
+            set { lock (gate) { statusDir = DeviceSettings.DataDir; status = value; } }
+        }
+
+        /// <summary>The device command `printer STATUS`: the printer runs out of paper, overheats, or is ready again.</summary>
+        public static string Impressora(string AStatus)
+        {
+            AStatus = AStatus.Trim().ToUpperInvariant();
+            if (AStatus != "OK" && AStatus != "OUT_OF_PAPER" && AStatus != "OVERHEAT" && AStatus != "UNKNOWN_ERROR")
+                return "usage: printer OK|OUT_OF_PAPER|OVERHEAT|UNKNOWN_ERROR";
+            PrinterStatus = AStatus;
+            return null;
+        }
 
         /// <summary>Registers the terminal SDK's Java classes in the stand-in JVM.</summary>
         public static void Install()
@@ -64,6 +80,8 @@ namespace Device
             Jvm.Class(Gedi + "structs/GEDI_PRNTR_st_BarCodeConfig")
                 .Constructor("(L" + BarCodeTypeClass + ";I)V", a => Struct(Gedi + "structs/GEDI_PRNTR_st_BarCodeConfig", ("barCodeType", a[0]), ("height", a[1])))
                 .Constructor("(L" + BarCodeTypeClass + ";II)V", a => Struct(Gedi + "structs/GEDI_PRNTR_st_BarCodeConfig", ("barCodeType", a[0]), ("height", a[1]), ("width", a[2])));
+
+            InstallPerifericos();
         }
 
         static JObject Instance()
@@ -145,7 +163,10 @@ namespace Device
             int columns = Math.Max(1, (int)(PaperDots / (size * 0.6f)));
             string align = paint?.TextAlign?.ToString() ?? "LEFT";
             var lines = new List<string>();
-            foreach (var raw in (text ?? "").Replace("\r\n", "\n").TrimEnd('\n').Split('\n'))
+            // A line feed ends a line: "A\n\n" is A and one blank line.
+            var all = (text ?? "").Replace("\r\n", "\n");
+            if (all.EndsWith("\n")) all = all.Substring(0, all.Length - 1);
+            foreach (var raw in all.Split('\n'))
             {
                 var line = raw.TrimEnd();
                 do
