@@ -205,7 +205,7 @@ namespace Device
                         System.Threading.Thread.Sleep(int.TryParse(rest, out var ms) ? ms : 1000);
                         break;
                     case "quit": Quit = true; return Drain();
-                    default: error = "unknown command: " + verb + " (screen, tap, longtap, type, row, menu, dialog, back, scan, key, swipe, insert, remove, quit)"; break;
+                    default: error = "unknown command: " + verb + " (screen, tap, longtap, type, row, menu, dialog, back, swipe, drag, stroke, scan, gps, printer, tef, key, insert, remove, wait, quit)"; break;
                 }
             }
             catch (Exception ex)
