@@ -24,7 +24,7 @@ namespace Server
             int xSerie = (int)Num(xMobile["NFCe_Serie"]);
             xMobile["NFCe_Numero"] = xNumero;
             var xCidade = d.Busca("Cidades", "CidadeID", Num(xEmpresa["CidadeID"]));
-            string xUF = UFs.FirstOrDefault(u => u.StartsWith(xCidade == null ? "" : Str(xCidade, "UF")))?.Substring(2) ?? "35";
+            string xUF = UFs.FirstOrDefault(u => xCidade != null && u.Substring(0, 2) == Str(xCidade, "UF"))?.Substring(2) ?? "35";
             DateTime xEmissao = Data(AVenda, "DataEmissao");
             long xCodigo = ((long)Num(AVenda["CodigoID"]) * 7919 + (long)Num(AVenda["MobilePedido_ID"])) % 100000000;
             string xChave = xUF + xEmissao.ToString("yyMM") + new string(Str(xEmpresa, "CNPJ").Where(char.IsDigit).ToArray()).PadLeft(14, '0')

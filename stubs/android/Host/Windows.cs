@@ -330,8 +330,7 @@ namespace Android.Host
                 Focused = v;
                 switch (v)
                 {
-                    case Android.Support.V7.Widget.SearchView sv: sv.SetQuery(text, true); return null;
-                    case Android.Widget.SearchView wsv: wsv.SetQuery(text, true); return null;
+                    case Android.Widget.SearchView sv: sv.SetQuery(text, true); return null;
                     case DatePicker dp:
                         if (!DateTime.TryParseExact(text, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var d)) return "bad date";
                         dp.DateTime = d; return null;
@@ -649,11 +648,8 @@ namespace Android.Host
                     var owner = v.Context as Activity;
                     if (owner != null) sb.Append($" \"{owner.Title}\"");
                     break;
-                case Android.Support.V7.Widget.SearchView sv:
+                case Android.Widget.SearchView sv:
                     sb.Append($"{name ?? "-"} {type} \"{sv.Query}\"");
-                    break;
-                case Android.Widget.SearchView wsv:
-                    sb.Append($"{name ?? "-"} {type} \"{wsv.Query}\"");
                     break;
                 case DatePicker dp:
                     sb.Append($"{name ?? "-"} {type} {dp.DateTime:dd/MM/yyyy}");

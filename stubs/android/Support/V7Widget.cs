@@ -27,35 +27,11 @@ namespace Android.Support.V7.Widget
         public CardView(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
-    public class SearchView : LinearLayoutCompat
+    /// <summary>The support library's SearchView: the platform's, under the support namespace.</summary>
+    public class SearchView : Android.Widget.SearchView
     {
         public SearchView(Context context) : base(context) { }
         public SearchView(Context context, IAttributeSet attrs) : base(context, attrs) { }
-
-        public string Query { get; private set; } = "";
-        public event EventHandler<QueryTextSubmitEventArgs> QueryTextSubmit;
-        public event EventHandler<QueryTextChangeEventArgs> QueryTextChange;
-
-        public void SetQuery(string query, bool submit)
-        {
-            Query = query ?? "";
-            QueryTextChange?.Invoke(this, new QueryTextChangeEventArgs(false, Query));
-            if (submit) QueryTextSubmit?.Invoke(this, new QueryTextSubmitEventArgs(false, Query));
-        }
-
-        public class QueryTextSubmitEventArgs : EventArgs
-        {
-            public QueryTextSubmitEventArgs(bool handled, string query) { Handled = handled; Query = query; }
-            public bool Handled { get; set; }
-            public string Query { get; }
-        }
-
-        public class QueryTextChangeEventArgs : EventArgs
-        {
-            public QueryTextChangeEventArgs(bool handled, string newText) { Handled = handled; NewText = newText; }
-            public bool Handled { get; set; }
-            public string NewText { get; }
-        }
     }
 
     public abstract class OrientationHelper : Java.Lang.Object
