@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Text;
-using System.Text.Json.Nodes;
 using System.Text.RegularExpressions;
 using MelneVan.Resources.module;
 using SQLite;
@@ -12,12 +11,6 @@ namespace MelneVan.Tests
     {
         const string Login = "\nmenu mnu_usuario\ntype txtLogin maria\ntype txtSenha 123\ntap btnConfirmaBootom";
         const string ImpressaoDireta = "menu mnu_ConfiguracoesImpressao\nrow SpinnerConfigImpressaoModo 1\ntap buttonConfigImpressaoSalvar";
-
-        /// <summary>A remittance note 7 of 10 of product 1 and 4 of product 2, as the back office issues it.</summary>
-        static void Nota(JsonObject r) => r["NotasFiscaisSaida"] = JsonNode.Parse(
-            "[{\"NF_Id\":7,\"Numero\":1234,\"Serie\":1,\"Chave\":\"35240111222333000181550010000012341000012345\",\"Itens\":["
-            + "{\"EstoqueID\":1,\"Codigo\":\"001\",\"Descricao\":\"Refrigerante Cola 2L\",\"Quantidade\":10,\"ValorUnitario\":7.5,\"ValorTotalProduto\":75},"
-            + "{\"EstoqueID\":2,\"Codigo\":\"002\",\"Descricao\":\"Água Mineral 500ml\",\"Quantidade\":4,\"ValorUnitario\":1.9,\"ValorTotalProduto\":7.6}]}]");
 
         [Fact]
         public void ConfiguracaoImpressao_TestaNoTerminalENoBluetoothGravaERecarrega()
@@ -74,23 +67,21 @@ namespace MelneVan.Tests
         public void NotaRemessa_ImprimeOEstoqueDaNota()
         {
             using var s = new BackOffice();
-            s.Edita(Nota);
             using var d = new Dispositivo();
-            d.Liberado(s, m => { m["UsarNFRemessa"] = true; m["NF_Id"] = 7; });
+            d.Liberado(s, m => { m["UsarNFRemessa"] = true; m["NF_Id"] = 1; });
             d.Run(ImpressaoDireta);
             string saida = d.Run("tap btnImpNotaFiscalRemessa\ndialog Sim");
-            Assert.Contains("printer: Numero: 1234 Serie: 1\n", saida);
-            Assert.Contains("printer: 1               10.00       0.00\nprinter: 2                4.00       0.00\nprinter: --------------------------------\n"
-                + "printer: Total:          14.00       0.00\nprinter: \nprinter: Impresso em: ", saida);
+            Assert.Contains("printer: Numero: 123 Serie: 1\n", saida);
+            Assert.Contains("printer: 1                1.00       0.00\nprinter: 2                2.00       0.00\nprinter: --------------------------------\n"
+                + "printer: Total:           3.00       0.00\nprinter: \nprinter: Impresso em: ", saida);
         }
 
         [Fact]
         public void Impressao_SemPapelImpressoraNaoPareadaERemessaSemNotaOuDesligada()
         {
             using var s = new BackOffice();
-            s.Edita(Nota);
             using var d = new Dispositivo();
-            d.Liberado(s, m => { m["UsarNFRemessa"] = true; m["NF_Id"] = 7; });
+            d.Liberado(s, m => { m["UsarNFRemessa"] = true; m["NF_Id"] = 1; });
             Assert.Contains("toast: Faça a configuração da impressora.", d.Run("tap btnImpNotaFiscalRemessa\ndialog Sim"));
 
             string saida = d.Run("printer OUT_OF_PAPER\nmenu mnu_ConfiguracoesImpressao\nrow SpinnerConfigImpressaoModo 1\ntap buttonConfigImpressaoTestarImpressora\n"

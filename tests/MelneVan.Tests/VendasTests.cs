@@ -160,10 +160,8 @@ namespace MelneVan.Tests
         {
             using var s = new BackOffice();
             using var d = new Dispositivo();
-            s.Edita(r => r["NotasFiscaisSaida"] = JsonNode.Parse("[{\"NF_Id\":1,\"Numero\":123,\"Serie\":1,\"Chave\":\"35261211444777000161550010000001231000001230\",\"Encerrada\":false,"
-                + "\"Itens\":[{\"EstoqueID\":2,\"Codigo\":\"002\",\"Descricao\":\"Água Mineral 500ml\",\"Quantidade\":2,\"ValorUnitario\":2.5}]}]"));
             d.Liberado(s, m => { m["UsarNFRemessa"] = true; m["NF_Id"] = 1; });
-            string saida = d.Run("tap btnVendas\ntap linearLayoutItens\nrow lstProdutos 1\nrow lstProdutos 1\nrow lstProdutos 1");
+            string saida = d.Run("tap btnVendas\ntap linearLayoutItens\nrow lstProdutos 1\nrow lstProdutos 3\nrow lstProdutos 3\nrow lstProdutos 3");
             Assert.Contains("Prod. Indisponível, Estoque atual (0.00)", saida);
             saida = d.Run("dialog OK\nmenu menu_Cancelar\n" + PagaEmDinheiroEFinaliza + "dialog Não");
             Assert.Contains("[dialog] Faturamento encerrado!", saida);
