@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Text.Json.Nodes;
 using MelneVan.Resources.module;
-using ObroBex;
 using SQLite;
 using Xunit;
 
@@ -51,10 +50,9 @@ namespace MelneVan.Tests
             Assert.Matches("^35" + DateTime.Now.ToString("yyMM") + "11222333000181650010000001011[0-9]{9}$", v.NFCE_CHAVE);
             Assert.Equal(DateTime.Today, v.NFCE_TRANSMISSAO_DATA.Date);
             Assert.Contains("printer: Numero: 00000101 Serie: 1\n", saida);
-            Assert.Contains("printer: https://www.homologacao.nfce.faz\n", saida);
+            Assert.Contains("printer: https://www.homologacao.nfce.faz\nprinter: enda.sp.gov.br/qrcode\n", saida);
             Assert.Contains("printer: " + v.NFCE_CHAVE.Substring(0, 32) + "\nprinter: " + v.NFCE_CHAVE.Substring(32) + "\n", saida);
-            Assert.Contains("[QR_CODE 300x300: " + _NFCeQrCode.GerarUrlQrCode(_NFCeQrCode.AmbienteNFCe.Homologacao, v.NFCE_CHAVE, string.Format("{0:yyyy-MM-ddTHH:mm:ss-03:00}", v.NFCE_TRANSMISSAO_DATA),
-                v.CLIENTE_CPF, "SP", v.VALOR_TOTAL, 0, "CSC_TOKEN_PLACEHOLDER", "", "") + "]", saida);
+            Assert.Contains("[QR_CODE 300x300: https://www.homologacao.nfce.fazenda.sp.gov.br/qrcode?chNFe=" + v.NFCE_CHAVE + "&nVersao=100&tpAmb=2&cDest=52998224725&", saida);
             Assert.Equal(101, (int)s.Dados["Mobiles"][0]["NFCe_Numero"]);
         }
 

@@ -97,7 +97,7 @@ namespace ObroBex
                     Result = AAmbienteNFCe == AmbienteNFCe.Producao ? "https://sat.sef.sc.gov.br/nfce/consulta?" : "https://hom.sat.sef.sc.gov.br/nfce/consulta?";
                     break;
                 case "SP":
-                    Result = AAmbienteNFCe == AmbienteNFCe.Producao ? "https://www.nfce.fazenda.sp.gov.br/qrcode" : "https://www.homologacao.nfce.fazenda.sp.gov.br/NFCeConsultaPublica/Paginas/ConsultaQRCode.aspxhttps://www.homologacao.nfce.fazenda.sp.gov.br/qrcode";
+                    Result = AAmbienteNFCe == AmbienteNFCe.Producao ? "https://www.nfce.fazenda.sp.gov.br/qrcode" : "https://www.homologacao.nfce.fazenda.sp.gov.br/qrcode";
                     break;
                 case "SE":
                     Result = AAmbienteNFCe == AmbienteNFCe.Producao ? "http://www.nfe.se.gov.br/portal/consultarNFCe.jsp" : "http://www.hom.nfe.se.gov.br/portal/consultarNFCe.jsp";
