@@ -13,23 +13,15 @@ namespace Device
     {
         readonly object gate = new object();
         readonly StringBuilder pending = new StringBuilder();
-        readonly Action<string> echo;
-
-        /// <summary>echo: also called for every output line as it happens (e.g. Console.WriteLine); Run returns them anyway.</summary>
-        public DeviceShell(Action<string> echo = null)
-        {
-            this.echo = echo;
-        }
 
         public bool Quit { get; private set; }
 
         /// <summary>Milliseconds a command may take to settle (UI thread idle).</summary>
-        public int IdleTimeoutMs { get; set; } = 60000;
+        public int IdleTimeoutMs { get; } = 60000;
 
         void Print(string line)
         {
             lock (gate) pending.AppendLine(line);
-            echo?.Invoke(line);
         }
 
         string Drain()

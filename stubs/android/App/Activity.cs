@@ -10,8 +10,8 @@ using Android.Widget;
 
 namespace Android.App
 {
-    public enum Result { Canceled = 0, Ok = -1, FirstUser = 1 }
-    public enum ActionBarNavigationMode { Standard = 0, List = 1, Tabs = 2 }
+    public enum Result { Canceled = 0, Ok = -1 }
+    public enum ActionBarNavigationMode { Tabs = 2 }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
     public sealed class ActivityAttribute : Attribute
@@ -22,7 +22,6 @@ namespace Android.App
         public string Icon { get; set; }
         public bool MainLauncher { get; set; }
         public bool NoHistory { get; set; }
-        public ScreenOrientation ScreenOrientation { get; set; }
     }
 
     /// <summary>android.app.ActionBar: the app names it only in a using static line.</summary>
@@ -57,26 +56,17 @@ namespace Android.App
         public Intent Intent { get; set; }
         public string Title { get; set; }
         public ScreenOrientation RequestedOrientation { get; set; }
-        public bool IsFinishing => Finishing;
         public View CurrentFocus => Windows.Focused != null && Windows.IsIn(Windows.Focused, Decor) ? Windows.Focused : null;
         public FragmentManager FragmentManager => fragmentManager ??= new FragmentManager(this);
         public LayoutInflater LayoutInflater => LayoutInflater.From(this);
         public MenuInflater MenuInflater => new MenuInflater(this);
-        public Window Window { get; } = new HostWindow();
 
         public T FindViewById<T>(int id) where T : View => Decor.FindViewById<T>(id);
-        public View FindViewById(int id) => Decor.FindViewById(id);
 
         public void SetContentView(int layoutResID)
         {
             Decor.RemoveAllViews();
             LayoutInflater.Inflate(layoutResID, Decor, true);
-        }
-
-        public void SetContentView(View view)
-        {
-            Decor.RemoveAllViews();
-            Decor.AddView(view);
         }
 
         protected virtual void OnCreate(Bundle savedInstanceState) { }
@@ -117,7 +107,6 @@ namespace Android.App
         }
 
         public void RegisterForContextMenu(View view) { if (view != null) view.ContextMenuOwner = this; }
-        public void UnregisterForContextMenu(View view) { if (view != null) view.ContextMenuOwner = null; }
 
         public void StartActivityForResult(Intent intent, int requestCode) => Windows.StartActivity(intent, this, requestCode);
         public void RunOnUiThread(Action action) => UiThread.Run(action);
@@ -126,6 +115,5 @@ namespace Android.App
         public void SetResult(Result resultCode, Intent data) { ResultCode = resultCode; ResultData = data; }
 
         public virtual void Finish() => Windows.Finish(this);
-        public void InvalidateOptionsMenu() => UiThread.Run(() => Windows.CreateOptionsMenu(this));
     }
 }

@@ -20,7 +20,6 @@ namespace Android.App
 
         public Context Context { get; }
         public Window Window { get; }
-        public bool IsShowing => Showing && !Hidden;
 
         internal string TitleText;
         internal bool Cancelable = true;
@@ -38,9 +37,6 @@ namespace Android.App
         public void SetCancelable(bool flag) => Cancelable = flag;
         public void SetCanceledOnTouchOutside(bool cancel) { }
         public void SetContentView(View view) => ContentView = view;
-        public void SetContentView(int layoutResID) => ContentView = LayoutInflater.From(Context).Inflate(layoutResID, null, false);
-
-        public T FindViewById<T>(int id) where T : View => ContentView?.FindViewById<T>(id);
 
         public virtual void Show() => UiThread.Run(() => { Hidden = false; Windows.ShowDialog(this); });
         public void Hide() => UiThread.Run(() => Hidden = true);
@@ -177,10 +173,7 @@ namespace Android.App
         public Bundle Arguments { get; set; }
         public View View { get; internal set; }
         public string Tag { get; internal set; }
-        public FragmentManager FragmentManager => Activity?.FragmentManager;
-        public Android.Content.Res.Resources Resources => Activity?.Resources;
         public string GetString(int resId) => AppResources.GetString(resId);
-        public void StartActivity(Intent intent) => Activity.StartActivity(intent);
 
         public virtual void OnCreate(Bundle savedInstanceState) { }
         public virtual View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) => null;
@@ -194,15 +187,13 @@ namespace Android.App
     {
         public DialogFragment() { }
         public Dialog Dialog { get; private set; }
-        public bool Cancelable { get; set; } = true;
+        public bool Cancelable { get; } = true;
 
         public int Show(FragmentTransaction transaction, string tag)
         {
             transaction.AddDialog(this, tag);
             return transaction.Commit();
         }
-
-        public void Show(FragmentManager manager, string tag) => Show(manager.BeginTransaction(), tag);
 
         public virtual Dialog OnCreateDialog(Bundle savedInstanceState) => new Dialog(Activity);
 
@@ -242,14 +233,11 @@ namespace Android.App
         internal readonly List<Fragment> Fragments = new List<Fragment>();
         internal FragmentManager(Activity activity) { Activity = activity; }
         public FragmentTransaction BeginTransaction() => new HostFragmentTransaction(this);
-        public Fragment FindFragmentByTag(string tag) => Fragments.FirstOrDefault(f => f.Tag == tag);
     }
 
     public abstract class FragmentTransaction : Java.Lang.Object
     {
         internal abstract void AddDialog(DialogFragment fragment, string tag);
-        public abstract FragmentTransaction Add(int containerViewId, Fragment fragment, string tag);
-        public abstract FragmentTransaction Remove(Fragment fragment);
         public abstract int Commit();
     }
 
@@ -262,35 +250,6 @@ namespace Android.App
 
         internal override void AddDialog(DialogFragment fragment, string tag)
             => ops.Add(() => { manager.Fragments.Add(fragment); fragment.HostShow(manager.Activity, tag); });
-
-        public override FragmentTransaction Add(int containerViewId, Fragment fragment, string tag)
-        {
-            ops.Add(() =>
-            {
-                manager.Fragments.Add(fragment);
-                fragment.Activity = manager.Activity;
-                fragment.Tag = tag;
-                fragment.OnCreate(null);
-                var container = manager.Activity.FindViewById<ViewGroup>(containerViewId);
-                fragment.View = fragment.OnCreateView(LayoutInflater.From(manager.Activity), container, null);
-                if (fragment.View != null) container?.AddView(fragment.View);
-                fragment.OnActivityCreated(null);
-                fragment.OnStart();
-                fragment.OnResume();
-            });
-            return this;
-        }
-
-        public override FragmentTransaction Remove(Fragment fragment)
-        {
-            ops.Add(() =>
-            {
-                manager.Fragments.Remove(fragment);
-                if (fragment is DialogFragment df) df.Dialog?.Dismiss();
-                else if (fragment.View != null) { fragment.View.ParentGroup?.RemoveView(fragment.View); fragment.OnDestroyView(); }
-            });
-            return this;
-        }
 
         /// <summary>Android runs a committed transaction on the main looper's next turn.</summary>
         public override int Commit()

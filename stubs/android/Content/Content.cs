@@ -12,18 +12,16 @@ using Android.Runtime;
 namespace Android.Content
 {
     [Flags]
-    public enum ActivityFlags { GrantReadUriPermission = 1, GrantWriteUriPermission = 2, NewTask = 268435456, ClearTop = 67108864 }
+    public enum ActivityFlags { GrantReadUriPermission = 1, NewTask = 268435456 }
     public enum FileCreationMode { Private = 0 }
 
     public interface IParcelable : IJavaObject { }
 
     public interface IDialogInterface : IJavaObject
     {
-        void Cancel();
-        void Dismiss();
     }
-    public interface IDialogInterfaceOnDismissListener : IJavaObject { void OnDismiss(IDialogInterface dialog); }
-    public interface IDialogInterfaceOnCancelListener : IJavaObject { void OnCancel(IDialogInterface dialog); }
+    public interface IDialogInterfaceOnDismissListener : IJavaObject { }
+    public interface IDialogInterfaceOnCancelListener : IJavaObject { }
 
     public class DialogClickEventArgs : EventArgs
     {
@@ -64,7 +62,6 @@ namespace Android.Content
         public virtual Android.Content.Res.Resources Resources { get; } = new Android.Content.Res.Resources();
         public virtual Android.Content.PM.PackageManager PackageManager { get; } = new Android.Content.PM.HostPackageManager();
         public virtual string PackageName => DeviceSettings.PackageName;
-        public virtual Context ApplicationContext => Application.Context;
 
         public virtual void StartActivity(Intent intent) => Windows.StartActivity(intent, this as Activity, -1);
 
@@ -86,7 +83,6 @@ namespace Android.Content
     [Register("android/content/ActivityNotFoundException", DoNotGenerateAcw = true)]
     public class ActivityNotFoundException : Java.Lang.RuntimeException
     {
-        public ActivityNotFoundException() { }
         public ActivityNotFoundException(string message) : base(message) { }
     }
 
@@ -127,9 +123,7 @@ namespace Android.Content
     public interface ISharedPreferencesEditor : IJavaObject
     {
         ISharedPreferencesEditor PutString(string key, string value);
-        ISharedPreferencesEditor Remove(string key);
         void Apply();
-        bool Commit();
     }
 
     public interface ISharedPreferences : IJavaObject
@@ -167,11 +161,10 @@ namespace Android.Content
         public string GetString(string key, string defValue) { lock (Gate) return values.TryGetValue(key, out var v) ? v : defValue; }
         public ISharedPreferencesEditor Edit() => new Editor(this);
 
-        void Save(Dictionary<string, string> puts, HashSet<string> removes)
+        void Save(Dictionary<string, string> puts)
         {
             lock (Gate)
             {
-                foreach (var r in removes) values.Remove(r);
                 foreach (var kv in puts) values[kv.Key] = kv.Value;
                 Directory.CreateDirectory(Path.GetDirectoryName(path));
                 new XDocument(new XElement("map", values.Select(kv => new XElement("string", new XAttribute("name", kv.Key), kv.Value)))).Save(path);
@@ -182,12 +175,9 @@ namespace Android.Content
         {
             readonly HostSharedPreferences prefs;
             readonly Dictionary<string, string> puts = new Dictionary<string, string>();
-            readonly HashSet<string> removes = new HashSet<string>();
             public Editor(HostSharedPreferences p) { prefs = p; }
             public ISharedPreferencesEditor PutString(string key, string value) { puts[key] = value; return this; }
-            public ISharedPreferencesEditor Remove(string key) { removes.Add(key); return this; }
-            public void Apply() => prefs.Save(puts, removes);
-            public bool Commit() { prefs.Save(puts, removes); return true; }
+            public void Apply() => prefs.Save(puts);
         }
     }
 
@@ -202,7 +192,6 @@ namespace Android.Content
     {
         public abstract Android.Net.Uri Insert(Android.Net.Uri url, ContentValues values);
         public abstract Stream OpenOutputStream(Android.Net.Uri uri);
-        public abstract Stream OpenInputStream(Android.Net.Uri uri);
         public abstract Android.Database.ICursor Query(Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder);
     }
 
@@ -229,12 +218,6 @@ namespace Android.Content
             var f = uri?.HostPath ?? throw new FileNotFoundException("No content provider: " + uri);
             Directory.CreateDirectory(Path.GetDirectoryName(f));
             return new FileStream(f, FileMode.Create, FileAccess.Write);
-        }
-
-        public override Stream OpenInputStream(Android.Net.Uri uri)
-        {
-            var f = uri?.HostPath ?? throw new FileNotFoundException("No content provider: " + uri);
-            return new FileStream(f, FileMode.Open, FileAccess.Read);
         }
 
         public override Android.Database.ICursor Query(Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder)

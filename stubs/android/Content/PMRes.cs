@@ -6,7 +6,7 @@ using Android.Host;
 namespace Android.Content.PM
 {
     public enum Permission { Denied = -1, Granted = 0 }
-    public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1 }
+    public enum ScreenOrientation { Portrait = 1 }
     [System.Flags] public enum PackageInfoFlags { MatchDefaultOnly = 65536 }
 
     public class ResolveInfo : Java.Lang.Object

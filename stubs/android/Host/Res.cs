@@ -86,14 +86,6 @@ namespace Android.Host
             return s.Replace("\\n", "\n").Replace("\\'", "'").Replace("\\\"", "\"").Replace("\\t", "\t");
         }
 
-        /// <summary>The value of R.kind.name of the app (kind: id, layout, menu, string, drawable, color...); throws when missing.</summary>
-        public static int Value(string kind, string name)
-        {
-            Ensure();
-            if (byName.TryGetValue(kind, out var d) && d.TryGetValue(name, out var v)) return v;
-            throw new InvalidOperationException($"Resource.{Cap(kind)}.{name} is missing from the app's Resource class");
-        }
-
         public static bool TryValue(string kind, string name, out int value)
         {
             Ensure();
@@ -180,12 +172,6 @@ namespace Android.Host
             return unchecked((int)uint.Parse(c, NumberStyles.HexNumber, CultureInfo.InvariantCulture));
         }
 
-        public static XElement LoadXml(string folder, int id, string kind)
-        {
-            var name = Name(kind, id) ?? throw new Android.Content.Res.Resources.NotFoundException($"{Cap(kind)} resource ID #0x{id:x}");
-            return LoadXml(folder, name);
-        }
-
         public static XElement LoadXml(string folder, string name)
         {
             var path = Path.Combine(DeviceSettings.AppDir, "Resources", folder, name + ".xml");
@@ -194,7 +180,5 @@ namespace Android.Host
         }
 
         public static string AssetPath(string name) => Path.Combine(DeviceSettings.AppDir, "Assets", name);
-
-        static string Cap(string k) => k.Length == 0 ? k : char.ToUpperInvariant(k[0]) + k.Substring(1);
     }
 }

@@ -17,7 +17,6 @@ namespace Android.Host
         static int pending;      // posted and not finished
         static int delayed;      // PostDelayed timers not fired yet
         static int asyncOps;     // async void methods started on the UI thread and not finished
-        static int waitingInput; // awaits that wait for the user (scan), see WaitingForInput
         static readonly List<System.Threading.Timer> timers = new List<System.Threading.Timer>();
 
         public static SynchronizationContext Context { get; } = new UiSynchronizationContext();
@@ -91,14 +90,6 @@ namespace Android.Host
             t.Change(Math.Max(0, ms), Timeout.Infinite);
         }
 
-        /// <summary>Marks an await that waits for the user (a barcode scan...): WaitIdle does not wait for it.
-        /// Dispose when the wait ends.</summary>
-        public static IDisposable WaitingForInput()
-        {
-            Interlocked.Increment(ref waitingInput);
-            return new Releaser(() => Interlocked.Decrement(ref waitingInput));
-        }
-
         static int held; // work outside the UI thread whose result comes back to it (another app answering an Intent)
 
         /// <summary>Counts work done off the UI thread that will post back to it; WaitIdle waits for it. Dispose when done.</summary>
@@ -110,7 +101,7 @@ namespace Android.Host
 
         public static bool IsIdle =>
             Volatile.Read(ref pending) == 0 && Volatile.Read(ref delayed) == 0 && Volatile.Read(ref held) == 0 &&
-            Volatile.Read(ref asyncOps) <= Volatile.Read(ref waitingInput) + (InputWaiters?.Invoke() ?? 0);
+            Volatile.Read(ref asyncOps) <= (InputWaiters?.Invoke() ?? 0);
 
         /// <summary>How many awaits are waiting for the user right now (e.g. open barcode scanners); set by the device.</summary>
         public static Func<int> InputWaiters;

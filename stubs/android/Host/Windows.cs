@@ -32,9 +32,6 @@ namespace Android.Host
 
         public static View Focused { get; internal set; }
 
-        /// <summary>The activity stack, bottom first (finishing activities excluded).</summary>
-        public static IReadOnlyList<Activity> Activities { get { lock (stack) return stack.Where(a => !a.Finishing).ToList(); } }
-
         public static Activity Current { get { lock (stack) return stack.LastOrDefault(a => !a.Finishing); } }
 
         /// <summary>The top window: a context menu, a dialog fragment or dialog of the current activity, else the activity.</summary>
@@ -218,9 +215,6 @@ namespace Android.Host
             return views.FirstOrDefault(v => AppResources.IdName(v.Id) == idName)
                 ?? views.FirstOrDefault(v => string.Equals(AppResources.IdName(v.Id), idName, StringComparison.OrdinalIgnoreCase));
         }
-
-        static IEnumerable<HostMenuItem> NavItems(Activity a)
-            => Descendants(a.Decor).OfType<NavigationView>().SelectMany(n => ((HostMenu)n.Menu).Items);
 
         static bool Matches(HostMenuItem i, string key)
             => i.ItemId != 0 && (AppResources.TryValue("id", key, out var v) && v == i.ItemId || string.Equals(AppResources.IdName(i.ItemId), key, StringComparison.OrdinalIgnoreCase))

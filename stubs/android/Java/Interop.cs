@@ -15,14 +15,12 @@ namespace Java.Interop
         Invalid = 0,
         Local = 1,
         Global = 2,
-        WeakGlobal = 3,
     }
 
     public struct JniObjectReference
     {
         public IntPtr Handle { get; }
         public JniObjectReferenceType Type { get; }
-        public bool IsValid => Handle != IntPtr.Zero;
 
         public JniObjectReference(IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid)
         {
@@ -37,24 +35,13 @@ namespace Java.Interop
     {
         [FieldOffset(0)] bool z;
         [FieldOffset(0)] sbyte b;
-        [FieldOffset(0)] char c;
-        [FieldOffset(0)] short s;
         [FieldOffset(0)] int i;
-        [FieldOffset(0)] long j;
-        [FieldOffset(0)] float f;
-        [FieldOffset(0)] double d;
         [FieldOffset(0)] IntPtr l;
 
         public JniArgumentValue(bool value) { this = default; z = value; }
         public JniArgumentValue(sbyte value) { this = default; b = value; }
-        public JniArgumentValue(char value) { this = default; c = value; }
-        public JniArgumentValue(short value) { this = default; s = value; }
         public JniArgumentValue(int value) { this = default; i = value; }
-        public JniArgumentValue(long value) { this = default; j = value; }
-        public JniArgumentValue(float value) { this = default; f = value; }
-        public JniArgumentValue(double value) { this = default; d = value; }
         public JniArgumentValue(IntPtr value) { this = default; l = value; }
-        public JniArgumentValue(JniObjectReference value) { this = default; l = value.Handle; }
     }
 
     public sealed class JniType
@@ -105,9 +92,7 @@ namespace Java.Interop
 
             public unsafe void InvokeVirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke(encodedMember, self, parameters);
             public unsafe void InvokeAbstractVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke(encodedMember, self, parameters);
-            public unsafe void InvokeNonvirtualVoidMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke(encodedMember, self, parameters);
             public unsafe bool InvokeVirtualBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToBoolean(Invoke(encodedMember, self, parameters));
-            public unsafe bool InvokeAbstractBooleanMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToBoolean(Invoke(encodedMember, self, parameters));
             public unsafe int InvokeVirtualInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToInt32(Invoke(encodedMember, self, parameters));
             public unsafe int InvokeAbstractInt32Method(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToInt32(Invoke(encodedMember, self, parameters));
             public unsafe JniObjectReference InvokeVirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Ref(Invoke(encodedMember, self, parameters));
@@ -123,8 +108,6 @@ namespace Java.Interop
                 => Jvm.CallStatic(members.JniPeerTypeName, encodedMember, Jvm.Args(encodedMember, parameters));
 
             public unsafe void InvokeVoidMethod(string encodedMember, JniArgumentValue* parameters) => Invoke(encodedMember, parameters);
-            public unsafe bool InvokeBooleanMethod(string encodedMember, JniArgumentValue* parameters) => Convert.ToBoolean(Invoke(encodedMember, parameters));
-            public unsafe int InvokeInt32Method(string encodedMember, JniArgumentValue* parameters) => Convert.ToInt32(Invoke(encodedMember, parameters));
             public unsafe JniObjectReference InvokeObjectMethod(string encodedMember, JniArgumentValue* parameters) => Ref(Invoke(encodedMember, parameters));
         }
 
@@ -139,12 +122,10 @@ namespace Java.Interop
             public bool GetBooleanValue(string encodedMember, IJavaPeerable self) => Convert.ToBoolean(Get(encodedMember, self));
             public sbyte GetSByteValue(string encodedMember, IJavaPeerable self) => Convert.ToSByte(Get(encodedMember, self));
             public int GetInt32Value(string encodedMember, IJavaPeerable self) => Convert.ToInt32(Get(encodedMember, self));
-            public long GetInt64Value(string encodedMember, IJavaPeerable self) => Convert.ToInt64(Get(encodedMember, self));
             public JniObjectReference GetObjectValue(string encodedMember, IJavaPeerable self) => Ref(Get(encodedMember, self));
             public void SetValue(string encodedMember, IJavaPeerable self, bool value) => Set(encodedMember, self, value);
             public void SetValue(string encodedMember, IJavaPeerable self, sbyte value) => Set(encodedMember, self, value);
             public void SetValue(string encodedMember, IJavaPeerable self, int value) => Set(encodedMember, self, value);
-            public void SetValue(string encodedMember, IJavaPeerable self, long value) => Set(encodedMember, self, value);
             public void SetValue(string encodedMember, IJavaPeerable self, JniObjectReference value) => Set(encodedMember, self, Jvm.Target(value.Handle));
         }
 
@@ -160,10 +141,8 @@ namespace Java.Interop
             public int GetInt32Value(string encodedMember) => Convert.ToInt32(Get(encodedMember));
             public long GetInt64Value(string encodedMember) => Convert.ToInt64(Get(encodedMember));
             public JniObjectReference GetObjectValue(string encodedMember) => Ref(Get(encodedMember));
-            public void SetValue(string encodedMember, bool value) => Set(encodedMember, value);
             public void SetValue(string encodedMember, int value) => Set(encodedMember, value);
             public void SetValue(string encodedMember, long value) => Set(encodedMember, value);
-            public void SetValue(string encodedMember, JniObjectReference value) => Set(encodedMember, Jvm.Target(value.Handle));
         }
     }
 }

@@ -88,8 +88,6 @@ namespace Java.Lang
             private set => handle = value;
         }
 
-        public Throwable() : this((string)null) { }
-
         public Throwable(string message) : base(message)
         {
             this.message = message;
@@ -142,7 +140,6 @@ namespace Java.Lang
     [Register("java/lang/Exception", DoNotGenerateAcw = true)]
     public class Exception : Throwable
     {
-        public Exception() { }
         public Exception(string message) : base(message) { }
         public Exception(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
@@ -150,7 +147,6 @@ namespace Java.Lang
     [Register("java/lang/RuntimeException", DoNotGenerateAcw = true)]
     public class RuntimeException : Exception
     {
-        public RuntimeException() { }
         public RuntimeException(string message) : base(message) { }
         public RuntimeException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
@@ -158,7 +154,6 @@ namespace Java.Lang
     [Register("java/lang/IllegalArgumentException", DoNotGenerateAcw = true)]
     public class IllegalArgumentException : RuntimeException
     {
-        public IllegalArgumentException() { }
         public IllegalArgumentException(string message) : base(message) { }
         public IllegalArgumentException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
@@ -178,6 +173,5 @@ namespace Java.Lang
     [Register("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
     public interface IRunnable : IJavaObject
     {
-        void Run();
     }
 }

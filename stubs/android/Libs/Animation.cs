@@ -60,8 +60,6 @@ namespace Android.Animation
 
         public void SetEvaluator(ITypeEvaluator value) => evaluator = value;
 
-        public void SetIntValues(params int[] values) => this.values = values;
-
         public override void Start()
         {
             if (values.Length == 0) return;
@@ -78,8 +76,6 @@ namespace Android.Animation
                 RaiseEnd();
             });
         }
-
-        public void Cancel() => IsRunning = false;
 
         protected virtual void SetValue(int value)
         {

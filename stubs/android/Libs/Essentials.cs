@@ -25,9 +25,7 @@ namespace Xamarin.Essentials
     {
         Unknown = 0,
         Denied = 1,
-        Disabled = 2,
         Granted = 3,
-        Restricted = 4,
     }
 
     public static class Permissions
@@ -50,7 +48,6 @@ namespace Xamarin.Essentials
             public abstract Task<PermissionStatus> CheckStatusAsync();
             public abstract Task<PermissionStatus> RequestAsync();
             public abstract void EnsureDeclared();
-            public abstract bool ShouldShowRationale();
         }
 
         public abstract class BasePlatformPermission : BasePermission
@@ -93,8 +90,6 @@ namespace Xamarin.Essentials
 
             /// <summary>The user answers at once: the permissions Hardware.DeniedPermissions lists are refused.</summary>
             public override Task<PermissionStatus> RequestAsync() => CheckStatusAsync();
-
-            public override bool ShouldShowRationale() => false;
         }
 
         public class LocationWhenInUse : BasePlatformPermission
@@ -129,24 +124,17 @@ namespace Xamarin.Essentials
 
     public class FeatureNotSupportedException : NotSupportedException
     {
-        public FeatureNotSupportedException() { }
-        public FeatureNotSupportedException(string message) : base(message) { }
     }
 
     public class FeatureNotEnabledException : InvalidOperationException
     {
-        public FeatureNotEnabledException() { }
         public FeatureNotEnabledException(string message) : base(message) { }
     }
 
     public enum GeolocationAccuracy
     {
         Default = 0,
-        Lowest = 1,
-        Low = 2,
         Medium = 3,
-        High = 4,
-        Best = 5,
     }
 
     public class GeolocationRequest
@@ -158,7 +146,6 @@ namespace Xamarin.Essentials
 
     public class Location
     {
-        public Location() { }
         public Location(double latitude, double longitude) { Latitude = latitude; Longitude = longitude; Timestamp = DateTimeOffset.UtcNow; }
         public double Latitude { get; set; }
         public double Longitude { get; set; }
@@ -177,8 +164,6 @@ namespace Xamarin.Essentials
             var fix = Hardware.LocationEnabled ? Hardware.Location : null;
             return fix == null ? null : new Location(fix.Latitude, fix.Longitude);
         }
-
-        public static Task<Location> GetLocationAsync() => GetLocationAsync(new GeolocationRequest());
 
         /// <summary>Null when there is no fix; switched-off location throws FeatureNotEnabledException.</summary>
         public static async Task<Location> GetLocationAsync(GeolocationRequest request)

@@ -13,35 +13,22 @@ namespace Android.Graphics
         readonly int argb;
 
         public Color(int argb) { this.argb = argb; }
-        public Color(byte r, byte g, byte b) : this(r, g, b, 255) { }
-        public Color(byte r, byte g, byte b, byte a) { argb = (a << 24) | (r << 16) | (g << 8) | b; }
 
         public byte A => (byte)(argb >> 24);
         public byte R => (byte)(argb >> 16);
         public byte G => (byte)(argb >> 8);
         public byte B => (byte)argb;
-        public int ToArgb() => argb;
 
         public static implicit operator int(Color c) => c.argb;
-        public static bool operator ==(Color a, Color b) => a.argb == b.argb;
-        public static bool operator !=(Color a, Color b) => a.argb != b.argb;
         public bool Equals(Color other) => argb == other.argb;
         public override bool Equals(object obj) => obj is Color c && c.argb == argb;
         public override int GetHashCode() => argb;
         public override string ToString() => $"Color [A={A}, R={R}, G={G}, B={B}]";
 
-        public static Color Argb(int a, int r, int g, int b) => new Color((byte)r, (byte)g, (byte)b, (byte)a);
-        public static Color Rgb(int r, int g, int b) => new Color((byte)r, (byte)g, (byte)b);
-
-        public static Color Transparent => new Color(0x00000000);
         public static Color Black => new Color(unchecked((int)0xFF000000));
         public static Color White => new Color(unchecked((int)0xFFFFFFFF));
         public static Color Red => new Color(unchecked((int)0xFFFF0000));
-        public static Color Green => new Color(unchecked((int)0xFF008000));
         public static Color DarkGreen => new Color(unchecked((int)0xFF006400));
-        public static Color Blue => new Color(unchecked((int)0xFF0000FF));
-        public static Color Gray => new Color(unchecked((int)0xFF808080));
-        public static Color Yellow => new Color(unchecked((int)0xFFFFFF00));
     }
 
     /// <summary>Android's ColorSpace; the app only imports it with `using static`.</summary>
@@ -70,7 +57,6 @@ namespace Android.Graphics
         public int Width { get; }
         public int Height { get; }
         public Config GetConfig { get; }
-        public bool IsRecycled { get; private set; }
 
         public static Bitmap CreateBitmap(int width, int height, Config config) => new Bitmap(width, height, config);
 
@@ -95,8 +81,6 @@ namespace Android.Graphics
 
         public void EraseColor(int color) => Array.Fill(pixels, color);
 
-        public void Recycle() => IsRecycled = true;
-
         /// <summary>Writes the bitmap to the stream as PNG (lossless, quality ignored).</summary>
         public bool Compress(CompressFormat format, int quality, Stream stream)
         {
@@ -112,7 +96,6 @@ namespace Android.Graphics
             readonly string name;
             CompressFormat(string name) { this.name = name; }
             public static CompressFormat Png { get; } = new CompressFormat("PNG");
-            public string Name() => name;
             public override string ToString() => name;
         }
 
@@ -120,48 +103,30 @@ namespace Android.Graphics
         {
             readonly string name;
             Config(string name) { this.name = name; }
-            public static Config Alpha8 { get; } = new Config("ALPHA_8");
-            public static Config Rgb565 { get; } = new Config("RGB_565");
             public static Config Argb8888 { get; } = new Config("ARGB_8888");
-            public string Name() => name;
             public override string ToString() => name;
         }
     }
 
-    /// <summary>A sequence of contours of line segments (curves are flattened).</summary>
+    /// <summary>A sequence of contours of line segments.</summary>
     public class Path : Java.Lang.Object
     {
         internal readonly List<List<(float X, float Y)>> Contours = new List<List<(float X, float Y)>>();
-        (float X, float Y) last;
 
         public Path() { }
-
-        public bool IsEmpty => Contours.Count == 0;
 
         public void MoveTo(float x, float y)
         {
             Contours.Add(new List<(float X, float Y)> { (x, y) });
-            last = (x, y);
         }
 
         public void LineTo(float x, float y)
         {
             if (Contours.Count == 0) Contours.Add(new List<(float X, float Y)> { (0, 0) });
             Contours[Contours.Count - 1].Add((x, y));
-            last = (x, y);
         }
 
-        public void QuadTo(float x1, float y1, float x2, float y2)
-        {
-            var p0 = last;
-            for (int i = 1; i <= 8; i++)
-            {
-                float t = i / 8f, u = 1 - t;
-                LineTo(u * u * p0.X + 2 * u * t * x1 + t * t * x2, u * u * p0.Y + 2 * u * t * y1 + t * t * y2);
-            }
-        }
-
-        public void Reset() { Contours.Clear(); last = (0, 0); }
+        public void Reset() { Contours.Clear(); }
     }
 
     public enum TypefaceStyle
@@ -180,20 +145,13 @@ namespace Android.Graphics
         /// <summary>Family name ("sans-serif", "monospace", "serif" or "asset:PATH"), read by the device's printer.</summary>
         internal string Family { get; }
         public TypefaceStyle Style { get; }
-        public bool IsBold => (Style & TypefaceStyle.Bold) != 0;
-        public bool IsItalic => (Style & TypefaceStyle.Italic) != 0;
 
         public static Typeface Default { get; } = new Typeface("sans-serif", TypefaceStyle.Normal);
-        public static Typeface DefaultBold { get; } = new Typeface("sans-serif", TypefaceStyle.Bold);
         public static Typeface SansSerif { get; } = new Typeface("sans-serif", TypefaceStyle.Normal);
         public static Typeface Serif { get; } = new Typeface("serif", TypefaceStyle.Normal);
         public static Typeface Monospace { get; } = new Typeface("monospace", TypefaceStyle.Normal);
 
         public static Typeface Create(Typeface family, TypefaceStyle style) => new Typeface((family ?? Default).Family, style);
-
-        public static Typeface Create(string familyName, TypefaceStyle style) => new Typeface(familyName ?? "sans-serif", style);
-
-        public static Typeface DefaultFromStyle(TypefaceStyle style) => new Typeface("sans-serif", style);
 
         /// <summary>Like Android, a missing asset throws "Font asset not found".</summary>
         public static Typeface CreateFromAsset(Android.Content.Res.AssetManager mgr, string path)
@@ -216,13 +174,6 @@ namespace Android.Graphics
     public class Paint : Java.Lang.Object
     {
         public Paint() { }
-        public Paint(PaintFlags flags) { Flags = flags; }
-        public Paint(Paint paint)
-        {
-            Flags = paint.Flags; TextSize = paint.TextSize; TextAlign = paint.TextAlign; Typeface = paint.Typeface;
-            UnderlineText = paint.UnderlineText; FakeBoldText = paint.FakeBoldText; TextSkewX = paint.TextSkewX;
-            Color = paint.Color; StrokeWidth = paint.StrokeWidth; style = paint.style; StrokeJoin = paint.StrokeJoin; StrokeCap = paint.StrokeCap;
-        }
         public Paint(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public PaintFlags Flags { get; set; }
@@ -230,8 +181,6 @@ namespace Android.Graphics
         public Align TextAlign { get; set; } = Align.Left;
         public Typeface Typeface { get; private set; }
         public bool UnderlineText { get; set; }
-        public bool FakeBoldText { get; set; }
-        public float TextSkewX { get; set; }
         public Color Color { get; set; } = Color.Black;
         public float StrokeWidth { get; set; }
         public Join StrokeJoin { get; set; } = Join.Miter;
@@ -244,15 +193,12 @@ namespace Android.Graphics
 
         Style style = Style.Fill;
         public void SetStyle(Style value) => style = value;
-        public Style GetStyle() => style;
 
         public Typeface SetTypeface(Typeface typeface)
         {
             Typeface = typeface;
             return typeface;
         }
-
-        public void SetARGB(int a, int r, int g, int b) => Color = Color.Argb(a, r, g, b);
 
         public sealed class Align : Java.Lang.Object
         {
@@ -261,7 +207,6 @@ namespace Android.Graphics
             public static Align Left { get; } = new Align("LEFT");
             public static Align Center { get; } = new Align("CENTER");
             public static Align Right { get; } = new Align("RIGHT");
-            public string Name() => name;
             public override string ToString() => name;
         }
 
@@ -271,8 +216,6 @@ namespace Android.Graphics
             Style(string name) { this.name = name; }
             public static Style Fill { get; } = new Style("FILL");
             public static Style Stroke { get; } = new Style("STROKE");
-            public static Style FillAndStroke { get; } = new Style("FILL_AND_STROKE");
-            public string Name() => name;
             public override string ToString() => name;
         }
 
@@ -282,7 +225,6 @@ namespace Android.Graphics
             Join(string name) { this.name = name; }
             public static Join Miter { get; } = new Join("MITER");
             public static Join Round { get; } = new Join("ROUND");
-            public static Join Bevel { get; } = new Join("BEVEL");
             public override string ToString() => name;
         }
 
@@ -292,7 +234,6 @@ namespace Android.Graphics
             Cap(string name) { this.name = name; }
             public static Cap Butt { get; } = new Cap("BUTT");
             public static Cap Round { get; } = new Cap("ROUND");
-            public static Cap Square { get; } = new Cap("SQUARE");
             public override string ToString() => name;
         }
     }
@@ -301,49 +242,20 @@ namespace Android.Graphics
     public enum PaintFlags
     {
         AntiAlias = 1,
-        FilterBitmap = 2,
-        Dither = 4,
-        UnderlineText = 8,
-        StrikeThruText = 16,
-        FakeBoldText = 32,
     }
 
-    /// <summary>Draws into a bitmap; a canvas without a bitmap (as a view's, here) draws nowhere.</summary>
+    /// <summary>Draws into a bitmap.</summary>
     public class Canvas : Java.Lang.Object
     {
         Bitmap bitmap;
 
-        public Canvas() { }
         public Canvas(Bitmap bitmap) { this.bitmap = bitmap ?? throw new NullReferenceException(); }
 
-        public int Width => bitmap?.Width ?? 0;
-        public int Height => bitmap?.Height ?? 0;
-
-        public void SetBitmap(Bitmap bitmap) => this.bitmap = bitmap;
-
-        public void DrawColor(Color color) { if (bitmap != null) bitmap.EraseColor(color); }
-
-        public void DrawColor(int color) { if (bitmap != null) bitmap.EraseColor(color); }
-
-        public void DrawBitmap(Bitmap source, float left, float top, Paint paint)
-        {
-            if (bitmap == null) return;
-            for (int y = 0; y < source.Height; y++)
-                for (int x = 0; x < source.Width; x++)
-                    Plot((int)left + x, (int)top + y, source.GetPixel(x, y));
-        }
-
-        public void DrawLine(float startX, float startY, float stopX, float stopY, Paint paint)
-        {
-            if (bitmap == null) return;
-            float r = Math.Max(paint.StrokeWidth, 1f) / 2f;
-            Segment(startX, startY, stopX, stopY, r, paint.Color);
-        }
+        public void DrawColor(Color color) => bitmap.EraseColor(color);
 
         /// <summary>Strokes each contour with the paint's width (a fill style strokes too: signatures are open paths).</summary>
         public void DrawPath(Path path, Paint paint)
         {
-            if (bitmap == null) return;
             float r = Math.Max(paint.StrokeWidth, 1f) / 2f;
             foreach (var contour in path.Contours)
             {
@@ -351,14 +263,6 @@ namespace Android.Graphics
                 for (int i = 1; i < contour.Count; i++)
                     Segment(contour[i - 1].X, contour[i - 1].Y, contour[i].X, contour[i].Y, r, paint.Color);
             }
-        }
-
-        public void DrawRect(float left, float top, float right, float bottom, Paint paint)
-        {
-            if (bitmap == null) return;
-            for (int y = (int)top; y < (int)bottom; y++)
-                for (int x = (int)left; x < (int)right; x++)
-                    Plot(x, y, paint.Color);
         }
 
         void Segment(float x0, float y0, float x1, float y1, float r, int color)

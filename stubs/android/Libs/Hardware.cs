@@ -17,9 +17,9 @@ namespace Android.Host
             public string Address { get; }
         }
 
-        /// <summary>False: the device has no Bluetooth adapter (BluetoothAdapter.DefaultAdapter is null).</summary>
-        public static bool HasBluetooth { get; set; } = true;
-        public static bool BluetoothEnabled { get; set; } = true;
+        /// <summary>The device has a Bluetooth adapter (BluetoothAdapter.DefaultAdapter), switched on.</summary>
+        public static bool HasBluetooth { get; } = true;
+        public static bool BluetoothEnabled { get; } = true;
         /// <summary>Paired (bonded) printers; a socket to one of their addresses connects and prints.</summary>
         public static List<BluetoothPrinter> BluetoothPrinters { get; } = new List<BluetoothPrinter> { new BluetoothPrinter("MPT-II", "66:22:B0:00:00:01") };
 
@@ -84,15 +84,6 @@ namespace Android.Host
                     // The app's continuation (ContinueWith on the pool) posts to the UI thread; give it time to.
                     Thread.Sleep(200);
                 }
-            }
-
-            /// <summary>The user backs out of every open scanner: each returns no result.</summary>
-            public void Cancel()
-            {
-                List<TaskCompletionSource<string>> all;
-                lock (gate) { all = new List<TaskCompletionSource<string>>(waiting); waiting.Clear(); }
-                foreach (var t in all) t.SetResult(null);
-                if (all.Count > 0) Thread.Sleep(200);
             }
 
             /// <summary>Opens a scanner: the next code read, or null if cancelled.</summary>

@@ -16,7 +16,6 @@ namespace XamarinItemTouchHelper
 
     public interface IOnStartDragListener
     {
-        void OnStartDrag(RecyclerView.ViewHolder viewHolder);
     }
 
     /// <summary>Long press drags a row up or down, a swipe to either side dismisses it; both are passed to the adapter.</summary>
@@ -28,8 +27,6 @@ namespace XamarinItemTouchHelper
         {
             mAdapter = adapter;
         }
-
-        public override bool IsLongPressDragEnabled => true;
 
         public override bool IsItemViewSwipeEnabled => true;
 
@@ -61,7 +58,6 @@ namespace Felipecsl.GifImageViewLibrary
     {
         byte[] bytes;
 
-        public GifImageView(Context context) : base(context) { }
         public GifImageView(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public bool IsAnimating { get; private set; }
@@ -75,7 +71,5 @@ namespace Felipecsl.GifImageViewLibrary
         {
             IsAnimating = bytes != null;
         }
-
-        public void StopAnimation() => IsAnimating = false;
     }
 }

@@ -6,7 +6,6 @@ namespace Java.IO
 {
     public class IOException : Java.Lang.Exception
     {
-        public IOException() : base() { }
         public IOException(string message) : base(message) { }
     }
 
@@ -34,40 +33,11 @@ namespace Java.IO
         }
 
         public string Path { get; }
-        public string Name => Path.Substring(Path.LastIndexOf('/') + 1);
         public string AbsolutePath => Path.StartsWith("/") ? Path : "/" + Path;
-        public string Parent { get { int i = Path.LastIndexOf('/'); return i < 0 ? null : i == 0 ? "/" : Path.Substring(0, i); } }
-        public File ParentFile => Parent == null ? null : new File(Parent);
         public bool IsDirectory => Directory.Exists(AbsolutePath);
         public bool IsFile => System.IO.File.Exists(AbsolutePath);
-        public long Length() => IsFile ? new FileInfo(AbsolutePath).Length : 0;
 
         public bool Exists() => IsFile || IsDirectory;
-
-        public bool Mkdir()
-        {
-            if (Exists() || ParentFile == null || !ParentFile.IsDirectory) return false;
-            Directory.CreateDirectory(AbsolutePath);
-            return true;
-        }
-
-        public bool Mkdirs()
-        {
-            if (Exists()) return false;
-            Directory.CreateDirectory(AbsolutePath);
-            return true;
-        }
-
-        public bool Delete()
-        {
-            try
-            {
-                if (IsFile) { System.IO.File.Delete(AbsolutePath); return true; }
-                if (IsDirectory) { Directory.Delete(AbsolutePath); return true; }
-            }
-            catch (System.Exception) { }
-            return false;
-        }
 
         public bool CreateNewFile()
         {
@@ -116,8 +86,6 @@ namespace Java.Util
                 throw new Java.Lang.IllegalArgumentException("Invalid UUID string: " + name);
             return new UUID(g);
         }
-
-        public static UUID RandomUUID() => new UUID(Guid.NewGuid());
 
         public override string ToString() => value.ToString("D");
         public override bool Equals(object obj) => obj is UUID u && u.value == value;

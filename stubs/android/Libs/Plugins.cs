@@ -1,4 +1,4 @@
-// Stand-in for Plugin.CurrentActivity, Plugin.DeviceInfo, Android.Print and namespaces only `using` lines need (host: no Android here).
+// Stand-in for Plugin.CurrentActivity, Plugin.DeviceInfo and Android.Print (host: no Android here).
 using Android.App;
 
 namespace Plugin.CurrentActivity
@@ -30,15 +30,6 @@ namespace Android.Print
     }
 }
 
-// Namespaces the app names only in `using` lines: an empty `namespace X { }` does not reach a referencing
-// assembly (a namespace exists in metadata only through a type in it), hence one internal type each.
+// A namespace the app names only in `using` lines: an empty `namespace X { }` does not reach a referencing
+// assembly (a namespace exists in metadata only through a type in it), hence an internal type.
 namespace Plugin.DeviceInfo { class LibsNamespaceMarker { } }
-namespace Android.Locations { class LibsNamespaceMarker { } }
-namespace Android.Media { class LibsNamespaceMarker { } }
-namespace Android.Nfc { class LibsNamespaceMarker { } }
-namespace Android.Printing { class LibsNamespaceMarker { } }
-namespace Android.Icu.Text { class LibsNamespaceMarker { } }
-namespace Android.Webkit { class LibsNamespaceMarker { } }
-namespace Android.App.Job { class LibsNamespaceMarker { } }
-namespace Java.Nio { class LibsNamespaceMarker { } }
-namespace Java.Text { class LibsNamespaceMarker { } }

@@ -24,20 +24,14 @@ namespace ZXing.Mobile
         public bool UseCustomOverlay { get; set; }
         public string TopText { get; set; }
         public string BottomText { get; set; }
-        public string CancelButtonText { get; set; }
-        public bool IsTorchOn { get; private set; }
 
         public void AutoFocus() { }
-
-        public void Torch(bool on) => IsTorchOn = on;
 
         public async Task<Result> Scan()
         {
             string text = await Android.Host.Hardware.Scans.NextAsync().ConfigureAwait(false);
             return text == null ? null : new Result(text, System.Text.Encoding.ASCII.GetBytes(text), new ResultPoint[0], FormatOf(text));
         }
-
-        public void Cancel() => Android.Host.Hardware.Scans.Cancel();
 
         static BarcodeFormat FormatOf(string text)
         {
@@ -52,8 +46,8 @@ namespace ZXing.Mobile
     /// <summary>Draws a barcode into an Android Bitmap: set modules black, the rest white.</summary>
     public class BitmapRenderer : IBarcodeRenderer<Bitmap>
     {
-        public Color Foreground { get; set; } = Color.Black;
-        public Color Background { get; set; } = Color.White;
+        public Color Foreground { get; } = Color.Black;
+        public Color Background { get; } = Color.White;
 
         public Bitmap Render(BitMatrix matrix, BarcodeFormat format, string content) => Render(matrix, format, content, null);
 

@@ -16,19 +16,15 @@ namespace Android.Net
     public class NetworkInfo : Java.Lang.Object
     {
         public bool IsConnected => true;
-        public bool IsAvailable => true;
     }
 
     public abstract class Uri : Java.Lang.Object, IParcelable
     {
-        public static Uri Parse(string uriString) => new HostUri(uriString, uriString.StartsWith("file://") ? uriString.Substring(7) : null);
-        public static Uri FromFile(Java.IO.File file) => FromHostFile(file.AbsolutePath);
         internal static Uri FromHostFile(string path) => new HostUri("file://" + path, path);
         internal static Uri Content(string authority, string path) => new HostUri("content://" + authority + "/files" + path, path);
 
         /// <summary>Host side: the file behind this Uri, or null.</summary>
         public abstract string HostPath { get; }
-        public abstract string Path { get; }
     }
 
     internal sealed class HostUri : Uri
@@ -37,7 +33,6 @@ namespace Android.Net
         readonly string file;
         public HostUri(string text, string file) { this.text = text; this.file = file; }
         public override string HostPath => file;
-        public override string Path => file ?? text;
         public override string ToString() => text;
     }
 }
@@ -47,11 +42,8 @@ namespace Android.Database
     public interface ICursor : IJavaObject, IDisposable
     {
         bool MoveToFirst();
-        bool MoveToNext();
-        int Count { get; }
         int GetColumnIndexOrThrow(string columnName);
         string GetString(int columnIndex);
-        void Close();
     }
 
     internal sealed class HostCursor : Java.Lang.Object, ICursor
@@ -60,9 +52,7 @@ namespace Android.Database
         readonly List<Dictionary<string, string>> rows;
         int position = -1;
         public HostCursor(string[] columns, params Dictionary<string, string>[] rows) { this.columns = columns; this.rows = new List<Dictionary<string, string>>(rows); }
-        public int Count => rows.Count;
         public bool MoveToFirst() { position = 0; return rows.Count > 0; }
-        public bool MoveToNext() { position++; return position < rows.Count; }
         public int GetColumnIndexOrThrow(string columnName)
         {
             var i = Array.IndexOf(columns, columnName);
@@ -70,7 +60,6 @@ namespace Android.Database
             return i;
         }
         public string GetString(int columnIndex) => rows[position].TryGetValue(columns[columnIndex], out var v) ? v : null;
-        public void Close() { }
     }
 }
 
@@ -114,8 +103,6 @@ namespace Android.Util
 {
     public interface IAttributeSet : IJavaObject
     {
-        int AttributeCount { get; }
-        string GetAttributeValue(string namespaceURI, string name);
     }
 
     public sealed class Log : Java.Lang.Object
@@ -125,7 +112,6 @@ namespace Android.Util
         public static int Info(string tag, string msg) => Write("I", tag, msg);
         public static int Warn(string tag, string msg) => Write("W", tag, msg);
         public static int Error(string tag, string msg) => Write("E", tag, msg);
-        public static int Debug(string tag, string msg) => Write("D", tag, msg);
     }
 }
 
@@ -161,8 +147,8 @@ namespace Android.Text
 
 namespace Android.Views.InputMethods
 {
-    public enum HideSoftInputFlags { None = 0, ImplicitOnly = 1 }
-    public enum ShowFlags { Implicit = 1, Forced = 2 }
+    public enum HideSoftInputFlags { None = 0 }
+    public enum ShowFlags { Implicit = 1 }
 
     /// <summary>No soft keyboard on the stand-in: both calls succeed and do nothing.</summary>
     public sealed class InputMethodManager : Java.Lang.Object

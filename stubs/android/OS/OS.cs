@@ -9,7 +9,7 @@ namespace Android.OS
     public interface IBinder : IJavaObject { }
     public interface IInterface : IJavaObject { }
 
-    public enum BuildVersionCodes { IceCreamSandwich = 14, N = 24, P = 28, Q = 29, R = 30, S = 31 }
+    public enum BuildVersionCodes { Q = 29 }
 
     public class Build : Java.Lang.Object
     {
@@ -22,7 +22,6 @@ namespace Android.OS
             /// <summary>The terminal runs Android 10 (API 29).</summary>
             public static BuildVersionCodes SdkInt => BuildVersionCodes.Q;
             public static string Incremental => "20200114";
-            public static string Release => "10";
         }
     }
 
@@ -30,10 +29,7 @@ namespace Android.OS
     {
         internal readonly Dictionary<string, object> Map = new Dictionary<string, object>();
         public string GetString(string key) => Map.TryGetValue(key, out var v) ? v as string ?? v?.ToString() : null;
-        public string GetString(string key, string defaultValue) => Map.TryGetValue(key, out var v) && v != null ? v as string ?? v.ToString() : defaultValue;
         public void PutString(string key, string value) => Map[key] = value;
-        public bool ContainsKey(string key) => Map.ContainsKey(key);
-        public ICollection<string> KeySet() => Map.Keys;
     }
 
     public sealed class Bundle : BaseBundle
@@ -53,7 +49,6 @@ namespace Android.OS
     public class Environment : Java.Lang.Object
     {
         public static string DirectoryPictures => "Pictures";
-        public static string DirectoryDocuments => "Documents";
 
         /// <summary>The shared storage: DataDir/external.</summary>
         public static Java.IO.File ExternalStorageDirectory
@@ -69,16 +64,9 @@ namespace Android.OS
         public static bool IsExternalStorageManager => true;
     }
 
-    public class Looper : Java.Lang.Object
-    {
-        public static Looper MainLooper { get; } = new Looper();
-    }
-
     public class Handler : Java.Lang.Object
     {
         public Handler() { }
-        public Handler(Looper looper) { }
-        public bool Post(Action action) { UiThread.Post(action); return true; }
         public bool PostDelayed(Action action, long delayMillis) { UiThread.PostDelayed(action, delayMillis); return true; }
     }
 

@@ -18,7 +18,6 @@ namespace Android.Host
 
         public string Name { get; }
         public JClass Super { get; private set; }
-        public IReadOnlyList<JClass> Interfaces => interfaces;
         public IntPtr Handle => Jvm.NewGlobalRef(this);
 
         internal JClass(string name) { Name = name; }

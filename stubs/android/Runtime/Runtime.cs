@@ -29,7 +29,6 @@ namespace Android.Runtime
         public string Signature { get; set; }
         public string Connector { get; set; }
         public bool DoNotGenerateAcw { get; set; }
-        public int ApiSince { get; set; }
 
         public RegisterAttribute(string name) { Name = name; }
         public RegisterAttribute(string name, string signature, string connector)
@@ -68,25 +67,11 @@ namespace Android.Runtime
     public struct JValue
     {
         [FieldOffset(0)] bool z;
-        [FieldOffset(0)] sbyte b;
-        [FieldOffset(0)] char c;
-        [FieldOffset(0)] short s;
         [FieldOffset(0)] int i;
-        [FieldOffset(0)] long j;
-        [FieldOffset(0)] float f;
-        [FieldOffset(0)] double d;
         [FieldOffset(0)] IntPtr l;
 
-        public static JValue Zero = new JValue(IntPtr.Zero);
-
         public JValue(bool value) { this = default; z = value; }
-        public JValue(sbyte value) { this = default; b = value; }
-        public JValue(char value) { this = default; c = value; }
-        public JValue(short value) { this = default; s = value; }
         public JValue(int value) { this = default; i = value; }
-        public JValue(long value) { this = default; j = value; }
-        public JValue(float value) { this = default; f = value; }
-        public JValue(double value) { this = default; d = value; }
         public JValue(IntPtr value) { this = default; l = value; }
         public JValue(IJavaObject value) { this = default; l = value == null ? IntPtr.Zero : value.Handle; }
     }
@@ -159,7 +144,6 @@ namespace Android.Runtime
         public static unsafe bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod) => Convert.ToBoolean(Call(jobject, jmethod, null));
         public static unsafe bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => Convert.ToBoolean(Call(jobject, jmethod, parms));
         public static unsafe int CallIntMethod(IntPtr jobject, IntPtr jmethod) => Convert.ToInt32(Call(jobject, jmethod, null));
-        public static unsafe int CallIntMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => Convert.ToInt32(Call(jobject, jmethod, parms));
         public static unsafe IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod) => Jvm.NewLocalRef(Call(jobject, jmethod, null));
         public static unsafe IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => Jvm.NewLocalRef(Call(jobject, jmethod, parms));
 

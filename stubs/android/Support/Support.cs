@@ -25,8 +25,6 @@ namespace Android.Support.V4.App
         public string Tag { get; internal set; }
         public bool IsDetached { get; internal set; }
         internal ViewGroup Container;
-        public Android.Content.Res.Resources Resources => Activity?.Resources;
-        public string GetString(int resId) => AppResources.GetString(resId);
 
         public virtual void OnCreate(Bundle savedInstanceState) { }
         public virtual Android.Views.View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) => null;
@@ -46,7 +44,6 @@ namespace Android.Support.V4.App
         public abstract FragmentTransaction Add(int containerViewId, Fragment fragment, string tag);
         public abstract FragmentTransaction Attach(Fragment fragment);
         public abstract FragmentTransaction Detach(Fragment fragment);
-        public abstract FragmentTransaction Remove(Fragment fragment);
         public abstract int Commit();
     }
 
@@ -99,12 +96,6 @@ namespace Android.Support.V4.App
             return this;
         }
 
-        public override FragmentTransaction Remove(Fragment fragment)
-        {
-            ops.Add(() => DestroyView(fragment));
-            return this;
-        }
-
         /// <summary>Runs on the main looper's next turn, as Android does.</summary>
         public override int Commit()
         {
@@ -147,16 +138,11 @@ namespace Android.Support.V4.Widget
 {
     public class DrawerLayout : ViewGroup
     {
-        public DrawerLayout(Context context) : base(context) { }
         public DrawerLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
         internal bool Open;
         public bool IsDrawerOpen(int drawerGravity) => Open;
-        public bool IsDrawerOpen(GravityFlags gravity) => Open;
         public void OpenDrawer(int gravity) => Open = true;
-        public void OpenDrawer(GravityFlags gravity) => Open = true;
         public void CloseDrawer(int gravity) => Open = false;
-        public void CloseDrawer(GravityFlags gravity) => Open = false;
-        public void CloseDrawers() => Open = false;
     }
 }
 
@@ -164,7 +150,6 @@ namespace Android.Support.Design.Widget
 {
     public class NavigationView : Android.Widget.FrameLayout
     {
-        public NavigationView(Context context) : base(context) { Menu = new HostMenu(context); }
         public NavigationView(Context context, IAttributeSet attrs) : base(context, attrs) { Menu = new HostMenu(context); }
 
         public IMenu Menu { get; }
@@ -185,24 +170,6 @@ namespace Android.Support.Design.Widget
             public IMenuItem MenuItem { get; }
         }
     }
-
-    public class TextInputLayout : Android.Widget.LinearLayout
-    {
-        public TextInputLayout(Context context) : base(context) { }
-        public TextInputLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
-    }
-
-    public class TextInputEditText : Android.Widget.EditText
-    {
-        public TextInputEditText(Context context) : base(context) { }
-        public TextInputEditText(Context context, IAttributeSet attrs) : base(context, attrs) { }
-    }
-
-    public class FloatingActionButton : Android.Widget.ImageButton
-    {
-        public FloatingActionButton(Context context) : base(context) { }
-        public FloatingActionButton(Context context, IAttributeSet attrs) : base(context, attrs) { }
-    }
 }
 
 namespace Android.Support.V7.App
@@ -211,10 +178,8 @@ namespace Android.Support.V7.App
     {
         public abstract int NavigationMode { get; set; }
         public abstract Tab NewTab();
-        public abstract void AddTab(Tab tab);
         public abstract void AddTab(Tab tab, int position);
         public abstract void SelectTab(Tab tab);
-        public abstract string Title { get; set; }
         public abstract void SetDisplayHomeAsUpEnabled(bool showHomeAsUp);
         public abstract void SetDisplayShowTitleEnabled(bool showTitle);
         public abstract void SetHomeButtonEnabled(bool enabled);
@@ -231,7 +196,6 @@ namespace Android.Support.V7.App
         {
             public abstract int Position { get; }
             public abstract Tab SetIcon(int resId);
-            public abstract Tab SetText(string text);
             public abstract Tab SetTabListener(ITabListener listener);
         }
     }
@@ -245,9 +209,7 @@ namespace Android.Support.V7.App
         public HostActionBar(AppCompatActivity activity) { this.activity = activity; }
 
         public override int NavigationMode { get; set; }
-        public override string Title { get => activity.Title; set => activity.Title = value; }
         public override Tab NewTab() => new HostTab(this);
-        public override void AddTab(Tab tab) => AddTab(tab, Tabs.Count);
         public override void AddTab(Tab tab, int position)
         {
             var t = (HostTab)tab;
@@ -286,7 +248,6 @@ namespace Android.Support.V7.App
         internal int Icon;
         public override int Position => bar.Tabs.IndexOf(this);
         public override ActionBar.Tab SetIcon(int resId) { Icon = resId; return this; }
-        public override ActionBar.Tab SetText(string text) { Text = text; return this; }
         public override ActionBar.Tab SetTabListener(ActionBar.ITabListener listener) { Listener = listener; return this; }
     }
 

@@ -10,33 +10,17 @@ namespace Android.Support.V7.Widget
 {
     public class Toolbar : ViewGroup
     {
-        public Toolbar(Context context) : base(context) { }
         public Toolbar(Context context, IAttributeSet attrs) : base(context, attrs) { }
-        public string Title { get; set; }
-    }
-
-    public class LinearLayoutCompat : ViewGroup
-    {
-        public LinearLayoutCompat(Context context) : base(context) { }
-        public LinearLayoutCompat(Context context, IAttributeSet attrs) : base(context, attrs) { }
-    }
-
-    public class CardView : Android.Widget.FrameLayout
-    {
-        public CardView(Context context) : base(context) { }
-        public CardView(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
     /// <summary>The support library's SearchView: the platform's, under the support namespace.</summary>
     public class SearchView : Android.Widget.SearchView
     {
-        public SearchView(Context context) : base(context) { }
         public SearchView(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
     public abstract class OrientationHelper : Java.Lang.Object
     {
-        public const int Horizontal = 0;
         public const int Vertical = 1;
     }
 
@@ -44,19 +28,12 @@ namespace Android.Support.V7.Widget
     {
         public const int Horizontal = 0;
         public const int Vertical = 1;
-        public LinearLayoutManager(Context context) : this(context, Vertical, false) { }
         public LinearLayoutManager(Context context, int orientation, bool reverseLayout) { Orientation = orientation; }
         public int Orientation { get; }
     }
 
-    public class GridLayoutManager : LinearLayoutManager
-    {
-        public GridLayoutManager(Context context, int spanCount) : base(context) { }
-    }
-
     public class StaggeredGridLayoutManager : RecyclerView.LayoutManager
     {
-        public const int Horizontal = 0;
         public const int Vertical = 1;
         public StaggeredGridLayoutManager(int spanCount, int orientation) { SpanCount = spanCount; }
         public int SpanCount { get; }
@@ -71,13 +48,9 @@ namespace Android.Support.V7.Widget
         internal readonly List<ViewHolder> Holders = new List<ViewHolder>();
         internal Helper.ItemTouchHelper TouchHelper;
 
-        public RecyclerView(Context context) : base(context) { }
         public RecyclerView(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public bool HasFixedSize { get; set; }
-
-        public Adapter GetAdapter() => adapter;
-        public LayoutManager GetLayoutManager() => layout;
 
         public void SetAdapter(Adapter adapter)
         {
@@ -151,14 +124,7 @@ namespace Android.Support.V7.Widget
             for (int i = 0; i < Holders.Count; i++) { Holders[i].AdapterPosition = i; Holders[i].LayoutPosition = i; }
         }
 
-        internal void OnChanged() { foreach (var h in Holders) h.Dirty = true; RequestLayout(); }
-        internal void OnItemChanged(int p) { if (p >= 0 && p < Holders.Count) Holders[p].Dirty = true; RequestLayout(); }
         internal void OnItemRemoved(int p) { if (p >= 0 && p < Holders.Count) { RemoveHolder(p); Renumber(); } RequestLayout(); }
-        internal void OnItemInserted(int p)
-        {
-            if (adapter != null && layout != null && p >= 0 && p <= Holders.Count) { InsertHolder(p, Create(p)); Holders[p].Dirty = true; Renumber(); }
-            RequestLayout();
-        }
         internal void OnItemMoved(int from, int to)
         {
             if (from >= 0 && from < Holders.Count && to >= 0 && to < Holders.Count)
@@ -180,14 +146,9 @@ namespace Android.Support.V7.Widget
             public abstract ViewHolder OnCreateViewHolder(ViewGroup parent, int viewType);
             public abstract void OnBindViewHolder(ViewHolder holder, int position);
             public virtual int GetItemViewType(int position) => 0;
-            public virtual long GetItemId(int position) => -1;
 
-            public void NotifyDataSetChanged() => UiThread.Run(() => Views.ForEach(v => v.OnChanged()));
-            public void NotifyItemChanged(int position) => UiThread.Run(() => Views.ForEach(v => v.OnItemChanged(position)));
-            public void NotifyItemInserted(int position) => UiThread.Run(() => Views.ForEach(v => v.OnItemInserted(position)));
             public void NotifyItemRemoved(int position) => UiThread.Run(() => Views.ForEach(v => v.OnItemRemoved(position)));
             public void NotifyItemMoved(int fromPosition, int toPosition) => UiThread.Run(() => Views.ForEach(v => v.OnItemMoved(fromPosition, toPosition)));
-            public void NotifyItemRangeChanged(int positionStart, int itemCount) => NotifyDataSetChanged();
         }
 
         public abstract class ViewHolder : Java.Lang.Object
@@ -214,8 +175,6 @@ namespace Android.Support.V7.Widget.Helper
     {
         public const int Up = 1;
         public const int Down = 2;
-        public const int Left = 4;
-        public const int Right = 8;
         public const int Start = 16;
         public const int End = 32;
 
@@ -233,7 +192,7 @@ namespace Android.Support.V7.Widget.Helper
         /// <summary>The drag starts; the user's move is played by the host (Windows.Drag).</summary>
         public void StartDrag(RecyclerView.ViewHolder viewHolder) { }
 
-        /// <summary>Host: a swipe of the row in the given direction (Start/End/Left/Right), when the callback allows it.</summary>
+        /// <summary>Host: a swipe of the row in the given direction (Start/End), when the callback allows it.</summary>
         internal bool Swipe(RecyclerView.ViewHolder holder, int direction)
         {
             if (!TouchCallback.IsItemViewSwipeEnabled) return false;
@@ -256,7 +215,6 @@ namespace Android.Support.V7.Widget.Helper
             public abstract int GetMovementFlags(RecyclerView recyclerView, RecyclerView.ViewHolder viewHolder);
             public abstract bool OnMove(RecyclerView recyclerView, RecyclerView.ViewHolder viewHolder, RecyclerView.ViewHolder target);
             public abstract void OnSwiped(RecyclerView.ViewHolder viewHolder, int direction);
-            public virtual bool IsLongPressDragEnabled => true;
             public virtual bool IsItemViewSwipeEnabled => true;
 
             /// <summary>Idle/swipe/drag flags packed as Android packs them (swipe at bits 8-15, drag at 16-23).</summary>

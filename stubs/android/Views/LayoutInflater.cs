@@ -18,8 +18,6 @@ namespace Android.Views
 
         public static LayoutInflater From(Context context) => new HostLayoutInflater(context);
 
-        public View Inflate(int resource, ViewGroup root) => Inflate(resource, root, root != null);
-
         public View Inflate(int resource, ViewGroup root, bool attachToRoot)
         {
             View view;
@@ -57,7 +55,7 @@ namespace Android.Views
                 return included;
             }
             var elementName = e.Name.LocalName == "view" ? ((string)e.Attribute("class") ?? "View") : e.Name.LocalName;
-            var view = CreateView(elementName, Context, e, where, e.Elements().Any());
+            var view = CreateView(elementName, Context, where, e.Elements().Any());
             Apply(view, e, where);
             if (view is ViewGroup g) BuildChildren(e, g, where);
             return view;
@@ -112,7 +110,7 @@ namespace Android.Views
         static readonly Dictionary<string, Type> typeCache = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase);
 
         /// <summary>Creates the view for a layout element name (simple Android name or a full class name).</summary>
-        internal static View CreateView(string elementName, Context context, XElement e, string where, bool hasChildren)
+        internal static View CreateView(string elementName, Context context, string where, bool hasChildren)
         {
             var type = FindViewType(elementName);
             if (type == null)
@@ -129,7 +127,7 @@ namespace Android.Views
                 if (type == null) type = hasChildren || last.EndsWith("Layout") || last.EndsWith("View") && last.Contains("Scroll") ? typeof(LinearLayout) : typeof(View);
             }
             if (type.IsAbstract) type = typeof(LinearLayout);
-            var attrs = new XmlAttributeSet(e);
+            var attrs = new XmlAttributeSet();
             var ctor2 = type.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(Context), typeof(IAttributeSet) }, null);
             try
             {
@@ -180,13 +178,8 @@ namespace Android.Views
         public HostLayoutInflater(Context context) : base(context) { }
     }
 
-    /// <summary>The XML attributes of a layout element, handed to (Context, IAttributeSet) constructors.</summary>
+    /// <summary>The attribute set of a layout element, handed to (Context, IAttributeSet) constructors.</summary>
     internal sealed class XmlAttributeSet : Java.Lang.Object, IAttributeSet
     {
-        readonly XElement e;
-        public XmlAttributeSet(XElement e) { this.e = e; }
-        public int AttributeCount => e?.Attributes().Count() ?? 0;
-        public string GetAttributeValue(string namespaceURI, string name)
-            => e == null ? null : (string)e.Attribute(namespaceURI == null ? XName.Get(name) : XName.Get(name, namespaceURI));
     }
 }

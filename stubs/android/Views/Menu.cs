@@ -14,9 +14,7 @@ namespace Android.Views
     public interface IMenuItem : IJavaObject
     {
         int ItemId { get; }
-        int GroupId { get; }
         IContextMenuContextMenuInfo MenuInfo { get; }
-        bool IsVisible { get; }
         IMenuItem SetTitle(string title);
         IMenuItem SetVisible(bool visible);
     }
@@ -24,11 +22,7 @@ namespace Android.Views
     public interface IMenu : IJavaObject
     {
         IMenuItem Add(int groupId, int itemId, int order, string title);
-        IMenuItem Add(string title);
         IMenuItem FindItem(int id);
-        IMenuItem GetItem(int index);
-        int Size();
-        void Clear();
     }
 
     public interface IContextMenu : IMenu
@@ -52,11 +46,7 @@ namespace Android.Views
             Items.Add(item);
             return item;
         }
-        public IMenuItem Add(string title) => Add(0, 0, 0, title);
         public IMenuItem FindItem(int id) => Items.FirstOrDefault(i => i.ItemId == id);
-        public IMenuItem GetItem(int index) => Items[index];
-        public int Size() => Items.Count;
-        public void Clear() => Items.Clear();
         public IContextMenu SetHeaderIcon(int iconRes) => this;
         public IContextMenu SetHeaderTitle(string title) { HeaderTitle = title; return this; }
     }
@@ -70,7 +60,6 @@ namespace Android.Views
         public int Order { get; set; }
         public string Title { get; set; }
         public bool Visible { get; set; } = true;
-        public bool IsVisible => Visible;
         public bool Enabled { get; set; } = true;
         public HostMenuItem ParentItem { get; set; }
         public bool HasSubMenu { get; set; }
@@ -110,7 +99,7 @@ namespace Android.Views
                         var enabled = (string)e.Attribute(AppResources.AndroidNs + "enabled");
                         if (enabled != null) item.Enabled = enabled == "true";
                         var avc = (string)e.Attribute(AppResources.AppNs + "actionViewClass") ?? (string)e.Attribute(AppResources.AndroidNs + "actionViewClass");
-                        if (avc != null) item.ActionView = LayoutInflater.CreateView(avc, context, null, where, false);
+                        if (avc != null) item.ActionView = LayoutInflater.CreateView(avc, context, where, false);
                         var sub = e.Element("menu");
                         if (sub != null) { item.HasSubMenu = true; Fill(menu, sub, item, groupId, where); }
                         break;

@@ -8,10 +8,10 @@ using Android.Util;
 namespace Android.Views
 {
     public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
-    public enum FocusSearchDirection { Backward = 1, Forward = 2, Left = 17, Up = 33, Right = 66, Down = 130 }
-    [Flags] public enum GravityFlags { NoGravity = 0, Left = 3, Right = 5, Start = 8388611, End = 8388613, Center = 17 }
-    public enum MeasureSpecMode { Unspecified = 0, Exactly = 1073741824, AtMost = -2147483648 }
-    public enum WindowFeatures { OptionsPanel = 0, NoTitle = 1 }
+    public enum FocusSearchDirection { Right = 66 }
+    [Flags] public enum GravityFlags { Start = 8388611 }
+    public enum MeasureSpecMode { Unspecified = 0 }
+    public enum WindowFeatures { NoTitle = 1 }
 
     public sealed class MotionEvent : Java.Lang.Object
     {
@@ -21,7 +21,7 @@ namespace Android.Views
         public float GetX() => x;
         public float GetY() => y;
     }
-    public enum MotionEventActions { Down = 0, Up = 1, Move = 2, Cancel = 3 }
+    public enum MotionEventActions { Down = 0, Up = 1, Move = 2 }
 
     public class ContextThemeWrapper : ContextWrapper
     {
@@ -58,8 +58,6 @@ namespace Android.Views
         public event EventHandler<TouchEventArgs> Touch;
 
         internal bool HasClick => Click != null;
-        internal bool HasLongClick => LongClick != null;
-        internal bool HasTouch => Touch != null;
 
         public bool PerformClick()
         {
@@ -118,7 +116,6 @@ namespace Android.Views
         internal virtual View FindViewTraversal(int id) => Id == id && id != 0 ? this : null;
 
         public bool Post(Action action) { Android.Host.UiThread.Post(action); return true; }
-        public bool PostDelayed(Action action, long delayMillis) { Android.Host.UiThread.PostDelayed(action, delayMillis); return true; }
 
         public bool RequestFocus() { Android.Host.Windows.Focused = this; return true; }
         public bool RequestFocus(FocusSearchDirection direction) => RequestFocus();
@@ -150,9 +147,6 @@ namespace Android.Views
 
         protected ViewGroup(Context context) : base(context) { }
         protected ViewGroup(Context context, IAttributeSet attrs) : base(context, attrs) { }
-
-        public int ChildCount => Children.Count;
-        public View GetChildAt(int index) => index >= 0 && index < Children.Count ? Children[index] : null;
 
         public virtual void AddView(View child)
         {

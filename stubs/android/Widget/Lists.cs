@@ -14,7 +14,6 @@ namespace Android.Widget
     public interface IAdapter : IJavaObject
     {
         int Count { get; }
-        Java.Lang.Object GetItem(int position);
         long GetItemId(int position);
         View GetView(int position, View convertView, ViewGroup parent);
     }
@@ -28,7 +27,6 @@ namespace Android.Widget
         public abstract Java.Lang.Object GetItem(int position);
         public abstract long GetItemId(int position);
         public abstract View GetView(int position, View convertView, ViewGroup parent);
-        public virtual void NotifyDataSetChanged() { }
     }
 
     public class ArrayAdapter : BaseAdapter
@@ -74,12 +72,10 @@ namespace Android.Widget
     {
         public ArrayAdapter(Context context, int textViewResourceId, IList<T> objects)
             : base(context, textViewResourceId, objects as IList ?? new List<T>(objects ?? new List<T>())) { }
-        public new T GetItem(int position) => (T)Items[position];
     }
 
     public abstract class AdapterView : ViewGroup
     {
-        protected AdapterView(Context context) : base(context) { }
         protected AdapterView(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public event EventHandler<ItemClickEventArgs> ItemClick;
@@ -186,7 +182,6 @@ namespace Android.Widget
     public abstract class AdapterView<T> : AdapterView where T : class, IAdapter
     {
         T adapter;
-        protected AdapterView(Context context) : base(context) { }
         protected AdapterView(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public virtual T Adapter
@@ -200,31 +195,21 @@ namespace Android.Widget
 
     public abstract class AbsListView : AdapterView<IListAdapter>
     {
-        protected AbsListView(Context context) : base(context) { }
         protected AbsListView(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
     public class ListView : AbsListView
     {
-        public ListView(Context context) : base(context) { }
         public ListView(Context context, IAttributeSet attrs) : base(context, attrs) { }
-    }
-
-    public class GridView : AbsListView
-    {
-        public GridView(Context context) : base(context) { }
-        public GridView(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
     public abstract class AbsSpinner : AdapterView<ISpinnerAdapter>
     {
-        protected AbsSpinner(Context context) : base(context) { }
         protected AbsSpinner(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
     public class Spinner : AbsSpinner
     {
-        public Spinner(Context context) : base(context) { }
         public Spinner(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 }

@@ -78,23 +78,19 @@ namespace Android.Widget
 
     public class EditText : TextView
     {
-        public EditText(Context context) : base(context) { }
         public EditText(Context context, IAttributeSet attrs) : base(context, attrs) { }
         public int SelectionStart { get; private set; }
         public void SetSelection(int index) { SelectionStart = index; }
-        public void SetSelection(int start, int stop) { SelectionStart = start; }
     }
 
     public class Button : TextView
     {
-        public Button(Context context) : base(context) { }
         public Button(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
     public abstract class CompoundButton : Button
     {
         bool isChecked;
-        protected CompoundButton(Context context) : base(context) { }
         protected CompoundButton(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public event EventHandler<CheckedChangeEventArgs> CheckedChange;
@@ -123,19 +119,16 @@ namespace Android.Widget
 
     public class CheckBox : CompoundButton
     {
-        public CheckBox(Context context) : base(context) { }
         public CheckBox(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
     public class Switch : CompoundButton
     {
-        public Switch(Context context) : base(context) { }
         public Switch(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
     public class RadioButton : CompoundButton
     {
-        public RadioButton(Context context) : base(context) { }
         public RadioButton(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         /// <summary>A radio button is not unchecked by a tap.</summary>
@@ -156,15 +149,12 @@ namespace Android.Widget
 
     public class LinearLayout : ViewGroup
     {
-        public LinearLayout(Context context) : base(context) { }
         public LinearLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
     public class RadioGroup : LinearLayout
     {
-        public RadioGroup(Context context) : base(context) { }
         public RadioGroup(Context context, IAttributeSet attrs) : base(context, attrs) { }
-        public int CheckedRadioButtonId => Children.OfType<RadioButton>().FirstOrDefault(r => r.Checked)?.Id ?? -1;
     }
 
     public class FrameLayout : ViewGroup
@@ -173,39 +163,13 @@ namespace Android.Widget
         public FrameLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
-    public class RelativeLayout : ViewGroup
-    {
-        public RelativeLayout(Context context) : base(context) { }
-        public RelativeLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
-    }
-
     public class ScrollView : FrameLayout
     {
-        public ScrollView(Context context) : base(context) { }
         public ScrollView(Context context, IAttributeSet attrs) : base(context, attrs) { }
-    }
-
-    public class HorizontalScrollView : FrameLayout
-    {
-        public HorizontalScrollView(Context context) : base(context) { }
-        public HorizontalScrollView(Context context, IAttributeSet attrs) : base(context, attrs) { }
-    }
-
-    public class TableLayout : LinearLayout
-    {
-        public TableLayout(Context context) : base(context) { }
-        public TableLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
-    }
-
-    public class TableRow : LinearLayout
-    {
-        public TableRow(Context context) : base(context) { }
-        public TableRow(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
     public class ImageView : View
     {
-        public ImageView(Context context) : base(context) { }
         public ImageView(Context context, IAttributeSet attrs) : base(context, attrs) { }
         public int ImageResource { get; private set; }
         public void SetImageResource(int resId) { ImageResource = resId; }
@@ -213,14 +177,7 @@ namespace Android.Widget
 
     public class ImageButton : ImageView
     {
-        public ImageButton(Context context) : base(context) { }
         public ImageButton(Context context, IAttributeSet attrs) : base(context, attrs) { }
-    }
-
-    public class ProgressBar : View
-    {
-        public ProgressBar(Context context) : base(context) { }
-        public ProgressBar(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
     public class DatePicker : FrameLayout
@@ -232,7 +189,6 @@ namespace Android.Widget
 
     public class SearchView : LinearLayout
     {
-        public SearchView(Context context) : base(context) { }
         public SearchView(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public string Query { get; private set; } = "";

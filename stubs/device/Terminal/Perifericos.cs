@@ -14,9 +14,9 @@ namespace Device
     public static partial class Terminal
     {
         /// <summary>The device's settings the INFO module answers from.</summary>
-        public static string FirmwareVersion { get; set; } = "1.0.0";
-        public static string ProcessorId { get; set; } = "0000000000000001";
-        public static string GediVersion { get; set; } = "1.0.0";
+        public static string FirmwareVersion { get; } = "1.0.0";
+        public static string ProcessorId { get; } = "0000000000000001";
+        public static string GediVersion { get; } = "1.0.0";
         /// <summary>Control numbers (SN, CHASSIS, SEAL) a new terminal has; ControlNumberSet changes its own copy.</summary>
         public static Dictionary<string, string> ControlNumbers { get; } = new Dictionary<string, string> { ["SN"] = "TSG80000000001", ["CHASSIS"] = "", ["SEAL"] = "" };
 
