@@ -5,7 +5,7 @@ using Xunit;
 
 namespace MelneVan.Tests
 {
-    /// <summary>Issue 7: find, register, edit and delete clients, products, categories and sellers; a client's títulos.</summary>
+    /// <summary>Find, register, edit and delete clients, products, categories and sellers; a client's títulos.</summary>
     public class CadastrosTests
     {
         [Fact]

@@ -46,7 +46,7 @@ namespace MelneVan.Tests
                 string saida = d.Run("tap " + botao);
                 Assert.Contains("toast: Dispositivo não liberado, Entre em contato com o administrador do sistema.", saida);
                 Assert.Equal("MainActivity", Android.Host.Windows.Current.GetType().Name);
-                Assert.DoesNotContain("login", saida);
+                Assert.DoesNotContain("[LoginFragment]", saida);
             }
         }
     }

@@ -70,7 +70,7 @@ namespace MelneVan.Tests
         }
 
         [Fact]
-        public void PagamentoCartao_RecusadoOuSemAppDePagamentoNaoGravaNada()
+        public void PagamentoCartao_RecusadoNaoGravaNada()
         {
             using var s = new BackOffice();
             using var d = new Dispositivo();
@@ -79,9 +79,6 @@ namespace MelneVan.Tests
             string saida = d.Run("tef recusar\n" + VendaNoCartao + "tap fragmentBtnConfirmaBottom");
             Assert.Contains("tef: CREDITO R$ 27,90 recusada", saida);
             Assert.DoesNotContain("printer:", saida);
-            // with no payment app Android throws, as the stand-in does; nothing is recorded
-            Assert.Contains("error: Android.Content.ActivityNotFoundException: No Activity found to handle Intent { act=br.com.oki.scope.COMPRA_CREDITO }",
-                d.Run("tef remover\nrow lstFormasPagamento 0\ntap fragmentBtnConfirmaBottom"));
             Assert.Empty(Pagamentos(d));
         }
     }

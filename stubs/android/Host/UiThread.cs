@@ -196,9 +196,6 @@ namespace Android.Host
         public static void Register(string action, Func<Android.Content.Intent, (Android.App.Result code, Android.Content.Intent data)> handler)
             => handlers[action] = handler;
 
-        /// <summary>The app answering ACTION is removed from the device.</summary>
-        public static void Unregister(string action) => handlers.TryRemove(action, out _);
-
         public static bool Has(string action) => action != null && handlers.ContainsKey(action);
 
         public static Func<Android.Content.Intent, (Android.App.Result code, Android.Content.Intent data)> Get(string action)

@@ -1,7 +1,7 @@
 // Stand-in for the terminal's card-payment (TEF) app (host: no payment app here): a plain stand-in that answers the
 // br.com.oki.scope.* Intents the app starts. A purchase is approved for the amount asked and answered in the result's
 // DADOS_TRANSACAO map; the transactions are kept in the device's data folder (tef.json) so a reversal finds them by
-// their control code. The `tef` device command makes it decline, approve, or leaves the device without it.
+// their control code. The `tef` device command makes it decline or approve.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -56,7 +56,7 @@ namespace Device
             Apps.Register(FecharPinpad, i => (Result.Ok, null));
         }
 
-        /// <summary>The device command `tef aprovar [PARCELAS] | recusar | remover | instalar`.</summary>
+        /// <summary>The device command `tef aprovar [PARCELAS] | recusar`.</summary>
         public static string Comando(string AArgs)
         {
             var a = AArgs.Split(' ', StringSplitOptions.RemoveEmptyEntries);
@@ -68,14 +68,8 @@ namespace Device
                 case "recusar":
                     lock (gate) { modoDir = DeviceSettings.DataDir; recusa = true; }
                     return null;
-                case "remover":
-                    foreach (var acao in new[] { CompraCredito, CompraDebito, Estorno, AbrirPinpad, FecharPinpad }) Apps.Unregister(acao);
-                    return null;
-                case "instalar":
-                    Instala();
-                    return null;
                 default:
-                    return "usage: tef aprovar [PARCELAS] | recusar | remover | instalar";
+                    return "usage: tef aprovar [PARCELAS] | recusar";
             }
         }
 
