@@ -1,4 +1,4 @@
-// The back office's data: one JSON file of collections, read at start and written back on every change.
+// The back office's stand-in: its data, one JSON file of collections, read at start and written back on every change.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

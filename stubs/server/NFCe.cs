@@ -1,6 +1,6 @@
-// The back office's NFC-e issuing: number and series from the device's counters, the access key built from the sale,
-// a protocol and the company's environment. While the company's authoriser is off (`NFCe_Autorizador` false in its
-// record), sales wait without a key, as in contingency, and are issued when the device asks again.
+// The back office's stand-in: its NFC-e issuing; number and series from the device's counters, the access key built
+// from the sale, a protocol and the company's environment. While the company's authoriser is off (`NFCe_Autorizador`
+// false in its record), sales wait without a key, as in contingency, and are issued when the device asks again.
 using System;
 using System.Linq;
 using System.Text.Json.Nodes;

@@ -1,4 +1,4 @@
-// The back office's sales routes: sales sent by the devices are stored, move stock and make receivables.
+// The back office's stand-in: its sales routes; sales sent by the devices are stored, move stock and make receivables.
 using System;
 using System.Globalization;
 using System.Linq;

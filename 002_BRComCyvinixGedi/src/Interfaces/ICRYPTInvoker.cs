@@ -3,8 +3,7 @@ using Android.Runtime;
 
 namespace BR.Com.Cyvinix.Gedi.Interfaces {
 	/// <summary>
-	/// Invoker of the ICRYPT interface: the peer IGEDI.CRYPT hands out. ICRYPT names it, but no file defined it, so
-	/// GetObject&lt;ICRYPT&gt; had nothing to build. Calls go to the Java object's own class, as in the other invokers.
+	/// Invoker of the ICRYPT interface: the peer IGEDI.CRYPT hands out. Calls go to the Java object's own class.
 	/// </summary>
 	[Register ("br/com/cyvinix/gedi/interfaces/ICRYPT", DoNotGenerateAcw=true)]
 	internal class ICRYPTInvoker : Java.Lang.Object, ICRYPT {
