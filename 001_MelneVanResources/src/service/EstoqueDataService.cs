@@ -19,7 +19,7 @@ namespace MelneVan.Resources.service
         /// <summary>
         /// An id of 0 returns every record, a positive id that record only; a serial of "0" returns
         /// the full list and the device serial only the changes pending for this device. Returns an
-        /// empty list on any failure. Precos is never null.
+        /// empty list on any failure.
         /// </summary>
         public async Task<List<Estoque>> GetEstoqueAsync(long AEstoqueID, string ASerieDispositivo)
         {
@@ -32,14 +32,6 @@ namespace MelneVan.Resources.service
                 {
                     var content = await response.Content.ReadAsStringAsync();
                     var rows = JsonConvert.DeserializeObject<List<Estoque>>(content) ?? new List<Estoque>();
-                    // A lista interna nunca volta nula, os chamadores a percorrem direto.
-                    foreach (var row in rows)
-                    {
-                        if (row.Precos == null)
-                        {
-                            row.Precos = new List<EstoquePrecos>();
-                        }
-                    }
                     return rows;
                 }
                 else
@@ -55,7 +47,7 @@ namespace MelneVan.Resources.service
 
         /// <summary>
         /// Returns the products of the remessa note assigned to this device, or an empty list on
-        /// any failure. Precos is never null.
+        /// any failure.
         /// </summary>
         public async Task<List<Estoque>> GetEstoqueNotaFiscalRemessaAsync(string ASerieDispositivo)
         {
@@ -68,14 +60,6 @@ namespace MelneVan.Resources.service
                 {
                     var content = await response.Content.ReadAsStringAsync();
                     var rows = JsonConvert.DeserializeObject<List<Estoque>>(content) ?? new List<Estoque>();
-                    // A lista interna nunca volta nula, os chamadores a percorrem direto.
-                    foreach (var row in rows)
-                    {
-                        if (row.Precos == null)
-                        {
-                            row.Precos = new List<EstoquePrecos>();
-                        }
-                    }
                     return rows;
                 }
                 else

@@ -212,29 +212,23 @@ namespace Android.Graphics
 
         public sealed class Style : Java.Lang.Object
         {
-            readonly string name;
-            Style(string name) { this.name = name; }
-            public static Style Fill { get; } = new Style("FILL");
-            public static Style Stroke { get; } = new Style("STROKE");
-            public override string ToString() => name;
+            Style() { }
+            public static Style Fill { get; } = new Style();
+            public static Style Stroke { get; } = new Style();
         }
 
         public sealed class Join : Java.Lang.Object
         {
-            readonly string name;
-            Join(string name) { this.name = name; }
-            public static Join Miter { get; } = new Join("MITER");
-            public static Join Round { get; } = new Join("ROUND");
-            public override string ToString() => name;
+            Join() { }
+            public static Join Miter { get; } = new Join();
+            public static Join Round { get; } = new Join();
         }
 
         public sealed class Cap : Java.Lang.Object
         {
-            readonly string name;
-            Cap(string name) { this.name = name; }
-            public static Cap Butt { get; } = new Cap("BUTT");
-            public static Cap Round { get; } = new Cap("ROUND");
-            public override string ToString() => name;
+            Cap() { }
+            public static Cap Butt { get; } = new Cap();
+            public static Cap Round { get; } = new Cap();
         }
     }
 
