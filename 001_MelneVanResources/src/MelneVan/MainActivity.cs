@@ -271,12 +271,14 @@ namespace MelneVan
         }
         private async void BtnVenda_Click(object sender, EventArgs e)
         {
+            bool booTravouTelaVenda = false;
             try
             {
                 //VALIDADO: para impedir de clicar mais de uma vez.
                 if (booPodeAbrirTelaVenda)
                 {
                     booPodeAbrirTelaVenda = false;
+                    booTravouTelaVenda = true;
 
                     if (_Utils.VerificaDispositivoAtivo(this) && VerificaLoginSistema() && _Utils.TemPermissao(_Utils.Privilegio.Mobile_Vendas_Acessar, _PropriedadesGlobais.Login.UsuarioID, this))
                     {
@@ -333,7 +335,10 @@ namespace MelneVan
             }
             finally
             {
-                booPodeAbrirTelaVenda = true;
+                if (booTravouTelaVenda)
+                {
+                    booPodeAbrirTelaVenda = true;
+                }
             }
         }        
         /// <summary>
