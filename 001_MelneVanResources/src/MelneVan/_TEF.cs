@@ -92,18 +92,18 @@ namespace MelneVan
             try
             {
                 // Turns a cents string from the terminal into a two-decimal text. For example,
-                // "12345" splits into "123" and "45", is parsed as 123,45 and is formatted as
+                // "12345" splits into "123" and "45", is parsed as 123.45 and is formatted as
                 // "123.45" or "123,45" by culture.
                 string NumerosAValidar = _Utils.RetornaNumeros(AValor);
 
                 string StrAValidarCentavos = NumerosAValidar.Trim();
                 // With fewer than two digits, the start index is negative, Substring throws and
                 // the catch returns zero. Exactly two digits give an empty integer part, so "50"
-                // becomes ",50".
+                // becomes ".50".
                 string StrCentavos = StrAValidarCentavos.PadLeft(2, '0').Substring(StrAValidarCentavos.Length - 2, 2);
-                // Convert.ToDecimal reads the current culture. The comma acts as the decimal
-                // separator only where the culture uses one; elsewhere "1,50" is read as 150.
-                decimal DcmValorFinal = Convert.ToDecimal(StrAValidarCentavos.PadLeft(2, '0').Substring(0, StrAValidarCentavos.Length - 2) + "," + StrCentavos);
+                // Convert.ToDecimal reads the invariant culture, so the dot is always the
+                // decimal separator whatever the device culture is.
+                decimal DcmValorFinal = Convert.ToDecimal(StrAValidarCentavos.PadLeft(2, '0').Substring(0, StrAValidarCentavos.Length - 2) + "." + StrCentavos, System.Globalization.CultureInfo.InvariantCulture);
                 return String.Format("{0:N2}", DcmValorFinal);
             }
             catch
