@@ -300,9 +300,9 @@ namespace MelneVan.Resources
         }
         static public string FormataDecimalToParametroSqLite(decimal AValor)
         {
-            // Drops every '.' and then turns ',' into '.'. Under a culture whose decimal separator
-            // is '.', 1.5 becomes "15", so this assumes a ',' decimal culture.
-            return AValor.ToString().Replace(".", "").Replace(",", ".");
+            // Formats with ',' as decimal separator whatever the culture, then drops every '.' and
+            // turns ',' into '.', so 1.5 becomes "1.5".
+            return AValor.ToString(new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = "," }).Replace(".", "").Replace(",", ".");
         }
         static public string FormataWebApiDateTimeToString(DateTime AData)
         {
@@ -621,8 +621,8 @@ namespace MelneVan.Resources
             xSQLUpdate.AppendLine(" UPDATE ESTOQUE SET ESTOQUE_ATUAL = ESTOQUE_ATUAL " + (AOperacaoEstoque == OperacaoEstoque.Mais ? "+" : "-") + " ? ");
             xSQLUpdate.AppendLine(" WHERE ESTOQUE_ID = ?              ");
 
-            // The quantity is passed through FormataDecimalToParametroSqLite, so it is converted
-            // correctly only under a culture that uses ',' for decimals.
+            // The quantity is passed through FormataDecimalToParametroSqLite, so it always uses
+            // '.' for decimals.
             string[] xArgs = new string[] { FormataDecimalToParametroSqLite(AQuantidade), AEstoqueID.ToString() };
             ASQLiteConnection.CreateCommand(xSQLUpdate.ToString(), xArgs).ExecuteNonQuery();
         }
