@@ -218,14 +218,18 @@ namespace MelneVan.Resources.activities
         {
             base.OnActivityResult(requestCode, resultCode, data);
             
-            // A record changed in the edit screen is reloaded only when a search text is present.
-            // With an empty query the list is left as it was.
+            // A record changed in the edit screen is reloaded with the current search text.
+            // With an empty query the full list is loaded again.
             if ((int)resultCode == (int)Result.Ok && requestCode == 0)
             {//atualização após cadastro
                 //busca novamente a lista de produtos
                 if (mnu_consulta.Query != string.Empty)
                 {
                     ListaProdutos(mnu_consulta.Query);
+                }
+                else
+                {
+                    ListaProdutos(string.Empty);
                 }
             }
         }
