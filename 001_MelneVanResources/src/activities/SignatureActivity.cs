@@ -91,9 +91,10 @@ namespace MelneVan.Resources.activities
                 // the same second share a display name.
                 values.Put(global::Android.Provider.MediaStore.Images.ImageColumns.DisplayName, "assinatura_" + _Utils.RetornaNumeros(DateTime.Now.ToString()) + ".png");
                 values.Put(global::Android.Provider.MediaStore.Images.ImageColumns.MimeType, "image/png");
-                // RelativePath exists only from Android 10 (API 29); on older versions this Put or
-                // insert is expected to fail into the catch.
-                values.Put(global::Android.Provider.MediaStore.Images.ImageColumns.RelativePath, global::Android.OS.Environment.DirectoryPictures);
+                // RelativePath exists only from Android 10 (API 29); on older versions it is left
+                // out and the default location is used.
+                if (Build.VERSION.SdkInt >= BuildVersionCodes.Q)
+                    values.Put(global::Android.Provider.MediaStore.Images.ImageColumns.RelativePath, global::Android.OS.Environment.DirectoryPictures);
                 // Insert can return null, which makes OpenOutputStream throw and lands in the
                 // catch.
                 Android.Net.Uri uri = ContentResolver.Insert(global::Android.Provider.MediaStore.Images.Media.ExternalContentUri, values);
