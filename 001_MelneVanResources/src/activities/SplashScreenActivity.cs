@@ -29,9 +29,8 @@ namespace MelneVan.Resources.activities
 
             // The value is in milliseconds; for example, 3000 waits three seconds.
             timer.Interval = _PropriedadesGlobais.FTimeSplashScreen; // 1000 = 1 segundo
-            // A one-shot timer fires once, so if the database is not ready at that moment the main
-            // menu never opens.
-            timer.AutoReset = false;
+            // The timer repeats until the database is ready, then stops once the main menu opens.
+            timer.AutoReset = true;
             timer.Elapsed += Timer_Elapsed;
             timer.Start();
 
