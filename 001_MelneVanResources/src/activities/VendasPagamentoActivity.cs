@@ -375,8 +375,8 @@ namespace MelneVan.Resources.activities
 
         private async Task ImprimeComprovantesCartaoAsync(string AViaLoja, string AViaCliente)
         {
-            // Receipts print only in direct-print mode. In any other mode neither button runs, so
-            // the fields are not reset and the sale does not close from here.
+            // Receipts print only in direct-print mode. In any other mode nothing is printed and
+            // the fields are reset and the sale checked for closing right away.
             if (_PropriedadesGlobais.ConfigImpressao.FTipoImpressao == _PropriedadesGlobais.ConfigImpressao.TipoImpressao.ImpressaoDireta)
             {
                 await _Impressao.ImprimirAsync(AViaLoja, "", false, false, false, _Impressao.Alinhamento.LEFT, _Impressao.Tamanho._10, _Impressao.Fontes.MONOSPACE);
@@ -400,6 +400,11 @@ namespace MelneVan.Resources.activities
                     VerificaFechaVendaAposPagamento();
                 });
                 alerta.Show();
+            }
+            else
+            {
+                _mdVendasPagamento.ResetaPropriedadesFormasPagamento();
+                VerificaFechaVendaAposPagamento();
             }
         }
 
@@ -456,6 +461,8 @@ namespace MelneVan.Resources.activities
             adapterFormasPagamentoAdicionadas = new VendasPagamentoFormasPagamentoAdicionadasRecycleViewCustomAdapter(tblVendasFechamento, this, this);
 
             lstPgtoAdicionados.SetAdapter(adapterFormasPagamentoAdicionadas);
+
+            mItemTouchHelper?.AttachToRecyclerView(null);
 
             // Swipe or drag to remove payments is attached only for users who have that privilege.
             if(_Utils.TemPermissao(_Utils.Privilegio.Mobile_Vendas_ExcluirFormaPagamento, _PropriedadesGlobais.Login.UsuarioID))

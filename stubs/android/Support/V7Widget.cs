@@ -185,6 +185,7 @@ namespace Android.Support.V7.Widget.Helper
 
         public void AttachToRecyclerView(RecyclerView recyclerView)
         {
+            if (Recycler != null && Recycler.TouchHelper == this) Recycler.TouchHelper = null;
             Recycler = recyclerView;
             if (recyclerView != null) recyclerView.TouchHelper = this;
         }
