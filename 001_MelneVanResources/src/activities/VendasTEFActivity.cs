@@ -218,6 +218,10 @@ namespace MelneVan.Resources.activities
                         // is dropped.
                         ListaVendasTEF("");
                     }
+                    else
+                    {
+                        _Utils.ExibeMsgUsuario(this, "Error", strMsg);
+                    }
                 }
                 else
                 {
