@@ -226,7 +226,8 @@ namespace MelneVan.Resources.activities
                             // Looks the description up in the adapter; the loop below then selects
                             // by comparing DESCRICAO, and when it finds a match its selection is
                             // the one that stays.
-                            spnCategorias.SetSelection(adpCategorias.GetPosition(estoque[0].CategoriaDescricao));
+                            int posCategoria = adpCategorias.GetPosition(estoque[0].CategoriaDescricao);
+                            spnCategorias.SetSelection(posCategoria >= 0 ? posCategoria : 0);
 
                             for (int i = 0; i < alCategorias.Count; i++)
                             {
@@ -381,9 +382,9 @@ namespace MelneVan.Resources.activities
 
         private void BtnLeitorBarras_Click(object sender, EventArgs e)
         {
-            // A fresh Application object is created only to initialize the scanner and is disposed
-            // at the end of this handler.
-            var application = new Application();
+            // The scanner is initialized with this app's Application object and uninitialized once
+            // the scan finishes.
+            var application = this.Application;
             MobileBarcodeScanner.Initialize(application);
             var scanner = new MobileBarcodeScanner();
             scanner.UseCustomOverlay = false;
@@ -397,15 +398,14 @@ namespace MelneVan.Resources.activities
             {
                 RunOnUiThread(() =>
                 {
-                    if (t.Result != null)
+                    if (!t.IsFaulted && !t.IsCanceled && t.Result != null)
                     {
                         txtCodigoBarras.Text = t.Result.Text;
                     }
                 });
+                // Runs once the scan has finished.
+                MobileBarcodeScanner.Uninitialize(application);
             });
-            // Runs right after starting the scan, without waiting for it to finish.
-            MobileBarcodeScanner.Uninitialize(application);
-            application.Dispose();
         }
     }
 
