@@ -76,7 +76,7 @@ namespace MelneVan.Resources.custom_adapter
         {
             var erro = string.Empty;
             // The item leaves the list only when CancelaItem succeeds; on failure the swiped row
-            // stays in the list and erro is not shown here.
+            // comes back and erro is shown.
             if (_mdVendasItens.CancelaItem(ref erro, _VendasItensCarrinhoFragment.booOrcamento, tblItens[position].VENDAS_ITENS_ID, tblItens[position].ESTOQUE_ID, tblItens[position].QUANTIDADE))
             {
                 // The removal must come before NotifyItemRemoved so the count the RecyclerView
@@ -87,6 +87,11 @@ namespace MelneVan.Resources.custom_adapter
                 // cancelled item.
                 _VendasItensCarrinhoFragment.PegaTotaisItens();
             }
+            else
+            {
+                base.NotifyItemChanged(position);
+                Toast.MakeText(_VendasItensCarrinhoFragment.Activity, erro, ToastLength.Long).Show();
+            }
         }
 
         /// <summary>
@@ -94,8 +99,10 @@ namespace MelneVan.Resources.custom_adapter
         /// </summary>
         public bool OnItemMove(int fromPosition, int toPosition)
         {
-            // Only the view moves; the list order is not changed, so a rebind shows the items in
-            // their stored order.
+            // The list is reordered with the view, so positions keep matching the shown items.
+            var item = tblItens[fromPosition];
+            tblItens.RemoveAt(fromPosition);
+            tblItens.Insert(toPosition, item);
             base.NotifyItemMoved(fromPosition, toPosition);
             return true;
         }

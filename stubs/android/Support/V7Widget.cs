@@ -124,6 +124,7 @@ namespace Android.Support.V7.Widget
             for (int i = 0; i < Holders.Count; i++) { Holders[i].AdapterPosition = i; Holders[i].LayoutPosition = i; }
         }
 
+        internal void OnItemChanged(int p) { if (p >= 0 && p < Holders.Count) Holders[p].Dirty = true; RequestLayout(); }
         internal void OnItemRemoved(int p) { if (p >= 0 && p < Holders.Count) { RemoveHolder(p); Renumber(); } RequestLayout(); }
         internal void OnItemMoved(int from, int to)
         {
@@ -149,6 +150,7 @@ namespace Android.Support.V7.Widget
 
             public void NotifyItemRemoved(int position) => UiThread.Run(() => Views.ForEach(v => v.OnItemRemoved(position)));
             public void NotifyItemMoved(int fromPosition, int toPosition) => UiThread.Run(() => Views.ForEach(v => v.OnItemMoved(fromPosition, toPosition)));
+            public void NotifyItemChanged(int position) => UiThread.Run(() => Views.ForEach(v => v.OnItemChanged(position)));
         }
 
         public abstract class ViewHolder : Java.Lang.Object
