@@ -4,6 +4,7 @@ using Android.Views;
 using XamarinItemTouchHelper;
 using MelneVan.Resources.activities;
 using System.Collections.Generic;
+using Android.Widget;
 using MelneVan.Resources.module;
 using MelneVan.Resources.viewholder;
 
@@ -59,8 +60,7 @@ namespace MelneVan.Resources.custom_adapter
 
         /// <summary>
         /// Swipe cancels the payment in the database first; only on success does the activity
-        /// reload the list. On failure the adapter is not notified here, and strRetono is not
-        /// shown.
+        /// reload the list. On failure the row is restored and strRetono is shown.
         /// </summary>
         public void OnItemDismiss(int position)
         {
@@ -68,14 +68,21 @@ namespace MelneVan.Resources.custom_adapter
             if (this._mdVendasPagamento.CancelaFormaDePagamento(ref strRetono, this.tblVendasFechamento[position].VENDAS_FECHAMENTO_ID)){
                 this._VendasPagamentoActivity.FiltraFormasPagamentoAdicionadas();
             }
+            else {
+                NotifyItemChanged(position);
+                if (!string.IsNullOrEmpty(strRetono))
+                    Toast.MakeText(this._VendasPagamentoActivity, strRetono, ToastLength.Long).Show();
+            }
         }
 
         /// <summary>
-        /// Only moves the row on screen; the list is not reordered, so the order is lost on the
-        /// next reload.
+        /// Moves the row on screen and in the list; the order is lost on the next reload.
         /// </summary>
         public bool OnItemMove(int fromPosition, int toPosition)
         {
+            var item = this.tblVendasFechamento[fromPosition];
+            this.tblVendasFechamento.RemoveAt(fromPosition);
+            this.tblVendasFechamento.Insert(toPosition, item);
             NotifyItemMoved(fromPosition, toPosition);
 
             return true;
