@@ -90,6 +90,7 @@ namespace MelneVan.Resources.fragment
             // mItemTouchHelper stays null otherwise and OnStartDrag would throw.
             if (_Utils.TemPermissao(_Utils.Privilegio.Mobile_Vendas_ExcluirItem, _PropriedadesGlobais.Login.UsuarioID))
             {
+                mItemTouchHelper?.AttachToRecyclerView(null);
                 ItemTouchHelper.Callback callback = new SimpleItemTouchHelperCallback(_adapterItens);
                 mItemTouchHelper = new ItemTouchHelper(callback);
                 mItemTouchHelper.AttachToRecyclerView(lstItens);
