@@ -119,11 +119,24 @@ namespace MelneVan.Resources.fragment
 
 
             // A 500 ms repeating timer is polled for scanned barcodes and to auto-hide the info
-            // message. It is started here and stopped nowhere in this class.
+            // message. It is started here and stopped when the view is destroyed.
             timerCodBarras.Interval = 500;
             timerCodBarras.AutoReset = true;
             timerCodBarras.Elapsed += timerCodBarras_Elapsed;
             timerCodBarras.Start();
+        }
+
+        public override void OnDestroyView()
+        {
+            timerCodBarras.Stop();
+            timerCodBarras.Elapsed -= timerCodBarras_Elapsed;
+            base.OnDestroyView();
+        }
+
+        public override void OnDestroy()
+        {
+            timerCodBarras.Dispose();
+            base.OnDestroy();
         }
 
         void SvProdutos_QueryTextSubmit(object sender, Android.Widget.SearchView.QueryTextSubmitEventArgs e)
@@ -455,12 +468,11 @@ namespace MelneVan.Resources.fragment
         }
 
         /// <summary>
-        /// The scan runs asynchronously. Uninitialize and Dispose run right after Scan() is
-        /// started, without waiting for the scan to finish.
+        /// The scan runs asynchronously. Uninitialize runs once the scan has finished.
         /// </summary>
         void BtnLeitorBarras_Click(object sender, EventArgs e)
         {
-            Android.App.Application application = new Android.App.Application();
+            Android.App.Application application = Activity.Application;
             MobileBarcodeScanner.Initialize(application);
             var scanner = new MobileBarcodeScanner();
             scanner.UseCustomOverlay = false;
@@ -469,6 +481,7 @@ namespace MelneVan.Resources.fragment
 
             scanner.Scan().ContinueWith(t =>
             {
+                MobileBarcodeScanner.Uninitialize(application);
                 Activity.RunOnUiThread(() =>
                 {
                     if (t.Result != null)
@@ -481,8 +494,6 @@ namespace MelneVan.Resources.fragment
                 });
             });
 
-            MobileBarcodeScanner.Uninitialize(application);
-            application.Dispose();
         }
 
         /// <summary>

@@ -53,6 +53,7 @@ namespace Android.App
             Decor = new FrameLayout(this) { Id = Android.Resource.Id.Content };
         }
 
+        public Application Application => (Application)Android.App.Application.Context;
         public Intent Intent { get; set; }
         public string Title { get; set; }
         public ScreenOrientation RequestedOrientation { get; set; }
@@ -92,7 +93,7 @@ namespace Android.App
         internal void HostResume() => OnResume();
         internal void HostPause() => OnPause();
         internal void HostStop() => OnStop();
-        internal void HostDestroy() => OnDestroy();
+        internal virtual void HostDestroy() => OnDestroy();
         internal void HostActivityResult(int requestCode, Result resultCode, Intent data) => OnActivityResult(requestCode, resultCode, data);
 
         public void ShowDialog(int id)

@@ -14,6 +14,18 @@ namespace Android.Support.V4.App
     public class FragmentActivity : Activity
     {
         public FragmentActivity() { }
+        internal readonly List<Fragment> Fragments = new List<Fragment>();
+
+        /// <summary>Android destroys the activity's fragments with it: each loses its view, then is destroyed.</summary>
+        internal override void HostDestroy()
+        {
+            foreach (var f in Fragments)
+            {
+                if (f.View != null) f.OnDestroyView();
+                f.OnDestroy();
+            }
+            base.HostDestroy();
+        }
     }
 
     public class Fragment : Java.Lang.Object
@@ -32,6 +44,7 @@ namespace Android.Support.V4.App
         public virtual void OnStart() { }
         public virtual void OnResume() { }
         public virtual void OnDestroyView() { }
+        public virtual void OnDestroy() { }
         public virtual void OnCreateContextMenu(IContextMenu menu, Android.Views.View v, IContextMenuContextMenuInfo menuInfo) { }
         public virtual bool OnContextItemSelected(IMenuItem item) => false;
 
@@ -78,6 +91,7 @@ namespace Android.Support.V4.App
                 fragment.Tag = tag;
                 fragment.IsDetached = false;
                 fragment.Container = activity.FindViewById<ViewGroup>(containerViewId);
+                activity.Fragments.Add(fragment);
                 fragment.OnCreate(null);
                 CreateView(fragment);
             });
