@@ -391,6 +391,7 @@ namespace MelneVan.Resources.fragment
 
         private void TxtQuantidade_TextChanged(object sender, Android.Text.TextChangedEventArgs e)
         {
+            CalculaDescontoPercent();
             CalculaValoresTotais();
         }
 
