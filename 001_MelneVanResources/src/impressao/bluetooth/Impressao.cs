@@ -100,7 +100,7 @@ namespace MelneVan.Resources.impressao.bluetooth
                     // must expose an RFCOMM serial service.
                     using (BluetoothSocket socket = device.CreateRfcommSocketToServiceRecord(UUID.FromString("00001101-0000-1000-8000-00805F9B34FB")))
                     {
-                        socket.Connect();
+                        await Task.Run(() => socket.Connect());
 
                         using (Stream outputStream = socket.OutputStream)
                         {
