@@ -117,6 +117,7 @@ namespace MelneVan.Resources.module
             new System.Threading.Thread(new System.Threading.ThreadStart(delegate
             {
                 SQLiteConnection conn = ConectaBancoSqlite();
+                bool bFalhaTabela = false;
                 // The loop increments before the switch, so with 23 steps intStatus runs 1..24;
                 // step 24 matches no case and only moves the bar to its end.
                 while (intStatus <= intQuantProcessos)
@@ -138,6 +139,7 @@ namespace MelneVan.Resources.module
                                 }
                                 catch
                                 {
+                                    bFalhaTabela = true;
                                 }
                                 break;
                             }
@@ -149,6 +151,7 @@ namespace MelneVan.Resources.module
                                 }
                                 catch
                                 {
+                                    bFalhaTabela = true;
                                 }
 
                                 break;
@@ -161,6 +164,7 @@ namespace MelneVan.Resources.module
                                 }
                                 catch
                                 {
+                                    bFalhaTabela = true;
                                 }
 
                                 break;
@@ -173,6 +177,7 @@ namespace MelneVan.Resources.module
                                 }
                                 catch
                                 {
+                                    bFalhaTabela = true;
                                 }
 
                                 break;
@@ -185,6 +190,7 @@ namespace MelneVan.Resources.module
                                 }
                                 catch
                                 {
+                                    bFalhaTabela = true;
                                 }
 
                                 break;
@@ -197,6 +203,7 @@ namespace MelneVan.Resources.module
                                 }
                                 catch
                                 {
+                                    bFalhaTabela = true;
                                 }
 
                                 break;
@@ -209,6 +216,7 @@ namespace MelneVan.Resources.module
                                 }
                                 catch
                                 {
+                                    bFalhaTabela = true;
                                 }
 
                                 break;
@@ -221,6 +229,7 @@ namespace MelneVan.Resources.module
                                 }
                                 catch
                                 {
+                                    bFalhaTabela = true;
                                 }
 
                                 break;
@@ -233,6 +242,7 @@ namespace MelneVan.Resources.module
                                 }
                                 catch
                                 {
+                                    bFalhaTabela = true;
                                 }
 
                                 break;
@@ -245,6 +255,7 @@ namespace MelneVan.Resources.module
                                 }
                                 catch
                                 {
+                                    bFalhaTabela = true;
                                 }
 
                                 break;
@@ -257,6 +268,7 @@ namespace MelneVan.Resources.module
                                 }
                                 catch
                                 {
+                                    bFalhaTabela = true;
                                 }
 
                                 break;
@@ -269,6 +281,7 @@ namespace MelneVan.Resources.module
                                 }
                                 catch
                                 {
+                                    bFalhaTabela = true;
                                 }
 
                                 break;
@@ -281,6 +294,7 @@ namespace MelneVan.Resources.module
                                 }
                                 catch
                                 {
+                                    bFalhaTabela = true;
                                 }
 
                                 break;
@@ -293,6 +307,7 @@ namespace MelneVan.Resources.module
                                 }
                                 catch
                                 {
+                                    bFalhaTabela = true;
                                 }
 
                                 break;
@@ -305,6 +320,7 @@ namespace MelneVan.Resources.module
                                 }
                                 catch
                                 {
+                                    bFalhaTabela = true;
                                 }
 
                                 break;
@@ -317,6 +333,7 @@ namespace MelneVan.Resources.module
                                 }
                                 catch
                                 {
+                                    bFalhaTabela = true;
                                 }
 
                                 break;
@@ -329,6 +346,7 @@ namespace MelneVan.Resources.module
                                 }
                                 catch
                                 {
+                                    bFalhaTabela = true;
                                 }
                                 break;
                             }
@@ -340,6 +358,7 @@ namespace MelneVan.Resources.module
                                 }
                                 catch
                                 {
+                                    bFalhaTabela = true;
                                 }
                                 break;
                             }
@@ -351,6 +370,7 @@ namespace MelneVan.Resources.module
                                 }
                                 catch
                                 {
+                                    bFalhaTabela = true;
                                 }
                                 break;
                             }
@@ -362,6 +382,7 @@ namespace MelneVan.Resources.module
                                 }
                                 catch
                                 {
+                                    bFalhaTabela = true;
                                 }
                                 break;
                             }
@@ -373,6 +394,7 @@ namespace MelneVan.Resources.module
                                 }
                                 catch
                                 {
+                                    bFalhaTabela = true;
                                 }
                                 break;
                             }
@@ -384,6 +406,7 @@ namespace MelneVan.Resources.module
                                 }
                                 catch
                                 {
+                                    bFalhaTabela = true;
                                 }
                                 break;
                             }
@@ -395,6 +418,7 @@ namespace MelneVan.Resources.module
                                 }
                                 catch
                                 {
+                                    bFalhaTabela = true;
                                 }
                                 break;
                             }
@@ -402,6 +426,10 @@ namespace MelneVan.Resources.module
                 }
 
                 DesconectaBancoSqLite(conn);
+                if (!bFalhaTabela)
+                {
+                    SalvaLogVersao();
+                }
                 // ProgressDialog belongs to the UI thread, so it is closed through RunOnUiThread;
                 // errors there are ignored because the activity may already be gone.
                 AContext.RunOnUiThread(() =>
@@ -418,9 +446,8 @@ namespace MelneVan.Resources.module
                 });
             })).Start();
 
-            // Runs on the calling thread right after the worker starts, so the version is logged
-            // before the tables are created, and true is returned whatever those steps do.
-            SalvaLogVersao();
+            // The worker logs the version only after every table step succeeded; true is
+            // returned right after it starts, whatever those steps do.
             return true;
         }
 
