@@ -63,6 +63,9 @@ namespace MelneVan.Resources.module
           // row-by-row progress can show in ATxtStatus instead.
           var dialog = _Utils.Loading.ProgressDialogWaitMsgShow(AActivity
                       , null);
+          var ASQLiteConnection = _DradaRexDB.ConectaBancoSqlite();
+          try
+          {
           var dataService = new ClientesDataService();
           // The first argument 0 asks for no single customer. The second argument picks full or
           // partial download as described on TipoSincronizacao.
@@ -75,9 +78,6 @@ namespace MelneVan.Resources.module
                                 );
           _Utils.Loading.ProgressDialogWaitMsgClose(dialog);
 
-          var ASQLiteConnection = _DradaRexDB.ConectaBancoSqlite();
-          try
-          {
               // The transaction is opened before the full delete, so a failed reload rolls back to
               // the previous customer list instead of leaving the table empty.
               ASQLiteConnection.BeginTransaction();
@@ -192,15 +192,15 @@ namespace MelneVan.Resources.module
         public async Task<Boolean> SincronizaMobiles(Activity AActivity, TextView ATxtStatus = null)
         {
           var dialog = _Utils.Loading.ProgressDialogWaitMsgShow(AActivity, null);
+          var ASQLiteConnection = _DradaRexDB.ConectaBancoSqlite();
+          try
+          {
 
           var dataService = new MobilesDataService();
           var lstMobiles = await dataService.GetMobilesAsync(_PropriedadesGlobais.FSerieDispositivo, null, 0);
 
           _Utils.Loading.ProgressDialogWaitMsgClose(dialog);
 
-          var ASQLiteConnection = _DradaRexDB.ConectaBancoSqlite();
-          try
-          {
               ASQLiteConnection.BeginTransaction();
 
               // The delete runs inside the transaction, so a failed insert restores the previous
@@ -298,6 +298,9 @@ namespace MelneVan.Resources.module
           // Unlike most loaders, this one shows an explicit message because the dialog is visible
           // during the download.
           var dialog = _Utils.Loading.ProgressDialogWaitMsgShow(AActivity, "Sincronizando Formas de pagamento.\nPor favor, aguarde...");
+          var ASQLiteConnection = _DradaRexDB.ConectaBancoSqlite();
+          try
+          {
 
           //Cria conexão
           var dataService = new FormasPagamentoDataService();
@@ -305,9 +308,6 @@ namespace MelneVan.Resources.module
 
           _Utils.Loading.ProgressDialogWaitMsgClose(dialog);
 
-          var ASQLiteConnection = _DradaRexDB.ConectaBancoSqlite();
-          try
-          {
               ASQLiteConnection.BeginTransaction();
 
               // The full delete before the insert loop means any payment method the server stops
@@ -376,6 +376,9 @@ namespace MelneVan.Resources.module
         public async Task<Boolean> SincronizaEstoqueCategorias(TipoSincronizacao ATipoSincronizacao, Activity AActivity, TextView ATxtStatus = null)
       {
           var dialog = _Utils.Loading.ProgressDialogWaitMsgShow(AActivity, null);
+          var ASQLiteConnection = _DradaRexDB.ConectaBancoSqlite();
+          try
+          {
           var dataService = new EstoqueCategoriasDataService();
           var lstEstoqueCategorias = await dataService.GetEstoqueCategoriasAsync(0
                                         , (ATipoSincronizacao == TipoSincronizacao.Parcial) 
@@ -385,9 +388,6 @@ namespace MelneVan.Resources.module
                                             "0");
           _Utils.Loading.ProgressDialogWaitMsgClose(dialog);
 
-          var ASQLiteConnection = _DradaRexDB.ConectaBancoSqlite();
-          try
-          {
               ASQLiteConnection.BeginTransaction();
 
               if (ATipoSincronizacao == TipoSincronizacao.Total)
@@ -757,6 +757,9 @@ namespace MelneVan.Resources.module
       public async Task<Boolean> SincronizaUsuarios(TipoSincronizacao ATipoSincronizacao, Activity AActivity, TextView ATxtStatus = null)
       {
           var dialog = _Utils.Loading.ProgressDialogWaitMsgShow(AActivity, null);
+          var ASQLiteConnection = _DradaRexDB.ConectaBancoSqlite();
+          try
+          {
 
           //Cria conexão
           var dataService = new UsuariosDataService();
@@ -770,9 +773,6 @@ namespace MelneVan.Resources.module
 
           _Utils.Loading.ProgressDialogWaitMsgClose(dialog);
 
-          var ASQLiteConnection = _DradaRexDB.ConectaBancoSqlite();
-          try
-          {
               ASQLiteConnection.BeginTransaction();
 
               if (ATipoSincronizacao == TipoSincronizacao.Total)
@@ -885,15 +885,15 @@ namespace MelneVan.Resources.module
           public async Task<Boolean> SincronizaCidades(Activity AActivity, TextView ATxtStatus = null)
       {
           var dialog = _Utils.Loading.ProgressDialogWaitMsgShow(AActivity, null);
+          var ASQLiteConnection = _DradaRexDB.ConectaBancoSqlite();
+          try
+          {
 
           var dataService = new CidadesDataService();
           var lstCidades = await dataService.GetCidadesAsync();
 
           _Utils.Loading.ProgressDialogWaitMsgClose(dialog);
 
-          var ASQLiteConnection = _DradaRexDB.ConectaBancoSqlite();
-          try
-          {
               ASQLiteConnection.BeginTransaction();
 
               ExcluiCidades(ASQLiteConnection);
@@ -1152,7 +1152,7 @@ namespace MelneVan.Resources.module
           for (int i = 0; i <= _PropriedadesGlobais.ConfigNFCe.FTentativasTransmissaoNFCe; i++)
           {
               // Wait 1 secunds.
-              System.Threading.Thread.Sleep(1000);
+              await Task.Delay(1000);
               
               var dataService = new VendasDataService();
               var vendaNFCe = await dataService.PegaInformacoesNFCeServidor(Convert.ToInt32(AEmpresaID), _PropriedadesGlobais.FSerieDispositivo, AMobileVendaID, ADataEmissao);
@@ -1172,7 +1172,7 @@ namespace MelneVan.Resources.module
                                                     (_Utils.ValidaData(vendaNFCe.NFCe_TransmissaoData.ToString()) ? vendaNFCe.NFCe_TransmissaoData.Ticks.ToString() : DateTime.MinValue.Date.Ticks.ToString()), 
                                                     (vendaNFCe.NFCe_Transmitida ? "1":"0"),
                                                     (string.IsNullOrWhiteSpace(vendaNFCe.NFCe_TipoEmissao) ? string.Empty : vendaNFCe.NFCe_TipoEmissao),
-                                                    (vendaNFCe.NFCe_Cancelada.ToString()),
+                                                    (vendaNFCe.NFCe_Cancelada ? "1":"0"),
                                                     (string.IsNullOrWhiteSpace(vendaNFCe.NFCe_ProtocoloCancelamento) ? string.Empty : vendaNFCe.NFCe_ProtocoloCancelamento),
                                                     (string.IsNullOrWhiteSpace(vendaNFCe.NFCe_RetornoCodigo) ? string.Empty : vendaNFCe.NFCe_RetornoCodigo),
                                                     AMobileVendaID.ToString()
@@ -1356,6 +1356,9 @@ namespace MelneVan.Resources.module
       {
           var dialog = _Utils.Loading.ProgressDialogWaitMsgShow(AActivity, "Sincronizando Ordens de serviços.\nPor favor, aguarde...");
 
+          var ASQLiteConnection = _DradaRexDB.ConectaBancoSqlite();
+          try
+          {
           //Cria conexão
           var dataService = new OrdemServicoDataService();
           var lstOrdemServico = await dataService.GetOrdemServicoAsync();
@@ -1363,9 +1366,6 @@ namespace MelneVan.Resources.module
 
           _Utils.Loading.ProgressDialogWaitMsgClose(dialog);
 
-          var ASQLiteConnection = _DradaRexDB.ConectaBancoSqlite();
-          try
-          {
               ASQLiteConnection.BeginTransaction();
 
               // Local service orders are deleted inside the transaction, so a failed reload keeps
@@ -1500,6 +1500,8 @@ namespace MelneVan.Resources.module
                       SetaOrdemServicoProcoloTransmitida(ASQLiteConnection, vOrdemServicoProcolo.REGISTRO_ID);
                       ASQLiteConnection.Commit();
                   }
+                  else
+                      ASQLiteConnection.Rollback();
 
               }
 
@@ -1541,6 +1543,9 @@ namespace MelneVan.Resources.module
     public async Task<Boolean> SincronizaNotaFiscalSaida(Activity AActivity, TextView ATxtStatus = null)
       {
           var dialog = _Utils.Loading.ProgressDialogWaitMsgShow(AActivity, "Sincronizando nota fiscal de remessa.\nPor favor, aguarde...");
+          var ASQLiteConnection = _DradaRexDB.ConectaBancoSqlite();
+          try
+          {
 
           //Cria conexão
           var dataService = new NotaFiscalSaidaDataService();
@@ -1548,9 +1553,6 @@ namespace MelneVan.Resources.module
 
           _Utils.Loading.ProgressDialogWaitMsgClose(dialog);
 
-          var ASQLiteConnection = _DradaRexDB.ConectaBancoSqlite();
-          try
-          {
               ASQLiteConnection.BeginTransaction();
               
               // With a null invoice, the null-conditional yields null, and the message shows just
