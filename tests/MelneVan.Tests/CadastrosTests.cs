@@ -91,6 +91,18 @@ namespace MelneVan.Tests
         }
 
         [Fact]
+        public void Produto_DeCategoriaForaDaListaSalvaSemCategoria()
+        {
+            using var s = new BackOffice();
+            using var d = new Dispositivo();
+            s.Edita(r => r["EstoqueCategorias"][2]["Ativo"] = false);
+            d.Liberado(s, ALogin: "admin");
+            Assert.Contains("spnCategorias Spinner rows=3 selected=0", d.Run("tap btnProdutos\ntype mnu_consulta detergente\nlongtap lstEstoque 0\nmenu Editar"));
+            d.Run("menu action_save");
+            Assert.Equal(0, (int)s.Dados["Estoque"][4]["CategoriaID"]);
+        }
+
+        [Fact]
         public void Vendedor_CadastraEditaEEntraComEle()
         {
             using var s = new BackOffice();

@@ -50,6 +50,18 @@ namespace MelneVan.Tests
         }
 
         [Fact]
+        public void PagamentoCartao_SemImpressaoDiretaFechaAVendaENaoLevaOCartaoAoDinheiro()
+        {
+            using var s = new BackOffice();
+            using var d = new Dispositivo();
+            d.Liberado(s);
+            d.Run("menu mnu_ConfiguracoesTEF\ntap SwitchConfigTEF\ntap buttonConfigTEF_Salvar");
+            string saida = d.Run("tef aprovar\n" + VendaNoCartao + "type txtValor 10\ntap rbTEFCredito\ntap fragmentBtnConfirmaBottom\nrow lstFormasPagamento 3\ntap fragmentBtnConfirmaBottom");
+            Assert.StartsWith("[VendasActivity]", saida.Substring(saida.LastIndexOf("\n[") + 1));
+            Assert.Equal(new[] { ("000001", 10m), ("", 17.9m) }, Pagamentos(d).Select(f => (f.TEF_NSU ?? "", f.VALOR)).ToArray());
+        }
+
+        [Fact]
         public void TransacoesTef_ListaReimprimeECancelaPeloAppDePagamento()
         {
             using var s = new BackOffice();

@@ -19,14 +19,16 @@ namespace MelneVan.Tests
             using var d = new Dispositivo();
             d.Liberado(s, m => { m["RegistrarLocalizacaoVenda"] = true; }, ALogin: "admin");
             d.Run("tap btnVendas\ntap linearLayoutVendedor\ntype mnu_consulta \nrow lstUsuarios 1\n" + ClienteBomPreco + "tap linearLayoutItens");
-            // one tap, a category, a search with the quantity dialog and its discount, a barcode
-            string saida = d.Run("row lstProdutos 3\nrow lstCategorias 2\nrow lstProdutos 1\nrow lstCategorias 0\ntype svProdutos Arroz\nlongtap lstProdutos 0\n"
-                + "menu Adicionar Item no carrinho\ntype dialog_txtQuantidade 2\ntap dialog_txtDescontoCab\ntype dialog_txtDescontoPercent 5\ntap dialog_btnConfirmaBootom\n"
+            // one tap, a category, a search with the quantity dialog and its discount, a barcode;
+            // R$ 3.00 off two rice is 5.38 %, but off one it is 10.75 %, above the product's 10 %
+            Assert.Contains("toast: Desconto superior ao máximo permitido (10.00%).", d.Run("row lstProdutos 3\nrow lstCategorias 2\nrow lstProdutos 1\nrow lstCategorias 0\ntype svProdutos Arroz\nlongtap lstProdutos 0\n"
+                + "menu Adicionar Item no carrinho\ntype dialog_txtQuantidade 2\ntap dialog_txtDescontoCab\ntype dialog_txtDescontoVr 3\ntype dialog_txtQuantidade 1\ntap dialog_btnConfirmaBootom"));
+            string saida = d.Run("type dialog_txtQuantidade 2\ntype dialog_txtDescontoPercent 5\ntap dialog_btnConfirmaBootom\n"
                 + "tap btnLeitorBarras\nscan 7891000400401\nwait 800\ntap dialog_btnConfirmaBootom\ntap tab1");
             Assert.Contains("2: 003 | VAREJO | Arroz Tipo 1 5kg | X 2.00 | R$ 27.90 | - R$ 2.79 | R$ 53.01", saida);
             Assert.Contains("3: 004 | VAREJO | Café Torrado 500g | X 1.00 | R$ 18.75", saida);
-            // the cart: a long press edits a line, a swipe removes one
-            saida = d.Run("longtap vendasItensCarrinhoRecyclerView 0\ntype dialog_txtQuantidade 3\ntap dialog_btnConfirmaBootom\nswipe vendasItensCarrinhoRecyclerView 1\nmenu menu_Cancelar");
+            // the cart: a long press edits a line, a line dragged to the end and swiped there is removed
+            saida = d.Run("longtap vendasItensCarrinhoRecyclerView 0\ntype dialog_txtQuantidade 3\ntap dialog_btnConfirmaBootom\ndrag vendasItensCarrinhoRecyclerView 1 3\nswipe vendasItensCarrinhoRecyclerView 3\nmenu menu_Cancelar");
             Assert.Contains("txtItensVrTotal TextView \"R$ 98.73\"", saida);
             saida = d.Run("tap linearLayoutDescontoPagamento\ntype fragmentDescontoVr 0.73\ntap fragmentBtnConfirmaBottom\ntap linearLayoutFormasPagamentoDados\n"
                 + "row lstFormasPagamento 3\ntype txtValor 20\ntap fragmentBtnConfirmaBottom\nrow lstFormasPagamento 2\ntype txtPromissoriaParcelas 2\ntap fragmentBtnConfirmaBottom");
