@@ -51,10 +51,10 @@ namespace MelneVan.Resources.fragment
         private void CarregaParametrosGetString()
         {
             // With no sale id FVendaID keeps its default, and PegaTotaisItens then shows zeros.
-            string intVendasID = base.Arguments.GetString(_DradaRexPutExtras.VendasItensCarrinhoFragment.FVendaID);
-            if (!string.IsNullOrEmpty(intVendasID))
+            string strVendasID = base.Arguments.GetString(_DradaRexPutExtras.VendasItensCarrinhoFragment.FVendaID);
+            if (!string.IsNullOrEmpty(strVendasID))
             {
-                _mdVendasItens.FVendaID = Convert.ToInt64(intVendasID);
+                _mdVendasItens.FVendaID = Convert.ToInt64(strVendasID);
             }
 
             string strOrcamento = base.Arguments.GetString(_DradaRexPutExtras.VendasItensCarrinhoFragment.FOrcamento);

@@ -99,17 +99,17 @@ namespace MelneVan.Resources.fragment
             // stale value.
             CalculaValoresTotais();
 
-            decimal intDescontoValor = _Utils.FormataTextoToDecimal(txtDescontoVr.Text == string.Empty ? "0" : txtDescontoVr.Text);
-            decimal intValorTotal = _Utils.FormataTextoToDecimal(txtValorTotal.Text == string.Empty ? "0" : txtValorTotal.Text);
-            decimal intDescontoPercent = _Utils.FormataTextoToDecimal(txtDescontoPercent.Text == string.Empty ? "0" : txtDescontoPercent.Text);
+            decimal decDescontoValor = _Utils.FormataTextoToDecimal(txtDescontoVr.Text == string.Empty ? "0" : txtDescontoVr.Text);
+            decimal decValorTotal = _Utils.FormataTextoToDecimal(txtValorTotal.Text == string.Empty ? "0" : txtValorTotal.Text);
+            decimal decDescontoPercent = _Utils.FormataTextoToDecimal(txtDescontoPercent.Text == string.Empty ? "0" : txtDescontoPercent.Text);
 
             // A net total of zero or less means the discount reaches or exceeds the sale total.
-            if (intValorTotal <= 0)
+            if (decValorTotal <= 0)
             {
                 Toast.MakeText(this.Activity, "Desconto inválido", ToastLength.Short).Show();
                 _Utils.SetFocusExibeTeclado(txtDescontoVr);
             }
-            else if (intDescontoPercent > _PropriedadesGlobais.Login.DescontoMaximo)
+            else if (decDescontoPercent > _PropriedadesGlobais.Login.DescontoMaximo)
             {
                 Toast.MakeText(this.Activity, "Desconto superior ao máximo permitido (" + _Utils.FormatCasasPorcentagem(_PropriedadesGlobais.Login.DescontoMaximo) + ").", ToastLength.Short).Show();
                 _Utils.SetFocusExibeTeclado(txtDescontoPercent);

@@ -134,9 +134,9 @@ namespace MelneVan.Resources.fragment
         {
             // Every rule is checked, but only the first failure shows a message and takes focus.
             bool existeProblema = false;
-            decimal intValor = _Utils.FormataTextoToDecimal(txtValor.Text == string.Empty ? "0" : txtValor.Text);
+            decimal decValor = _Utils.FormataTextoToDecimal(txtValor.Text == string.Empty ? "0" : txtValor.Text);
 
-            if (intValor <= 0)
+            if (decValor <= 0)
             {
                 if (!existeProblema)
                 {
@@ -151,7 +151,7 @@ namespace MelneVan.Resources.fragment
             {
                 // The amount may exceed what is due only when the method does not generate
                 // receivables.
-                if (intValor > decValorPagar)
+                if (decValor > decValorPagar)
                 {
                     if (!existeProblema)
                     {
@@ -223,13 +223,13 @@ namespace MelneVan.Resources.fragment
                 int intParcelas = 0;
                 int intParcelasDias = 0;
                 // Without receivables the count and interval stay 0 and the due date stays now.
-                DateTime test = DateTime.Now;
+                DateTime dtVencimento = DateTime.Now;
 
                 if (formaDePagamento.RECEBER_GERAR_TITULOS)
                 {
                     intParcelas = Convert.ToInt32(txtPromissoriaParcelas.Text == string.Empty ? "0" : txtPromissoriaParcelas.Text);
                     intParcelasDias = formaDePagamento.QUANT_DIAS_VENCIMENTO;
-                    test = dtPromissoriaVencimento.DateTime;
+                    dtVencimento = dtPromissoriaVencimento.DateTime;
                 }
 
                 DialogEventArgs eventArgs = new DialogEventArgs()
@@ -238,7 +238,7 @@ namespace MelneVan.Resources.fragment
                     FValor = _Utils.FormataTextoToDecimal(txtValor.Text),
                     FParcelas = intParcelas,
                     FParcelasDias = intParcelasDias,
-                    FVencimento = test,
+                    FVencimento = dtVencimento,
                     FTEF_TipoCartao = rbTEFCredito.Checked ? "CREDITO" : rbTEFDebito.Checked ? "DEBITO" : string.Empty,
                     FChequeBanco = string.Empty,
                     FChequeAgencia = string.Empty,
