@@ -433,7 +433,7 @@ namespace MelneVan.Resources
 
                 // The handler is added after Start; this works because AnimationEnd fires on a
                 // later frame, not during Start.
-                mAnimator.AnimationEnd += delegate (object IntentSender, EventArgs arg)
+                mAnimator.AnimationEnd += delegate (object sender, EventArgs arg)
                 {
                     // Set to Gone only after the animation ends so the shrink is visible. The
                     // layout height stays 0, and the expand branch sets it again.

@@ -1022,7 +1022,7 @@ namespace MelneVan
             {
                 StringBuilder vImpressao = new StringBuilder();
 
-                NOTA_FISCAL_SAIDA notafiscitem = connDB.Table<NOTA_FISCAL_SAIDA>().Where(c => c.NF_ID == _PropriedadesGlobais.ConfigMobile.FNF_ID).FirstOrDefault();
+                NOTA_FISCAL_SAIDA objNotaFiscal = connDB.Table<NOTA_FISCAL_SAIDA>().Where(c => c.NF_ID == _PropriedadesGlobais.ConfigMobile.FNF_ID).FirstOrDefault();
 
                 // AsEnumerable moves the grouping into memory. Every NOTA_FISCAL_SAIDA_ITENS row
                 // is read before the filter on NF_ID. The result is one row per ESTOQUE_ID with
@@ -1050,8 +1050,8 @@ namespace MelneVan
                 vImpressao.AppendLine($"Telefone: {_PropriedadesGlobais.ConfigMobile.FEmpresaTelefone}");
                 // FirstOrDefault returns null when the note is not in the local database. The
                 // property access here then throws, and the catch below shows it as a toast.
-                vImpressao.AppendLine($"Numero: {notafiscitem.NUMERO} Serie: {notafiscitem.SERIE}");
-                vImpressao.AppendLine($"Chave: {notafiscitem.CHAVE}");
+                vImpressao.AppendLine($"Numero: {objNotaFiscal.NUMERO} Serie: {objNotaFiscal.SERIE}");
+                vImpressao.AppendLine($"Chave: {objNotaFiscal.CHAVE}");
 
                 vImpressao.AppendLine("".PadLeft(32, '-'));
 

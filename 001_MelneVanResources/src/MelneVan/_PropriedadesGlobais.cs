@@ -195,7 +195,7 @@ namespace MelneVan
             public static iTextSharp.text.Font FFonteMiniNegrito => new iTextSharp.text.Font(iTextSharp.text.Font.COURIER, 7f, iTextSharp.text.Font.BOLD);
             public static iTextSharp.text.Font FFonteNormal => new iTextSharp.text.Font(iTextSharp.text.Font.COURIER, 8f, 0);
             public static iTextSharp.text.Font FFonteNormalNegrito => new iTextSharp.text.Font(iTextSharp.text.Font.COURIER, 8f, iTextSharp.text.Font.BOLD);
-            public static iTextSharp.text.Font FFonteGrandelho => new iTextSharp.text.Font(iTextSharp.text.Font.COURIER, 10f, 0);
+            public static iTextSharp.text.Font FFonteGrande => new iTextSharp.text.Font(iTextSharp.text.Font.COURIER, 10f, 0);
             public static iTextSharp.text.Font FFonteGrandeNegrito => new iTextSharp.text.Font(iTextSharp.text.Font.COURIER, 10f, iTextSharp.text.Font.BOLD);
         }
 

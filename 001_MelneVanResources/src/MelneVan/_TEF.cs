@@ -52,12 +52,12 @@ namespace MelneVan
             // database.
             SQLiteDB.CreateTable<_DradaRexDBTables.CONFIGURACOES_TEF>();
 
-            var connectionTable = SQLiteDB.Table<_DradaRexDBTables.CONFIGURACOES_TEF>().Where(c => c.CONFIGURACOES_ID > 0).FirstOrDefault();
+            var configTEF = SQLiteDB.Table<_DradaRexDBTables.CONFIGURACOES_TEF>().Where(c => c.CONFIGURACOES_ID > 0).FirstOrDefault();
 
-            if (connectionTable != null)
+            if (configTEF != null)
             {
                 FTecnologia = Tecnologia.SCOPE;
-                FAtivo = connectionTable.ATIVO;
+                FAtivo = configTEF.ATIVO;
             }
             else
             {
@@ -303,7 +303,7 @@ namespace MelneVan
                                 var LstResultTransacao = ResultTransacao.ConvertJavaDictionaryToClasse(dadosReturn);
 
                                 //Formatando a data de retorno do TEF
-                                string DataPendente = FormataDataRetornoTEF(ResultTransacao.GetValueKey(LstResultTransacao, "DATA_LOCAL_TRANSACAO"), ResultTransacao.GetValueKey(LstResultTransacao, "HORA_LOCAL_TRANSACAO"));
+                                string strDataTransacao = FormataDataRetornoTEF(ResultTransacao.GetValueKey(LstResultTransacao, "DATA_LOCAL_TRANSACAO"), ResultTransacao.GetValueKey(LstResultTransacao, "HORA_LOCAL_TRANSACAO"));
 
                                 // Every field is filled even when its key is missing, in which
                                 // case it is an empty string.
@@ -314,7 +314,7 @@ namespace MelneVan
                                     CodigoGrupoServico = ResultTransacao.GetValueKey(LstResultTransacao, "CODIGO_GRUPO_SERVICO"),
                                     CodigoOrigem = ResultTransacao.GetValueKey(LstResultTransacao, "CODIGO_ORIGEM"),
                                     CodigoRedeAutorizadora = ResultTransacao.GetValueKey(LstResultTransacao, "CODIGO_REDE"),
-                                    DataTransacao = _Utils.ValidaData(DataPendente) ? DataPendente : DateTime.Now.ToString(),
+                                    DataTransacao = _Utils.ValidaData(strDataTransacao) ? strDataTransacao : DateTime.Now.ToString(),
                                     ImpressaoViaCliente = ResultTransacao.GetValueKey(LstResultTransacao, "CUPOM_VIA_CLIENTE"),
                                     ImpressaoViaLoja = ResultTransacao.GetValueKey(LstResultTransacao, "CUPOM_VIA_LOJA"),
                                     ImpressaoViaReduzida = ResultTransacao.GetValueKey(LstResultTransacao, "CUPOM_VIA_REDUZIDA"),
@@ -361,7 +361,7 @@ namespace MelneVan
                                 var LstResultTransacao = ResultTransacao.ConvertJavaDictionaryToClasse(dadosReturn);
 
                                 //Formatando a data de retorno do TEF
-                                string DataPendente = FormataDataRetornoTEF(ResultTransacao.GetValueKey(LstResultTransacao, "DATA_LOCAL_TRANSACAO"), ResultTransacao.GetValueKey(LstResultTransacao, "HORA_LOCAL_TRANSACAO"));
+                                string strDataTransacao = FormataDataRetornoTEF(ResultTransacao.GetValueKey(LstResultTransacao, "DATA_LOCAL_TRANSACAO"), ResultTransacao.GetValueKey(LstResultTransacao, "HORA_LOCAL_TRANSACAO"));
 
                                 RetornoTransacaoCartao novoRetornoCartao = new RetornoTransacaoCartao()
                                 {
@@ -370,7 +370,7 @@ namespace MelneVan
                                     CodigoGrupoServico = ResultTransacao.GetValueKey(LstResultTransacao, "CODIGO_GRUPO_SERVICO"),
                                     CodigoOrigem = ResultTransacao.GetValueKey(LstResultTransacao, "CODIGO_ORIGEM"),
                                     CodigoRedeAutorizadora = ResultTransacao.GetValueKey(LstResultTransacao, "CODIGO_REDE"),
-                                    DataTransacao = _Utils.ValidaData(DataPendente) ? DataPendente : DateTime.Now.ToString(),
+                                    DataTransacao = _Utils.ValidaData(strDataTransacao) ? strDataTransacao : DateTime.Now.ToString(),
                                     ImpressaoViaCliente = ResultTransacao.GetValueKey(LstResultTransacao, "CUPOM_VIA_CLIENTE"),
                                     ImpressaoViaLoja = ResultTransacao.GetValueKey(LstResultTransacao, "CUPOM_VIA_LOJA"),
                                     ImpressaoViaReduzida = ResultTransacao.GetValueKey(LstResultTransacao, "CUPOM_VIA_REDUZIDA"),

@@ -316,16 +316,16 @@ namespace MelneVan.Resources.activities
         /// <param name="ATextoPesquisa"></param>
         private void ListaVendas(string ATextoPesquisa)
         {
-            decimal docSoma = 0;
-            // FiltraVendas fills tblVendas and returns the sum through docSoma, so docSoma must
+            decimal decSoma = 0;
+            // FiltraVendas fills tblVendas and returns the sum through decSoma, so decSoma must
             // start at zero on every call.
-            _mdLocVendas.FiltraVendas(tblVendas, booLocVendasEmAberto, booOrcamento, true, ATextoPesquisa, ref docSoma);
+            _mdLocVendas.FiltraVendas(tblVendas, booLocVendasEmAberto, booOrcamento, true, ATextoPesquisa, ref decSoma);
             // A new adapter is set on each call instead of reusing the old one.
             LocVendasCustomAdapter _VendasCustomAdapter = new LocVendasCustomAdapter(this, tblVendas);
             lstVendas.Adapter = _VendasCustomAdapter;
 
             txtQuantRegistros.Text = "Vendas: " + tblVendas.Count;
-            txtQuantTotalVendas.Text = "Total: " + _Utils.FormatCasasValoresTotais(docSoma);
+            txtQuantTotalVendas.Text = "Total: " + _Utils.FormatCasasValoresTotais(decSoma);
         }
 
         #endregion

@@ -378,7 +378,7 @@ namespace MelneVan.Resources.activities
 
         bool ExigeCliente()
         {
-            List<FORMAS_PAGAMENTO> vrFormasPagV1 = _Utils.ListaFormasPagamento();
+            List<FORMAS_PAGAMENTO> lstFormasPgto = _Utils.ListaFormasPagamento();
 
             // The client counts as unset while the name label is empty or still shows the "select
             // client" placeholder, so a client is demanded only then. It is demanded only when at
@@ -386,7 +386,7 @@ namespace MelneVan.Resources.activities
             if( (Convert.ToString( txtClienteNome.Text == string.Empty ? Resources.GetString( Resource.String.selecionar_cliente ) : txtClienteNome.Text ).Equals( Resources.GetString( Resource.String.selecionar_cliente ) )) )
             {
                 foreach( var item in tblVendasFechamento )
-                    if( vrFormasPagV1.Where( c => c.FORMA_PAG_ID == item.FORMA_PAG_ID ).FirstOrDefault().RECEBER_GERAR_TITULOS == true )
+                    if( lstFormasPgto.Where( c => c.FORMA_PAG_ID == item.FORMA_PAG_ID ).FirstOrDefault().RECEBER_GERAR_TITULOS == true )
                         return true;
             }
             return false;

@@ -537,13 +537,13 @@ namespace MelneVan.Resources.activities
         {
             decimal _decValorFormascadastradas = 0;
 
-            var fchtoPgto = _Utils.ListaFormasPagamento();
+            var lstFormasPgto = _Utils.ListaFormasPagamento();
 
             foreach (var item in tblVendasFechamento)
             {
                 // FirstOrDefault yields null if a recorded method is not in the master list, and
                 // the property access then throws.
-                if(fchtoPgto.Where(c => c.FORMA_PAG_ID == item.FORMA_PAG_ID).FirstOrDefault().RECEBER_GERAR_TITULOS)
+                if(lstFormasPgto.Where(c => c.FORMA_PAG_ID == item.FORMA_PAG_ID).FirstOrDefault().RECEBER_GERAR_TITULOS)
                 {
                     _decValorFormascadastradas += item.VALOR;
                 } 

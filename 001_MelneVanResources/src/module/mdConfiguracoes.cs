@@ -53,48 +53,48 @@ namespace MelneVan.Resources.module
 
             TableQuery<_DradaRexDBTables.MOBILES> lTable = lConn.Table<_DradaRexDBTables.MOBILES>();
             // The device's row is matched by its serial number.
-            var lModo = lTable.Where(c => c.SERIE_DISPOSITIVO == _PropriedadesGlobais.FSerieDispositivo).FirstOrDefault();
-            if (lModo != null)
+            var lMobile = lTable.Where(c => c.SERIE_DISPOSITIVO == _PropriedadesGlobais.FSerieDispositivo).FirstOrDefault();
+            if (lMobile != null)
             {
-                _PropriedadesGlobais.ConfigMobile.FContaEstID = lModo.CONTA_EST_ID;
-                _PropriedadesGlobais.ConfigMobile.FEmpresaID = lModo.EMPRESA_ID;
-                _PropriedadesGlobais.ConfigMobile.FEmpresaNome = lModo.EMPRESA_NOME;
-                _PropriedadesGlobais.ConfigMobile.FEmpresaFantasia = lModo.EMPRESA_FANTASIA;
-                _PropriedadesGlobais.ConfigMobile.FEmpresaCNPJ = lModo.EMPRESA_CNPJ;
-                _PropriedadesGlobais.ConfigMobile.FEmpresaEndereco = lModo.EMPRESA_ENDERECO;
-                _PropriedadesGlobais.ConfigMobile.FEmpresaNumero = lModo.EMPRESA_NUMERO;
-                _PropriedadesGlobais.ConfigMobile.FEmpresaBairro = lModo.EMPRESA_BAIRRO;
-                _PropriedadesGlobais.ConfigMobile.FEmpresaCep = lModo.EMPRESA_CEP;
-                _PropriedadesGlobais.ConfigMobile.FEmpresaComplemento = lModo.EMPRESA_COMPLEMENTO;
-                _PropriedadesGlobais.ConfigMobile.FEmpresaCidade = lModo.EMPRESA_CIDADE;
-                _PropriedadesGlobais.ConfigMobile.FEmpresaCidadeID = lModo.EMPRESA_CIDADE_ID;
-                _PropriedadesGlobais.ConfigMobile.FEmpresaCidadeUF = lModo.EMPRESA_CIDADE_UF;
-                _PropriedadesGlobais.ConfigMobile.FEmpresaTelefone = lModo.EMPRESA_TELEFONE;
-                _PropriedadesGlobais.ConfigMobile.FModoTrabalho = lModo.MODO_TRABALHO;
+                _PropriedadesGlobais.ConfigMobile.FContaEstID = lMobile.CONTA_EST_ID;
+                _PropriedadesGlobais.ConfigMobile.FEmpresaID = lMobile.EMPRESA_ID;
+                _PropriedadesGlobais.ConfigMobile.FEmpresaNome = lMobile.EMPRESA_NOME;
+                _PropriedadesGlobais.ConfigMobile.FEmpresaFantasia = lMobile.EMPRESA_FANTASIA;
+                _PropriedadesGlobais.ConfigMobile.FEmpresaCNPJ = lMobile.EMPRESA_CNPJ;
+                _PropriedadesGlobais.ConfigMobile.FEmpresaEndereco = lMobile.EMPRESA_ENDERECO;
+                _PropriedadesGlobais.ConfigMobile.FEmpresaNumero = lMobile.EMPRESA_NUMERO;
+                _PropriedadesGlobais.ConfigMobile.FEmpresaBairro = lMobile.EMPRESA_BAIRRO;
+                _PropriedadesGlobais.ConfigMobile.FEmpresaCep = lMobile.EMPRESA_CEP;
+                _PropriedadesGlobais.ConfigMobile.FEmpresaComplemento = lMobile.EMPRESA_COMPLEMENTO;
+                _PropriedadesGlobais.ConfigMobile.FEmpresaCidade = lMobile.EMPRESA_CIDADE;
+                _PropriedadesGlobais.ConfigMobile.FEmpresaCidadeID = lMobile.EMPRESA_CIDADE_ID;
+                _PropriedadesGlobais.ConfigMobile.FEmpresaCidadeUF = lMobile.EMPRESA_CIDADE_UF;
+                _PropriedadesGlobais.ConfigMobile.FEmpresaTelefone = lMobile.EMPRESA_TELEFONE;
+                _PropriedadesGlobais.ConfigMobile.FModoTrabalho = lMobile.MODO_TRABALHO;
                 // TIPO_PRECO holds a semicolon-separated list that is trimmed item by item, so "A;
                 // B" becomes ["A", "B"].
-                _PropriedadesGlobais.ConfigMobile.FTipoPreco = lModo.TIPO_PRECO.Split(';').Select(s => s.Trim()).ToList();
-                _PropriedadesGlobais.ConfigMobile.FClienteCidadeID = lModo.CLIENTE_CIDADE_ID;
-                _PropriedadesGlobais.ConfigMobile.FComprometerEstoque = lModo.COMPROMETER_ESTOQUE;
-                _PropriedadesGlobais.ConfigMobile.FComprometerEstoqueDias = lModo.COMPROMETER_ESTOQUE_DIAS;
-                _PropriedadesGlobais.ConfigMobile.FIndexAtivo = lModo.INDEX_ATIVO;
-                _PropriedadesGlobais.ConfigMobile.FIndexDescricao = lModo.INDEX_DESCRICAO;
-                _PropriedadesGlobais.ConfigMobile.FBloquearAlteracaoVendedor = lModo.BLOQUEAR_ALT_VENDEDOR;
-                _PropriedadesGlobais.ConfigMobile.FUsaVendedorPreferencial = lModo.USAR_VENDEDOR_PREFERENCIAL;
-                _PropriedadesGlobais.ConfigMobile.FBloquearVendaItemEmUmClique = lModo.MOBILE_BLOQ_VENDA_ITEM_UM_CLIQUE;
-                _PropriedadesGlobais.ConfigMobile.FVisualizarTitulosClientes = lModo.MOBILE_VISUALIZAR_TITULOS_CLIENTE;
-                _PropriedadesGlobais.ConfigMobile.FRegistrarLocalizacaoVenda = lModo.MOBILE_REG_LOCALIZACAO_DA_VENDA;
-                _PropriedadesGlobais.ConfigMobile.FExigirCliente = lModo.MOBILE_EXIGIR_CLIENTE;
+                _PropriedadesGlobais.ConfigMobile.FTipoPreco = lMobile.TIPO_PRECO.Split(';').Select(s => s.Trim()).ToList();
+                _PropriedadesGlobais.ConfigMobile.FClienteCidadeID = lMobile.CLIENTE_CIDADE_ID;
+                _PropriedadesGlobais.ConfigMobile.FComprometerEstoque = lMobile.COMPROMETER_ESTOQUE;
+                _PropriedadesGlobais.ConfigMobile.FComprometerEstoqueDias = lMobile.COMPROMETER_ESTOQUE_DIAS;
+                _PropriedadesGlobais.ConfigMobile.FIndexAtivo = lMobile.INDEX_ATIVO;
+                _PropriedadesGlobais.ConfigMobile.FIndexDescricao = lMobile.INDEX_DESCRICAO;
+                _PropriedadesGlobais.ConfigMobile.FBloquearAlteracaoVendedor = lMobile.BLOQUEAR_ALT_VENDEDOR;
+                _PropriedadesGlobais.ConfigMobile.FUsaVendedorPreferencial = lMobile.USAR_VENDEDOR_PREFERENCIAL;
+                _PropriedadesGlobais.ConfigMobile.FBloquearVendaItemEmUmClique = lMobile.MOBILE_BLOQ_VENDA_ITEM_UM_CLIQUE;
+                _PropriedadesGlobais.ConfigMobile.FVisualizarTitulosClientes = lMobile.MOBILE_VISUALIZAR_TITULOS_CLIENTE;
+                _PropriedadesGlobais.ConfigMobile.FRegistrarLocalizacaoVenda = lMobile.MOBILE_REG_LOCALIZACAO_DA_VENDA;
+                _PropriedadesGlobais.ConfigMobile.FExigirCliente = lMobile.MOBILE_EXIGIR_CLIENTE;
                 // A zero value is replaced by 9999. For example, 0 gives 9999 and 250 stays 250.
-                _PropriedadesGlobais.ConfigMobile.FExigirClienteValorAcima = lModo.MOBILE_EXIGIR_CLIENTE_VALOR == 0 ? 9999 : lModo.MOBILE_EXIGIR_CLIENTE_VALOR;
-                _PropriedadesGlobais.ConfigMobile.FValorTotalLimiteDeVenda = lModo.MOBILE_LIMITE_VENDA;
-                _PropriedadesGlobais.ConfigMobile.FFormasPagamentosIDs = lModo.MOBILE_FORMAS_PAG_IDS;
-                _PropriedadesGlobais.ConfigMobile.FUsarPedido = lModo.MOBILE_USA_PEDIDO;
-                _PropriedadesGlobais.ConfigMobile.FUsarOS = lModo.MOBILE_USA_OS;
-                _PropriedadesGlobais.ConfigMobile.FUsarNFRemessa = lModo.MOBILE_USA_NF_REMESSA;
-                _PropriedadesGlobais.ConfigMobile.FNF_ID = lModo.MOBILE_NF_ID;
-                _PropriedadesGlobais.ConfigMobile.FNFCe_Serie = lModo.MOBILE_NFCE_SERIE;
-                _PropriedadesGlobais.ConfigMobile.FNFCe_Numero = lModo.MOBILE_NFCE_NUMERO;
+                _PropriedadesGlobais.ConfigMobile.FExigirClienteValorAcima = lMobile.MOBILE_EXIGIR_CLIENTE_VALOR == 0 ? 9999 : lMobile.MOBILE_EXIGIR_CLIENTE_VALOR;
+                _PropriedadesGlobais.ConfigMobile.FValorTotalLimiteDeVenda = lMobile.MOBILE_LIMITE_VENDA;
+                _PropriedadesGlobais.ConfigMobile.FFormasPagamentosIDs = lMobile.MOBILE_FORMAS_PAG_IDS;
+                _PropriedadesGlobais.ConfigMobile.FUsarPedido = lMobile.MOBILE_USA_PEDIDO;
+                _PropriedadesGlobais.ConfigMobile.FUsarOS = lMobile.MOBILE_USA_OS;
+                _PropriedadesGlobais.ConfigMobile.FUsarNFRemessa = lMobile.MOBILE_USA_NF_REMESSA;
+                _PropriedadesGlobais.ConfigMobile.FNF_ID = lMobile.MOBILE_NF_ID;
+                _PropriedadesGlobais.ConfigMobile.FNFCe_Serie = lMobile.MOBILE_NFCE_SERIE;
+                _PropriedadesGlobais.ConfigMobile.FNFCe_Numero = lMobile.MOBILE_NFCE_NUMERO;
             }
             else
             {

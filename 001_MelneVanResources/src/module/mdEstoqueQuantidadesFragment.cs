@@ -31,10 +31,10 @@ namespace MelneVan.Resources.module
         {
             // Busco as quantidades do estoque
             EstoqueQuantidadesDataService VEstoqueQuantidadesService = new EstoqueQuantidadesDataService();
-            List<EstoqueQuantidades> OSWEstoquesQuantidades = await VEstoqueQuantidadesService.GetEstoqueQuantidadesAsync(AEstoqueID);
+            List<EstoqueQuantidades> lstEstoquesQuantidades = await VEstoqueQuantidadesService.GetEstoqueQuantidadesAsync(AEstoqueID);
             // Cleared after the await, so the old rows stay visible until the new data arrives.
             tblEstoqueQuantidades.Clear();
-            foreach (var Item in OSWEstoquesQuantidades)
+            foreach (var Item in lstEstoquesQuantidades)
             {
                 var EstoqueQuantidades = new ESTOQUE_QUANTIDADES();
                 EstoqueQuantidades.CONTA_EST_ID = Item.ContaEstID;

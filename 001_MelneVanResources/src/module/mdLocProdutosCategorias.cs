@@ -25,22 +25,22 @@ namespace MelneVan.Resources.module
 
             // The filter is a case-insensitive substring match on DESCRICAO. An empty search text
             // matches every row, and a null search text throws when the query is built.
-            TableQuery<ESTOQUE_CATEGORIAS> TabelaEditProd = SqlCon.Table<ESTOQUE_CATEGORIAS>().Where
+            TableQuery<ESTOQUE_CATEGORIAS> queryCategorias = SqlCon.Table<ESTOQUE_CATEGORIAS>().Where
             (
                 c => c.DESCRICAO.ToUpper().Contains(ATextoPesquisa.ToUpper())
             )
             .OrderBy(c => c.DESCRICAO);
 
-            List<ESTOQUE_CATEGORIAS> lstCatCon = TabelaEditProd.ToList();
+            List<ESTOQUE_CATEGORIAS> lstCategorias = queryCategorias.ToList();
 
-            foreach (ESTOQUE_CATEGORIAS ACatCon in lstCatCon)
+            foreach (ESTOQUE_CATEGORIAS vCategoria in lstCategorias)
             {
                 // Only CATEGORIA_ID and DESCRICAO are copied into fresh objects, so any other
                 // column comes back with its default value.
                 ESTOQUE_CATEGORIAS tabela = new ESTOQUE_CATEGORIAS();
 
-                tabela.CATEGORIA_ID = ACatCon.CATEGORIA_ID;
-                tabela.DESCRICAO = ACatCon.DESCRICAO;                
+                tabela.CATEGORIA_ID = vCategoria.CATEGORIA_ID;
+                tabela.DESCRICAO = vCategoria.DESCRICAO;                
 
                 AlstTableCategorias.Add(tabela);
             }

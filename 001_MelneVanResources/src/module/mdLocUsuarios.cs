@@ -23,13 +23,13 @@ namespace MelneVan.Resources.module
 
             // The filter is a case-insensitive substring match on NOME, ordered by name. An empty
             // search text returns all users.
-            TableQuery<USUARIOS> TabelaEditProd = SqlCon.Table<USUARIOS>().Where
+            TableQuery<USUARIOS> queryUsuarios = SqlCon.Table<USUARIOS>().Where
             (
                 c => c.NOME.ToUpper().Contains(ATextoPesquisa.ToUpper())
             )
             .OrderBy(c => c.NOME);
 
-            List<USUARIOS> lstUsuarios = TabelaEditProd.ToList();
+            List<USUARIOS> lstUsuarios = queryUsuarios.ToList();
 
             foreach (USUARIOS AUsuario in lstUsuarios)
             {

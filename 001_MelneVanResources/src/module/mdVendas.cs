@@ -484,29 +484,29 @@ namespace MelneVan.Resources.module
                                            };
 
             SQLiteConnection SqlCon = _DradaRexDB.ConectaBancoSqlite();
-            List<VENDAS> UpdateSQL = SqlCon.Query<VENDAS>(SqlTxt.ToString(), AParam);
+            List<VENDAS> lstVendas = SqlCon.Query<VENDAS>(SqlTxt.ToString(), AParam);
             _DradaRexDB.DesconectaBancoSqLite(SqlCon);
 
-            if (UpdateSQL.Count <= 0)
+            if (lstVendas.Count <= 0)
                 return false;
 
             // Only part of the columns are read back. Fields such as the customer address and the
             // seller commission keep their current in-memory values.
-            this.ClienteID = UpdateSQL[0].CLIENTE_ID;
-            this.ClienteNome = UpdateSQL[0].CLIENTE_NOME_RAZAO;
-            this.ClienteFantasia = UpdateSQL[0].CLIENTE_FANTASIA;
-            this.VendedorID = UpdateSQL[0].VENDEDOR_ID;
-            this.VendedorNome = UpdateSQL[0].VENDEDOR_NOME;            
-            this.IndexValor = UpdateSQL[0].INDEX_VALOR;
-            this.IndexDescricao = UpdateSQL[0].INDEX_DESCRICAO;
-            this.VrDesconto = UpdateSQL[0].VALOR_DESCONTO;
-            this.ClienteVrLimite = UpdateSQL[0].VR_LIMITE;
+            this.ClienteID = lstVendas[0].CLIENTE_ID;
+            this.ClienteNome = lstVendas[0].CLIENTE_NOME_RAZAO;
+            this.ClienteFantasia = lstVendas[0].CLIENTE_FANTASIA;
+            this.VendedorID = lstVendas[0].VENDEDOR_ID;
+            this.VendedorNome = lstVendas[0].VENDEDOR_NOME;            
+            this.IndexValor = lstVendas[0].INDEX_VALOR;
+            this.IndexDescricao = lstVendas[0].INDEX_DESCRICAO;
+            this.VrDesconto = lstVendas[0].VALOR_DESCONTO;
+            this.ClienteVrLimite = lstVendas[0].VR_LIMITE;
 
-            this.ClienteBloqueiaComprasComDebitosMesAnterior = UpdateSQL[0].BLOQUEAR_COMPRAS_COM_DEBITOS_MES_ANTERIOR;
-            this.ClienteBloqueiaComprasComDebitosVencidos = UpdateSQL[0].BLOQUEAR_COMPRAS_COM_DEBITOS_VENCIDOS;
-            this.ClienteFormasPagamentoIDs = UpdateSQL[0].CLIENTE_FORMA_PAG_IDS;
+            this.ClienteBloqueiaComprasComDebitosMesAnterior = lstVendas[0].BLOQUEAR_COMPRAS_COM_DEBITOS_MES_ANTERIOR;
+            this.ClienteBloqueiaComprasComDebitosVencidos = lstVendas[0].BLOQUEAR_COMPRAS_COM_DEBITOS_VENCIDOS;
+            this.ClienteFormasPagamentoIDs = lstVendas[0].CLIENTE_FORMA_PAG_IDS;
 
-            this.Observacao = UpdateSQL[0].OBS;
+            this.Observacao = lstVendas[0].OBS;
 
             return true;
         }
