@@ -413,7 +413,7 @@ namespace MelneVan.Resources.activities
             base.OnActivityResult(requestCode, resultCode, data);
 
             //TEF
-            if (requestCode == 1001)
+            if (requestCode == _TEF.REQUEST_CODE_VENDA)
             {
                 var _RetornoTransacaoCartao = _TEF.TrataOnActivityResult(requestCode, resultCode, data);
                 // A null result or a zero amount is treated as a failed transaction, and nothing

@@ -181,7 +181,7 @@ namespace MelneVan.Resources.activities
                 }
 
             }
-            else if (requestCode == 1002)
+            else if (requestCode == _TEF.REQUEST_CODE_CANCELAMENTO)
             {
                 // Request code 1002 carries the card cancellation result, which is parsed and then
                 // recorded.
