@@ -38,7 +38,7 @@ namespace MelneVan.Resources.fragment
             public string FContaEstDescricao { get; set; }
             public int FEmpresaID { get; set; }
             public string FEmpresaNome { get; set; }
-            public decimal FCQuantidadeDisponivel { get; set; }
+            public decimal FQuantidadeDisponivel { get; set; }
             public Result FResult { get; set; }
 
         }
