@@ -21,7 +21,7 @@ namespace Android.Support.V4.App
         {
             foreach (var f in Fragments)
             {
-                if (f.View != null) f.OnDestroyView();
+                if (f.View != null) HostSupportTransaction.DestroyView(f);
                 f.OnDestroy();
             }
             base.HostDestroy();
@@ -76,7 +76,7 @@ namespace Android.Support.V4.App
             f.OnResume();
         }
 
-        void DestroyView(Fragment f)
+        internal static void DestroyView(Fragment f)
         {
             if (f.View != null) f.View.ParentGroup?.RemoveView(f.View);
             f.OnDestroyView();
