@@ -126,10 +126,13 @@ namespace MelneVan.Tests
         {
             using var s = new BackOffice();
             using var d = new Dispositivo();
+            // maria may delete products, not categories
+            s.Edita(r => { foreach (var p in r["Usuarios"][1]["LstUsuariosAcessoModulos"].AsArray()) if ((string)p["Privilegio"] == "Mobile_Produtos_Excluir") p["Permissao"] = true; });
             d.Liberado(s);
             Assert.Contains("message \"Deseja realmente excluir o cliente: José da Silva\"", d.Run("tap btnClientes\ntype Mnu_Consulta silva\nlongtap lstClientes 0\nmenu Excluir"));
             Assert.Contains("toast: Você não tem permissão para a utilização deste recurso", d.Run("dialog Excluir"));
             Assert.Contains("toast: Cancelado!", d.Run("longtap lstClientes 0\nmenu Excluir\ndialog Cancelar"));
+            Assert.Contains("toast: Você não tem permissão para a utilização deste recurso", d.Run("back\nmenu mnu_Categorias\ntype mnu_consulta limpeza\nlongtap lstCategorias 0\nmenu Excluir\ndialog Excluir"));
 
             d.Run("back\nmenu mnu_SairUsuario\nmenu mnu_usuario\ntype txtLogin admin\ntype txtSenha 123\ntap btnConfirmaBootom");
             Assert.Contains("toast: Cliente Excluido", d.Run("tap btnClientes\ntype Mnu_Consulta silva\nlongtap lstClientes 0\nmenu Excluir\ndialog Excluir"));

@@ -106,9 +106,7 @@ namespace MelneVan.Resources.activities
                 objAlert.SetMessage("Deseja realmente excluir a categoria: " + strDescricao);
                 objAlert.SetPositiveButton("Excluir", (senderAlert, args) =>
                 {
-                    // Deleting a category checks the product delete privilege,
-                    // Mobile_Produtos_Excluir, not a category one.
-                    if (_Utils.TemPermissao(_Utils.Privilegio.Mobile_Produtos_Excluir, _PropriedadesGlobais.Login.UsuarioID, this))
+                    if (_Utils.TemPermissao(_Utils.Privilegio.Mobile_Categorias_Excluir, _PropriedadesGlobais.Login.UsuarioID, this))
                     {
                         string strMensagem = string.Empty;
 
