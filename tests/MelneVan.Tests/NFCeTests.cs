@@ -61,7 +61,8 @@ namespace MelneVan.Tests
         {
             using var s = new BackOffice();
             using var d = new Dispositivo();
-            s.Edita(r => r["Empresas"][0]["NFCe_Autorizador"] = false);
+            // a company in RJ, whose lookup address ends in "?"
+            s.Edita(r => { r["Empresas"][0]["NFCe_Autorizador"] = false; r["Empresas"][0]["CidadeID"] = 3; });
             d.Liberado(s, ModoNFCe);
             string saida = d.Run(Tentativas + "1\ntap buttonConfigPerifericos_NFCe_Salvar\n" + ImpressaoDireta + "tap btnVendas\n" + VendaEmDinheiro + "dialog Sim");
             Assert.Contains("printer: EMITIDA EM CONTINGENCIA\nprinter: Numero: 00000000 Serie: 0\n", saida);
@@ -76,7 +77,9 @@ namespace MelneVan.Tests
                 var v = db.Table<_DradaRexDBTables.VENDAS>().Single();
                 Assert.Equal((true, 101, (string)s.Dados["Vendas"][0]["NFCe_Chave"]), (v.NFCE_TRANSMITIDA, v.NFCE_NUMERO, v.NFCE_CHAVE));
             }
-            Assert.DoesNotContain("CONTINGENCIA", d.Run("back\n" + Login + "menu mnu_Vendas_Consultar_Lista\nlongtap lstVendas 0\nmenu Imprimir"));
+            saida = d.Run("back\n" + Login + "menu mnu_Vendas_Consultar_Lista\nlongtap lstVendas 0\nmenu Imprimir");
+            Assert.DoesNotContain("CONTINGENCIA", saida);
+            Assert.Contains("[QR_CODE 300x300: http://www4.fazenda.rj.gov.br/consultaNFCe/QRCode?chNFe=", saida);
         }
 
         [Fact]

@@ -194,9 +194,9 @@ namespace ObroBex
             Hash = CalcularHashSHA1(Hash);
 
             // The PB address already carries a query string, so the parameters are appended with
-            // "&" instead of "?". The placeholder becomes "&cHashQRCode=" plus the 40-character
-            // hash.
-            return (GetUrlConsultaNFCe(AUF, AAmbienteNFCe) + (AUF == "PB" ? "&" : "?") + (Request.Replace("<token>", "&cHashQRCode="+Hash)));
+            // "&" instead of "?"; the addresses that end in "?" lose it, so only one is added. The
+            // placeholder becomes "&cHashQRCode=" plus the 40-character hash.
+            return (GetUrlConsultaNFCe(AUF, AAmbienteNFCe).TrimEnd('?') + (AUF == "PB" ? "&" : "?") + (Request.Replace("<token>", "&cHashQRCode="+Hash)));
         }
 
         /// <summary>
