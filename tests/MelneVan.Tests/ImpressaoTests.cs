@@ -24,7 +24,7 @@ namespace MelneVan.Tests
             saida = d.Run("row SpinnerConfigImpressaoModeloImpressora 1\ntype EditTextConfigImpressaoNomeImpressora mpt-ii\ntap buttonConfigImpressaoObterMACImpressora\n"
                 + "tap buttonConfigImpressaoTestarImpressora\ntap buttonConfigImpressaoSalvar\nmenu mnu_ConfiguracoesImpressao");
             Assert.Contains("toast: MAC obtido com sucesso!", saida);
-            Assert.Contains("printer: Teste de impress?o, OK!\nprinter: \nprinter: [QR_CODE] www.exemplo.example\n", saida);
+            Assert.Contains("printer: Teste de impressão, OK!\nprinter: \nprinter: [QR_CODE] www.exemplo.example\n", saida);
             Assert.Contains("SpinnerConfigImpressaoModeloImpressora Spinner rows=2 selected=1", saida);
             Assert.Contains("EditTextConfigImpressaoMACImpressora EditText \"66:22:B0:00:00:01\"", saida);
 

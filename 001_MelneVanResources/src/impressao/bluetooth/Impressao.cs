@@ -111,9 +111,9 @@ namespace MelneVan.Resources.impressao.bluetooth
                                 // over from an earlier QR print does not apply to it.
                                 outputStream.Write(AlinharEsquerdaComando(), 0, AlinharEsquerdaComando().Length);
 
-                                // ASCII turns accented and other non-ASCII characters into '?', so
-                                // Portuguese text loses its accents on paper.
-                                byte[] TextoParaImprimir = Encoding.ASCII.GetBytes(ATexto);
+                                // ESC t 16 selects the WPC1252 table, whose accented letters sit where
+                                // ISO-8859-1 puts them, so Portuguese text keeps its accents on paper.
+                                byte[] TextoParaImprimir = new byte[] { 0x1B, 0x74, 0x10 }.Concat(Encoding.GetEncoding("ISO-8859-1").GetBytes(ATexto)).ToArray();
                                 outputStream.Write(TextoParaImprimir, 0, TextoParaImprimir.Length);
 
                                 // The pause keeps the socket open while the printer drains its
