@@ -424,6 +424,7 @@ namespace MelneVan.Resources.module
             lSql.AppendLine("  AND (CANCELADO = 0 OR CANCELADO IS NULL ) ");
 
             List<TOTAIS_ITENS> lTableTotaisItem = lDB.Query<TOTAIS_ITENS>(lSql.ToString());
+            _DradaRexDB.DesconectaBancoSqLite(lDB);
 
             // Starts at zeros, so if the query yields no row the totals are 0.
             TOTAIS_ITENS lTableResultado = new TOTAIS_ITENS();
@@ -502,6 +503,7 @@ namespace MelneVan.Resources.module
         {
             SQLiteConnection lDB = _DradaRexDB.ConectaBancoSqlite();
             List<_DradaRexDBTables.ESTOQUE> lTableEstoque = lDB.Query<_DradaRexDBTables.ESTOQUE>("SELECT * FROM ESTOQUE e WHERE e.ESTOQUE_ID = " + AEstoqueID.ToString());
+            _DradaRexDB.DesconectaBancoSqLite(lDB);
 
             if (lTableEstoque.Count > 0)
             {

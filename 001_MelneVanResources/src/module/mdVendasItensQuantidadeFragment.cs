@@ -10,6 +10,7 @@ namespace MelneVan.Resources.module
         {
             var lConn = _DradaRexDB.ConectaBancoSqlite();
             var lList = lConn.Query<_DradaRexDBTables.ESTOQUE>("SELECT * FROM ESTOQUE e WHERE e.ESTOQUE_ID = " + AEstoqueID.ToString());
+            _DradaRexDB.DesconectaBancoSqLite(lConn);
             if (lList.Count > 0)
             {
                 return lList[0].DESCONTO_MAXIMO;
