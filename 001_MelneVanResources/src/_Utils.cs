@@ -105,10 +105,10 @@ namespace MelneVan.Resources
         static public string PreencheNumero(string ANumeroX, int ADigitos, bool APreencherAEsquerda, string APreencheCom = " ")
         {
             string retorno = string.Empty;
-            // The loop runs from the current length up to and including ADigitos, so it adds
-            // ADigitos - length + 1 fill characters. Example: "12" with 5 digits gives four fill
-            // characters and a 6-char result. A string already longer than ADigitos gets no fill.
-            for (int CONT = ANumeroX.Length; CONT <= ADigitos; CONT++)
+            // The loop runs from the current length up to ADigitos, so it adds ADigitos - length
+            // fill characters. Example: "12" with 5 digits gives three fill characters and a 5-char
+            // result. A string already ADigitos long or longer gets no fill.
+            for (int CONT = ANumeroX.Length; CONT < ADigitos; CONT++)
             {
                 if (APreencherAEsquerda)
                 {
