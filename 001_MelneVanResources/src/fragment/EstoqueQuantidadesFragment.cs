@@ -30,6 +30,7 @@ namespace MelneVan.Resources.fragment
         /// default result.
         /// </summary>
         private Result result;
+        private mdEstoqueQuantidadesFragment.ESTOQUE_QUANTIDADES objContaEstoque = new mdEstoqueQuantidadesFragment.ESTOQUE_QUANTIDADES();
 
         public event EventHandler<DialogEventArgs> DialogClosed;
         public class DialogEventArgs
@@ -71,10 +72,15 @@ namespace MelneVan.Resources.fragment
             base.OnDismiss(dialog);
             if (DialogClosed != null)
             {
-                // Only the result is filled; the account and company fields of the event args are
-                // always left at their defaults.
+                // The account and company fields come from the tapped row; they stay at their
+                // defaults when the dialog closes without one.
                 DialogClosed(this, new DialogEventArgs()
                 {
+                    FContaEstID = objContaEstoque.CONTA_EST_ID,
+                    FContaEstDescricao = objContaEstoque.DESCRICAO,
+                    FEmpresaID = objContaEstoque.EMPRESA_ID,
+                    FEmpresaNome = objContaEstoque.EMPRESA_NOME,
+                    FQuantidadeDisponivel = objContaEstoque.QUANTIDADE_DISPONIVEL,
                     FResult = result,
                 });
             }
@@ -95,6 +101,7 @@ namespace MelneVan.Resources.fragment
 
         private void LstContasEstoque_ItemClick(object sender, Android.Widget.AdapterView.ItemClickEventArgs e)
         {
+            objContaEstoque = _mdEstoqueQuantidadesFragment.tblEstoqueQuantidades[e.Position];
             result = Result.Ok;
             Dismiss();
         }
