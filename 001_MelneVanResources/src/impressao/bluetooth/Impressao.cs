@@ -111,9 +111,10 @@ namespace MelneVan.Resources.impressao.bluetooth
                                 // over from an earlier QR print does not apply to it.
                                 outputStream.Write(AlinharEsquerdaComando(), 0, AlinharEsquerdaComando().Length);
 
-                                // ESC t 16 selects the WPC1252 table, whose accented letters sit where
-                                // ISO-8859-1 puts them, so Portuguese text keeps its accents on paper.
-                                byte[] TextoParaImprimir = new byte[] { 0x1B, 0x74, 0x10 }.Concat(Encoding.GetEncoding("ISO-8859-1").GetBytes(ATexto)).ToArray();
+                                // The WPC1252 table holds accented letters where ISO-8859-1 puts them,
+                                // so Portuguese text keeps its accents on paper.
+                                outputStream.Write(TabelaWPC1252Comando(), 0, TabelaWPC1252Comando().Length);
+                                byte[] TextoParaImprimir = Encoding.GetEncoding("ISO-8859-1").GetBytes(ATexto);
                                 outputStream.Write(TextoParaImprimir, 0, TextoParaImprimir.Length);
 
                                 // The pause keeps the socket open while the printer drains its
@@ -248,6 +249,11 @@ namespace MelneVan.Resources.impressao.bluetooth
         private byte[] AlinharEsquerdaComando()
         {
             return new byte[] { 0x1B, 0x61, 0x00 };
+        }
+
+        private byte[] TabelaWPC1252Comando()
+        {
+            return new byte[] { 0x1B, 0x74, 0x10 };
         }
 
         private byte[] SaltarLinha(int ANumeroLinhas = 1)
